@@ -271,7 +271,7 @@ namespace PF0300_HID_GUI
             this.chbxPOLLint.TabIndex = 197;
             this.chbxPOLLint.Text = "Poll Interrupts";
             this.chbxPOLLint.UseVisualStyleBackColor = true;
-            this.chbxPOLLint.Click += new System.EventHandler(this.chbxPOLLint_Click);
+            this.chbxPOLLint.Click += new System.EventHandler(this.chbxPOLLint_CheckedChanged);
             // 
             // PF0300_INT_FUNC
             // 

@@ -87,6 +87,8 @@ namespace PF0300_HID_GUI
 		private const byte OTP_WRITE = 0x75;
 		private const byte PROGRAM_DEVICE = 0x76;
 		private const byte VERIFY = 0x77;
+		private const byte TBB_COMMAND = 0x78;
+		private const byte CONTINUE_TBB_COMMAND = 0x79;
 		private const byte GET_DATA_DESTINATION = 0x7A;
 		private const byte SET_DATA_DESTINATION = 0x7B;
 		private const byte SET_I2C1_CLOCK = 0x90;
@@ -219,10 +221,19 @@ namespace PF0300_HID_GUI
 		private const byte PF0300_MEMC_REGADDR = 0x1E;
 		private const byte PF0300_MEMD_REGADDR = 0x1F;
 		private const byte PF0300_PAGE_REG = 0x7F;
+		private const byte ENABLE_DEBUG_MODE = 0x80;
+		private const byte DISABLE_DEBUG_MODE = 0x40;
 		private const byte PF0300_OTP_PU_CONFIG_REGADDR = 0xE0;
 		private const byte PF0300_OTP_TBB_POR_REGADDR = 0xE4;
 		private const byte PF0300_OTP_PGOOD_REGADDR = 0xE8;
 		private const byte PF0300_OTP_I2C_ADDR_REGADDR = 0xFF;
+
+		// Register pages
+		private const byte PAGE0 = 0;
+		private const byte PAGE1 = 1;
+		private const byte PAGE2 = 2;
+		private const byte PAGE3 = 3;
+		private const byte PAGE4 = 4;
 
 		// Interrupt registers
 		private const byte PF0300_INT0_STATUS_REGADDR = 0x05;
@@ -316,6 +327,17 @@ namespace PF0300_HID_GUI
 		private const ushort UPDATE_VLDO4_SEQ = 0x0800;
 		private const ushort UPDATE_VSNVS_VOUT = 0x1000;
 
+		// Board hardware
+		private const byte ELOAD_1_REG_ADDR = 0x00;
+		private const byte ELOAD_2_REG_ADDR = 0x01;
+		private const byte IOUT_SETTING_80_OHMS = 0x01;
+		private const byte IOUT_SETTING_115_OHMS = 0x02;
+		private const byte IOUT_SETTING_402_OHMS = 0x04;
+		private const byte IOUT_SETTING_409_OHMS = 0x01;
+		private const byte IOUT_SETTING_604_OHMS = 0x02;
+		private const byte IOUT_SETTING_2003_OHMS = 0x04;
+		private const byte MAX686_VDD_EN_DISCHARGE = 0x01;
+
 		// LEDs
 		private const byte LEDS_OFF = 0;
 		private const byte RED = 1;
@@ -347,6 +369,9 @@ namespace PF0300_HID_GUI
 		private const byte PF3000SOCKET = 2;
 		private const byte PF3000COMBO = 3;
 
+		// Data destinations
+		private const byte PF30XX_TBB_FILE = 0x01;
+
 		private readonly BackgroundWorker bkwGetOTPRegs;
 		private readonly BackgroundWorker bkwGetSWFunRegs;
 		private readonly BackgroundWorker bkwGetLINFunRegs;
@@ -377,6 +402,19 @@ namespace PF0300_HID_GUI
 		private byte _TARGET_DATA_LOCATION;
 		private bool _VDD_SOCKET_ENABLE;
 		private static string _SCRIPT_TEXT;
+		private bool _SW2_VRANGE;
+		private bool _ReadyForData;
+		private byte _TARGET_SELECT;
+		private byte PF0300_DEVADDR_VALUE;
+		private int ELOAD_A_ISET_Selected = -1;
+		private int ELOAD_B_ISET_Selected = -1;
+		private int[] i2caddress = new int[129];
+		private readonly byte[] _OTP_REGS = new byte[256];
+		private readonly System.Collections.Concurrent.BlockingCollection<byte[]> _INPUT_REPORTS = new System.Collections.Concurrent.BlockingCollection<byte[]>();
+		private byte[] _INPUT_REPORT = new byte[65];
+		private int _SCRIPT_LINE;
+		private bool _SCRIPT_PAUSED;
+		private Form MyForm;
 
 		private UsbLibrary.UsbHidPort usbHidPort1;
 		private Label lblVersion;
@@ -572,7 +610,7 @@ namespace PF0300_HID_GUI
 			this.tabPage5.Enabled = false;
 			this.tabPage6.Enabled = false;
 			this.tabPage7.Enabled = false;
-			
+			usbHidPort1.CheckDevicePresent();
 		}
 		private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -614,8 +652,8 @@ namespace PF0300_HID_GUI
 			this.btnQuit.Left = Form1.ActiveForm.Width - (btnQuit.Left + 25);
 			this.btnCommands.Left = Form1.ActiveForm.Width - (btnCommands.Left + 25);
 			this.btnSaveLog.Left = Form1.ActiveForm.Width - (btnSaveLog.Left + 25);
-			this.btnContinueScript.Left = Form1.ActiveForm.Width - (btnContinueScript.Left + 25);
-			this.btnSave.Left = Form1.ActiveForm.Width - (btnSave.Left + 25);
+			this.btnScriptContinue.Left = Form1.ActiveForm.Width - (btnScriptContinue.Left + 25);
+			this.btnSaveLog.Left = Form1.ActiveForm.Width - (btnSaveLog.Left + 25);
 			this.btnScriptRun.Left = Form1.ActiveForm.Width - (btnScriptRun.Left + 25);
 			this.btnSaveScriptLog.Left = Form1.ActiveForm.Width - (btnSaveScriptLog.Left + 25);
 			this.btnClear.Left = Form1.ActiveForm.Width - (btnClear.Left + 25);
@@ -835,8 +873,13 @@ namespace PF0300_HID_GUI
 		}
 		private void btnScriptContinue_Click(object sender, EventArgs e)
 		{
-			// Continue is meaningful only in TBB mode. The reply to the continue command sets the
-			// new mode state.
+			// A paused script goes on from its next line. Otherwise Continue is meaningful only in
+			// TBB mode. The reply to the continue command sets the new mode state.
+			if (_SCRIPT_PAUSED)
+			{
+				btnScriptRun_Click(sender, e);
+				return;
+			}
 			switch (_TBB_MODE)
 			{				
 				case true:
@@ -870,22 +913,22 @@ namespace PF0300_HID_GUI
 			this.OpenFileDialog1.ShowDialog( this.MyForm );
 			if (File.Exists(OpenFileDialog1.FileName))
 			{
-				FileName = File.ReadAllText(this.OpenFileDialog1.FileName);
-				this.tbxScript.Text = FileName;
+				_fileName = File.ReadAllText(this.OpenFileDialog1.FileName);
+				this.tbxScript.Text = _fileName;
 			}
 		}
 		private void btnScriptRun_Click(object sender, EventArgs e)
 		{
 			this.MyForm = this;
 			// The form is disabled while the script runs, and the script log is shown only after
-			// ScriptCommand returns.
+			// RunScript returns.
 			this.MyForm.Enabled = false;
 			// Load the file as a text file with no carriage returns, space and commas delimit values.
 			// Read value #1 and check the list of commands, to see if it's supported
 			// Based on the number of additional values the command requires, read the additional parameters.
 			// Send the command to PF30XX.
 			// Log to the Script window any activity/errors.
-			ScriptCommand();	
+			RunScript();	
 			this.ScriptLog.Visible = true;
 		}
 
@@ -896,7 +939,7 @@ namespace PF0300_HID_GUI
 			{
 				// Help files are matched to tab indexes and opened from the working directory with
 				// their associated program. If the file is missing, nothing happens.
-				case 1:
+				case 5:
 					fname =  ".\\Command_Reference.txt";
 					if (File.Exists(fname))
 					{
@@ -904,8 +947,9 @@ namespace PF0300_HID_GUI
 						myProc.StartInfo.FileName = fname;
 						myProc.Start();
 					}
+					openCommands();
 					break;
-				case 3:
+				case 0:
 					fname = ".\\PF0300_SW1_FUNC.html";
 					if (File.Exists(fname))
 					{
@@ -914,7 +958,7 @@ namespace PF0300_HID_GUI
 						myProc.Start();
 					}
 					break;
-				case 4:
+				case 1:
 					fname = ".\\PF0300_LIN_FUNC.html";
 					if (File.Exists(fname))
 					{
@@ -923,7 +967,7 @@ namespace PF0300_HID_GUI
 						myProc.Start();
 					}
 					break;
-				case 5:
+				case 3:
 					fname = ".\\PF0300_INT_FUNC.html";
 					if (File.Exists(fname))
 					{
@@ -932,7 +976,7 @@ namespace PF0300_HID_GUI
 						myProc.Start();
 					}
 					break;
-				case 6:
+				case 2:
 					fname = ".\\PF0300_MISC_FUNC.html";
 					if (File.Exists(fname))
 					{
@@ -1591,7 +1635,7 @@ namespace PF0300_HID_GUI
 		private void btnReadMeters_Click(object sender, EventArgs e)
 		{
 			// Read all of the meter when the button is pressed.
-			if (_USB_DEVICE_CONNECTED && _TARGET_DEVICE == PF3000_EVB && !bkwGetMeters.IsBusy)
+			if (_USB_DEVICE_CONNECTED && _TARGET_DEVICE == PF3000EVK && !bkwGetMeters.IsBusy)
 			{
 				// The read-all request is sent before the worker starts, so the worker only has to
 				// collect the replies.
@@ -1690,12 +1734,12 @@ namespace PF0300_HID_GUI
 			{
 				switch (_TARGET_DEVICE)
 				{					
-					case PF3000_EVB:
+					case PF3000EVK:
 						// The LED colour is copied from the interrupt sub-window, so that window
 						// must exist before polling is enabled on EVB or socket targets.
 						this.ledINTpoll.BackColor = PF0300_INT_FUNC.ledINTpoll.BackColor;
 						break;
-					case PF3000_SOCKET:
+					case PF3000SOCKET:
 						this.ledINTpoll.BackColor = PF0300_INT_FUNC.ledINTpoll.BackColor;
 						break;
 					default:
@@ -1727,12 +1771,12 @@ namespace PF0300_HID_GUI
 				send_report(WRITE_PF0300_REG, PF0300_COINCELL_CONTROL_REGADDR, (byte)(0x40 | ENABLE_DEBUG_MODE));
 				switch (_TARGET_DEVICE)
 				{
-					case PF3000_EVB :	
+					case PF3000EVK :	
 						// The meter LED colour is copied from the misc sub-window, which must
 						// already be open for EVB and socket targets.
 						this.lblMetersLED.BackColor = PF0300_MISC_FUNC.lblMetersLED.BackColor;
 						break;
-					case PF3000_SOCKET :
+					case PF3000SOCKET :
 						this.lblMetersLED.BackColor = PF0300_MISC_FUNC.lblMetersLED.BackColor;					
 						break;
 					default:
@@ -1811,7 +1855,7 @@ namespace PF0300_HID_GUI
 		private void btnI2Cscan_Click(object sender, EventArgs e)
 		{
 			// All 129 entries start at 0, so an unprobed or unanswered slot reads as zero.
-			int[] i2caddress = new int[129]; 
+			i2caddress = new int[129]; 
 			byte device_found, pfaddress;
 			// IF the address is detected, then record the address to the address list.
 			lbxLog.Items.Clear();
@@ -1820,14 +1864,14 @@ namespace PF0300_HID_GUI
 			// created by visiting their tabs.
 			switch (_TARGET_DEVICE)
 			{					
-				case PF3000_EVB:	
+				case PF3000EVK:	
 					PF0300_INT_FUNC.lbxLog.Items.Clear();
 					PF0300_MISC_FUNC.lbxLog.Items.Clear();
 					PF0300_SW_FUNC.lbxLog.Items.Clear();
 					PF0300_LIN_FUNC.lbxLog.Items.Clear();
 					PF0300_SW1_OTP_BIN_REGS.lbxLog.Items.Clear();
 					break;
-				case PF3000_SOCKET:	
+				case PF3000SOCKET:	
 					PF0300_INT_FUNC.lbxLog.Items.Clear();
 					PF0300_MISC_FUNC.lbxLog.Items.Clear();
 					PF0300_SW_FUNC.lbxLog.Items.Clear();
@@ -1881,7 +1925,7 @@ namespace PF0300_HID_GUI
 							else
 							{
 								// device with 'pfaddress' is not found
-								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + this.cbxDeviceAddress.Text,FAIL);
+								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + pfaddress.ToString("X3"),FAIL);
 							}
 						}
 						break;
@@ -1899,7 +1943,7 @@ namespace PF0300_HID_GUI
 							else
 							{
 								// device with 'pfaddress' is not found
-								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + this.cbxDeviceAddress.Text,FAIL);
+								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + pfaddress.ToString("X3"),FAIL);
 							}
 						}							
 						break;
@@ -1917,7 +1961,7 @@ namespace PF0300_HID_GUI
 							else
 							{
 								// device with 'pfaddress' is not found
-								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + this.cbxDeviceAddress.Text,FAIL);
+								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + pfaddress.ToString("X3"),FAIL);
 							}
 						}
 						break;
@@ -1935,7 +1979,7 @@ namespace PF0300_HID_GUI
 							else
 							{
 								// device with 'pfaddress' is not found
-								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + this.cbxDeviceAddress.Text,FAIL);
+								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + pfaddress.ToString("X3"),FAIL);
 							}
 						}
 						break;
@@ -1953,7 +1997,7 @@ namespace PF0300_HID_GUI
 							else
 							{
 								// device with 'pfaddress' is not found
-								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + this.cbxDeviceAddress.Text,FAIL);
+								LogThis("DEVICE NOT FOUND AT I2C ADDRESS: " + pfaddress.ToString("X3"),FAIL);
 							}
 						}
 						break;
@@ -1988,10 +2032,10 @@ namespace PF0300_HID_GUI
 			}					
 			switch (_TARGET_CFG)
 			{
-				case PF3000_EVB:	
+				case PF3000EVK:	
 					programNow(this.lbxLog);
 					break;
-				case PF3000_SOCKET:	
+				case PF3000SOCKET:	
 					programNow(this.lbxLog);
 					break;
 				default:
@@ -2004,7 +2048,7 @@ namespace PF0300_HID_GUI
 			UInt32 valu;
 			byte wdata, pagesel, reg, i2caddress;
 			// Extract the information entered in the I2C box.
-			if (UInt32.TryParse(this.tbxI2CWReg.Text, System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.NumberFormatInfo.CurrentInfo, out valu) == false)
+			if (UInt32.TryParse(this.tbxI2CWReg.Text.Replace("0x", ""), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.NumberFormatInfo.CurrentInfo, out valu) == false)
 			{
 				// Attempt to convert to 32-bit byte failed, reason not known.
 				valu = 0;
@@ -2023,7 +2067,7 @@ namespace PF0300_HID_GUI
 			}
 			reg = (byte) valu;
 			valu = 0;
-			if (UInt32.TryParse(this.tbxI2CWData.Text, System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.NumberFormatInfo.CurrentInfo, out valu) == false)
+			if (UInt32.TryParse(this.tbxI2CWData.Text.Replace("0x", ""), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.NumberFormatInfo.CurrentInfo, out valu) == false)
 			{
 				// Attempt to convert to 32-bit byte failed, reason not known.
 				valu = 0;
@@ -2059,17 +2103,15 @@ namespace PF0300_HID_GUI
 				// An unrecognised page choice still forces the page register back to page 0 before
 				// the method gives up, so the device is left in a known page, and no data write is
 				// sent.
-				send_report(WRITE_BYTE_I2C2, 0xA2, 0x7F, pagesel, 0);
+				send_report(WRITE_BYTE_I2C2, _I2C_DEVICE_ADDRESS, PF0300_PAGE_REG, pagesel, 0);
 				// Make sure the Page Select Values are not out of range.
 				LogThis(("1A: WB PAGE SEL =  0 --> INCORRECT I2C PAGE SEL VALUE = " + pagesel), FAIL);
 				return;
 			}
-			// The page register 0x7F at bus address 0xA2 is written before the data write.
+			// The page register 0x7F is written before the data write.
 			// Reversing these two calls would send the data to whatever page was selected last.
-			send_report(WRITE_BYTE_I2C2, 0xA2, 0x7F, pagesel, 0);
+			send_report(WRITE_BYTE_I2C2, _I2C_DEVICE_ADDRESS, PF0300_PAGE_REG, pagesel, 0);
 			i2caddress = _I2C_DEVICE_ADDRESS;
-			// The data write uses the address found by the last I2C scan, not the fixed address
-			// used for the page write just above.
 			send_report(WRITE_BYTE_I2C2, i2caddress, reg, wdata, 0);
 			LogThis("WRITE " + this.tbxI2CWData.Text + " to register " + this.tbxI2CWReg.Text + " @I2C Address = (0x" + i2caddress.ToString("X2") + ")", PASS);		
 		}
@@ -2083,7 +2125,7 @@ namespace PF0300_HID_GUI
 			{
 				this.tbxI2CRReg.Text = "0" + this.tbxI2CRReg.Text;
 			}
-			if (UInt32.TryParse(this.tbxI2CRReg.Text, System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.NumberFormatInfo.CurrentInfo, out valu) == false)
+			if (UInt32.TryParse(this.tbxI2CRReg.Text.Replace("0x", ""), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.NumberFormatInfo.CurrentInfo, out valu) == false)
 			{
 				// Attempt to convert to 32-bit byte failed, reason not known.
 				valu = 0;
@@ -2115,14 +2157,14 @@ namespace PF0300_HID_GUI
 				valu = 0;
 				// send a write to the registerMap to set it to a known condition = Page02, Required/good practice since device is expected to be in unknown mode.
 				pagesel = PAGE0;
-				send_report(WRITE_BYTE_I2C2, 0xA2, 0x7F, pagesel, 0);
+				send_report(WRITE_BYTE_I2C2, _I2C_DEVICE_ADDRESS, PF0300_PAGE_REG, pagesel, 0);
 				// Make sure the Page Select Values are not out of range.
 				LogThis(("1B: WB PAGE SEL =  0 --> INCORRECT I2C PAGE SEL VALUE = " + pagesel), FAIL);
 				return;
 			}
 			// The page is selected before the read, just as in the write path. The register
 			// address goes in the last parameter of the read command rather than the second one.
-			send_report(WRITE_BYTE_I2C2, 0xA2, 0x7F, pagesel, 0);
+			send_report(WRITE_BYTE_I2C2, _I2C_DEVICE_ADDRESS, PF0300_PAGE_REG, pagesel, 0);
 			i2caddress = _I2C_DEVICE_ADDRESS;
 			send_report(READ_BYTE_I2C2, i2caddress, 0x00, 0, reg);
 			rdataOut = RECEIVE_INPUT_REPORT();
