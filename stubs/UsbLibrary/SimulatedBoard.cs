@@ -18,7 +18,7 @@ namespace UsbLibrary
         private const byte READ_ALL_SUPPLIES = 0x08;
         private const byte READ_SW1A = 0x11;
         private const byte READ_VCORE_DIG = 0x1E;
-        private const byte WRITE_VPGM_SWITCH = 0x21;
+        private const byte WRITE_VUSB_SWITCH = 0x20;
         private const byte WRITE_MAX686 = 0x22;
         private const byte WRITE_PWRON = 0x24;
         private const byte WRITE_GPIO = 0x25;
@@ -27,10 +27,7 @@ namespace UsbLibrary
         private const byte VPGM_REG_ENABLE = 0x2B;
         private const byte VLDO_3V3_ENABLE = 0x2C;
         private const byte SET_VPGM = 0x2E;
-        private const byte GET_VPGM_SET = 0x2F;
-        private const byte GET_ELOAD_A = 0x60;
         private const byte SET_ELOAD_A = 0x61;
-        private const byte GET_ELOAD_B = 0x62;
         private const byte SET_ELOAD_B = 0x63;
         private const byte ELOAD_SELECT = 0x6F;
         private const byte READ_PF0300_REG = 0x80;
@@ -39,11 +36,11 @@ namespace UsbLibrary
         private const byte WRITE_PF0300_OTP_REG = 0x83;
         private const byte OTP_BLANK_CHECK = 0x70;
         private const byte GET_DEVICE_TYPE = 0x71;
-        private const byte OTP_READ = 0x74;
         private const byte PROGRAM_DEVICE = 0x76;
         private const byte VERIFY = 0x77;
         private const byte TBB_COMMAND = 0x78;
         private const byte CONTINUE_TBB_COMMAND = 0x79;
+        private const byte SET_DATA_DESTINATION = 0x7B;
         private const byte SET_I2C2_CLOCK = 0x96;
         private const byte READ_BYTE_I2C2 = 0x98;
         private const byte WRITE_BYTE_I2C2 = 0x99;
@@ -74,8 +71,8 @@ namespace UsbLibrary
         private bool _tbb;
         private byte _i2cAddress;
         // The board's outputs.
-        private bool _pwronLow, _vpgmOn, _socketVdd;
-        private byte _vpgmSet = 77, _i2cClock;
+        private bool _pwronLow, _vpgmOn, _socketVdd, _vusbOn;
+        private byte _vpgmSet = 77, _i2cClock, _dataDestination;
         private readonly byte[] _max686 = new byte[256];
         private readonly byte[] _gpio = new byte[256];
         private readonly byte[] _eloadSelect = new byte[256];
@@ -153,9 +150,6 @@ namespace UsbLibrary
                         for (int r = OTP_GROUPS[a, 0]; r <= OTP_GROUPS[a, 1]; r++)
                             if (_fuses[r - 0x80] != 0) result = 0;
                         break;
-                    case OTP_READ:
-                        result = a >= 0x80 ? _fuses[a - 0x80] : 0;
-                        break;
                     case PROGRAM_DEVICE:
                         // Fuses are blown from the OTP registers, in TBB mode with VPGM on.
                         if (_tbb && _vpgmOn)
@@ -174,15 +168,17 @@ namespace UsbLibrary
                         _pwronLow = a == 1;
                         if (a != 1) PowerUp();
                         break;
-                    case WRITE_VPGM_SWITCH:
                     case VPGM_REG_ENABLE:
                         _vpgmOn = a != 0;
                         break;
                     case SET_VPGM:
                         _vpgmSet = a;
                         break;
-                    case GET_VPGM_SET:
-                        result = _vpgmSet;
+                    case WRITE_VUSB_SWITCH:
+                        result = (_vusbOn = a != 0) ? 1 : 0;
+                        break;
+                    case SET_DATA_DESTINATION:
+                        result = _dataDestination = a;
                         break;
                     case VLDO_3V3_ENABLE:
                         // The socket's VDD: the chip in the socket powers up when it comes on.
@@ -193,18 +189,16 @@ namespace UsbLibrary
                         _max686[a] = b;
                         break;
                     case WRITE_GPIO:
-                        result = _gpio[a] = b;
+                        // 0 low, 1 high, 2 toggle.
+                        result = _gpio[a] = (byte)(b == 2 ? _gpio[a] ^ 1 : b);
                         break;
                     case ELOAD_SELECT:
                         _eloadSelect[a] = b;
                         break;
                     case SET_ELOAD_A:
                     case SET_ELOAD_B:
-                        _eloadCurrent[cmd == SET_ELOAD_A ? 0 : 1] = (a << 8) | b;
-                        break;
-                    case GET_ELOAD_A:
-                    case GET_ELOAD_B:
-                        result = _eloadCurrent[cmd == GET_ELOAD_A ? 0 : 1];
+                        // mA, low byte first.
+                        result = _eloadCurrent[cmd == SET_ELOAD_A ? 0 : 1] = a | (b << 8);
                         break;
                     case GET_VBUS_SNS:
                         result = 5000;

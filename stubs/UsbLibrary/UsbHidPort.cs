@@ -48,8 +48,8 @@ namespace UsbLibrary
             bool present = SimulatedBoard.Board.VendorId == VendorId;
             if (present && _specifiedDevice == null)
             {
-                if (OnDeviceArrived != null) OnDeviceArrived(this, EventArgs.Empty);
                 _specifiedDevice = new SpecifiedDevice(this);
+                if (OnDeviceArrived != null) OnDeviceArrived(this, EventArgs.Empty);
                 if (OnSpecifiedDeviceArrived != null) OnSpecifiedDeviceArrived(this, EventArgs.Empty);
             }
             else if (!present && _specifiedDevice != null)
