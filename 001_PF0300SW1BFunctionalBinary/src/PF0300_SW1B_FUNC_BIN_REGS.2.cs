@@ -14,9 +14,7 @@ namespace PF0300_SW1B_Functional_Binary
             set
             {
                 _CONFIG_TEXT_5 = value;
-                // This writes the power segments Text5 label, the same label Power_Segments_Text_5
-                // sets, so whichever setter runs last decides the text shown.
-                lblPWRSEG_Text5.Text = _CONFIG_TEXT_5;
+                lblCONFIG_Text5.Text = _CONFIG_TEXT_5;
             }
         }
         public string Configuration_D0_Bit_Label

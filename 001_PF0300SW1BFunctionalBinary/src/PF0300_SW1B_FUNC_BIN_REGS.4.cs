@@ -10,6 +10,7 @@ namespace PF0300_SW1B_Functional_Binary
     {
         #region Events
 
+        private EventHandler h, i, j, k, l, m;
 
         #region Configuration Register Events
 

@@ -769,6 +769,1204 @@ namespace PF0300_SW1B_Functional_Binary
                 lblVOUT_Text3.Text = _VOUT_TEXT_3;
             }
         }
+
+        public string VOUT_Text_4
+        {
+            get { return (_VOUT_TEXT_4); }
+            set
+            {
+                _VOUT_TEXT_4 = value;
+                lblVOUT_Text4.Text = _VOUT_TEXT_4;
+            }
+        }
+
+        public string VOUT_Text_5
+        {
+            get { return (_VOUT_TEXT_5); }
+            set
+            {
+                _VOUT_TEXT_5 = value;
+                lblVOUT_Text5.Text = _VOUT_TEXT_5;
+            }
+        }
+
+        public string VOUT_D0_Bit_Label
+        {
+            get { return (_VOUT_D0_BIT_LABEL); }
+            set
+            {
+                _VOUT_D0_BIT_LABEL = value;
+                Draw_VOUT_Mask();
+            }
+        }
+
+        public string VOUT_D1_Bit_Label
+        {
+            get { return (_VOUT_D1_BIT_LABEL); }
+            set
+            {
+                _VOUT_D1_BIT_LABEL = value;
+                Draw_VOUT_Mask();
+            }
+        }
+
+        public string VOUT_D2_Bit_Label
+        {
+            get { return (_VOUT_D2_BIT_LABEL); }
+            set
+            {
+                _VOUT_D2_BIT_LABEL = value;
+                Draw_VOUT_Mask();
+            }
+        }
+
+        public string VOUT_D3_Bit_Label
+        {
+            get { return (_VOUT_D3_BIT_LABEL); }
+            set
+            {
+                _VOUT_D3_BIT_LABEL = value;
+                Draw_VOUT_Mask();
+            }
+        }
+
+        public string VOUT_D4_Bit_Label
+        {
+            get { return (_VOUT_D4_BIT_LABEL); }
+            set
+            {
+                _VOUT_D4_BIT_LABEL = value;
+                Draw_VOUT_Mask();
+            }
+        }
+
+        public string VOUT_D5_Bit_Label
+        {
+            get { return (_VOUT_D5_BIT_LABEL); }
+            set
+            {
+                _VOUT_D5_BIT_LABEL = value;
+                Draw_VOUT_Mask();
+            }
+        }
+
+        public string VOUT_D6_Bit_Label
+        {
+            get { return (_VOUT_D6_BIT_LABEL); }
+            set
+            {
+                _VOUT_D6_BIT_LABEL = value;
+                Draw_VOUT_Mask();
+            }
+        }
+
+        public string VOUT_D7_Bit_Label
+        {
+            get { return (_VOUT_D7_BIT_LABEL); }
+            set
+            {
+                _VOUT_D7_BIT_LABEL = value;
+                Draw_VOUT_Mask();
+            }
+        }
+
+        public string VOUT_Mask_Character
+        {
+            get { return (_VOUT_MASK_CHAR); }
+            set
+            {
+                _VOUT_MASK_CHAR = value;
+                Draw_VOUT_Mask();
+            }
+        }
+
+        /// Vstby
+        public byte VSTBY_Register_Address
+        {
+            get { return (_VSTBY_REG_ADDRESS); }
+            set
+            {
+                _VSTBY_REG_ADDRESS = value;
+                lblVSTBY_Address.Text = "0x" + _VSTBY_REG_ADDRESS.ToString("X2");
+            }
+        }
+
+        public Color VSTBY_Base_Color
+        {
+            get { return (_VSTBY_BACK_COLOR); }
+            set
+            {
+                _VSTBY_BACK_COLOR = value;
+                pnlVSTBY.BackColor = value;
+            }
+        }
+
+        public Color VSTBY_Address_Color
+        {
+            get { return (_VSTBY_ADDRESS_COLOR); }
+            set
+            {
+                _VSTBY_ADDRESS_COLOR = value;
+                pnlVSTBY_Address.BackColor = value;
+            }
+        }
+
+        public byte VSTBY_Register_Value
+        {
+            get { return (_VSTBY_REG_VALUE); }
+            set
+            {
+                // mask value to only allow the five VSTBY bits
+                _VSTBY_REG_VALUE = (byte)(value & 0x1F);
+                SW1B.SW1B_Vstby_Register = (byte)(value & 0x1F);
+
+                if ((_VSTBY_REG_VALUE & 0x01) > 0) { chbxVSTBY_D0.Checked = true; }
+                else { chbxVSTBY_D0.Checked = false; }
+
+                if ((_VSTBY_REG_VALUE & 0x02) > 0) { chbxVSTBY_D1.Checked = true; }
+                else { chbxVSTBY_D1.Checked = false; }
+
+                if ((_VSTBY_REG_VALUE & 0x04) > 0) { chbxVSTBY_D2.Checked = true; }
+                else { chbxVSTBY_D2.Checked = false; }
+
+                if ((_VSTBY_REG_VALUE & 0x08) > 0) { chbxVSTBY_D3.Checked = true; }
+                else { chbxVSTBY_D3.Checked = false; }
+
+                if ((_VSTBY_REG_VALUE & 0x10) > 0) { chbxVSTBY_D4.Checked = true; }
+                else { chbxVSTBY_D4.Checked = false; }
+
+                if ((_VSTBY_REG_VALUE & 0x20) > 0) { chbxVSTBY_D5.Checked = true; }
+                else { chbxVSTBY_D5.Checked = false; }
+
+                if ((_VSTBY_REG_VALUE & 0x40) > 0) { chbxVSTBY_D6.Checked = true; }
+                else { chbxVSTBY_D6.Checked = false; }
+
+                if ((_VSTBY_REG_VALUE & 0x80) > 0) { chbxVSTBY_D7.Checked = true; }
+                else { chbxVSTBY_D7.Checked = false; }
+
+                lblVSTBY_RegValue.Text = "0x" + _VSTBY_REG_VALUE.ToString("X2");
+
+                lblVSTBY_Text1.Text = "VSTBY = " + SW1B.SW1B_Byte2strVout(_VSTBY_REG_VALUE) + " Volts";
+            }
+        }
+
+        public double VSTBY_dblVout
+        {
+            set
+            {
+                SW1B.SW1B_dblVstby = value;
+            }
+            get
+            {
+                return (SW1B.SW1B_dblVstby);
+            }
+        }
+
+        public string VSTBY_strVout
+        {
+            set
+            {
+                SW1B.SW1B_strVstby = value;
+            }
+            get
+            {
+                return (SW1B.SW1B_strVstby);
+            }
+        }
+
+        public Color VSTBY_GroupValue_Color
+        {
+            get { return (_VSTBY_VALUE_COLOR); }
+            set
+            {
+                _VSTBY_VALUE_COLOR = value;
+                pnlVSTBY_RegValue.BackColor = value;
+            }
+        }
+
+        public byte VSTBY_Register_Mask
+        {
+            get { return (_VSTBY_REG_MASK); }
+            set
+            {
+                _VSTBY_REG_MASK = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public Color VSTBY_Mask_Color
+        {
+            get { return (_VSTBY_MASK_COLOR); }
+            set
+            {
+                _VSTBY_MASK_COLOR = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public Color VSTBY_Label_Text_Color
+        {
+            get { return (_VSTBY_LABEL_TEXT_COLOR); }
+            set
+            {
+                _VSTBY_LABEL_TEXT_COLOR = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public string VSTBY_Page
+        {
+            get { return (_VSTBY_PAGE); }
+            set
+            {
+                _VSTBY_PAGE = value;
+                lblVSTBY_Page.Text = "PAGE " + _VSTBY_PAGE;
+            }
+        }
+
+        public string VSTBY_Title
+        {
+            get { return (_VSTBY_TITLE); }
+            set
+            {
+                _VSTBY_TITLE = value;
+                lblVSTBY_Title.Text = _VSTBY_TITLE;
+            }
+        }
+
+        public string VSTBY_Text_1
+        {
+            get { return (_VSTBY_TEXT_1); }
+            set
+            {
+                _VSTBY_TEXT_1 = value;
+                lblVSTBY_Text1.Text = _VSTBY_TEXT_1;
+            }
+        }
+
+        public string VSTBY_Text_2
+        {
+            get { return (_VSTBY_TEXT_2); }
+            set
+            {
+                _VSTBY_TEXT_2 = value;
+                lblVSTBY_Text2.Text = _VSTBY_TEXT_2;
+            }
+        }
+
+        public string VSTBY_Text_3
+        {
+            get { return (_VSTBY_TEXT_3); }
+            set
+            {
+                _VSTBY_TEXT_3 = value;
+                lblVSTBY_Text3.Text = _VSTBY_TEXT_3;
+            }
+        }
+
+        public string VSTBY_Text_4
+        {
+            get { return (_VSTBY_TEXT_4); }
+            set
+            {
+                _VSTBY_TEXT_4 = value;
+                lblVSTBY_Text4.Text = _VSTBY_TEXT_4;
+            }
+        }
+
+        public string VSTBY_Text_5
+        {
+            get { return (_VSTBY_TEXT_5); }
+            set
+            {
+                _VSTBY_TEXT_5 = value;
+                lblVSTBY_Text5.Text = _VSTBY_TEXT_5;
+            }
+        }
+
+        public string VSTBY_D0_Bit_Label
+        {
+            get { return (_VSTBY_D0_BIT_LABEL); }
+            set
+            {
+                _VSTBY_D0_BIT_LABEL = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public string VSTBY_D1_Bit_Label
+        {
+            get { return (_VSTBY_D1_BIT_LABEL); }
+            set
+            {
+                _VSTBY_D1_BIT_LABEL = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public string VSTBY_D2_Bit_Label
+        {
+            get { return (_VSTBY_D2_BIT_LABEL); }
+            set
+            {
+                _VSTBY_D2_BIT_LABEL = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public string VSTBY_D3_Bit_Label
+        {
+            get { return (_VSTBY_D3_BIT_LABEL); }
+            set
+            {
+                _VSTBY_D3_BIT_LABEL = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public string VSTBY_D4_Bit_Label
+        {
+            get { return (_VSTBY_D4_BIT_LABEL); }
+            set
+            {
+                _VSTBY_D4_BIT_LABEL = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public string VSTBY_D5_Bit_Label
+        {
+            get { return (_VSTBY_D5_BIT_LABEL); }
+            set
+            {
+                _VSTBY_D5_BIT_LABEL = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public string VSTBY_D6_Bit_Label
+        {
+            get { return (_VSTBY_D6_BIT_LABEL); }
+            set
+            {
+                _VSTBY_D6_BIT_LABEL = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public string VSTBY_D7_Bit_Label
+        {
+            get { return (_VSTBY_D7_BIT_LABEL); }
+            set
+            {
+                _VSTBY_D7_BIT_LABEL = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        public string VSTBY_Mask_Character
+        {
+            get { return (_VSTBY_MASK_CHAR); }
+            set
+            {
+                _VSTBY_MASK_CHAR = value;
+                Draw_VSTBY_Mask();
+            }
+        }
+
+        /// Voff
+        public byte VOFF_Register_Address
+        {
+            get { return (_VOFF_REG_ADDRESS); }
+            set
+            {
+                _VOFF_REG_ADDRESS = value;
+                lblVOFF_Address.Text = "0x" + _VOFF_REG_ADDRESS.ToString("X2");
+            }
+        }
+
+        public Color VOFF_Base_Color
+        {
+            get { return (_VOFF_BACK_COLOR); }
+            set
+            {
+                _VOFF_BACK_COLOR = value;
+                pnlVOFF.BackColor = value;
+            }
+        }
+
+        public Color VOFF_Address_Color
+        {
+            get { return (_VOFF_ADDRESS_COLOR); }
+            set
+            {
+                _VOFF_ADDRESS_COLOR = value;
+                pnlVOFF_Address.BackColor = value;
+            }
+        }
+
+        public byte VOFF_Register_Value
+        {
+            get { return (_VOFF_REG_VALUE); }
+            set
+            {
+                // mask value to only allow the five VOFF bits
+                _VOFF_REG_VALUE = (byte)(value & 0x1F);
+                SW1B.SW1B_Voff_Register = (byte)(value & 0x1F);
+
+                if ((_VOFF_REG_VALUE & 0x01) > 0) { chbxVOFF_D0.Checked = true; }
+                else { chbxVOFF_D0.Checked = false; }
+
+                if ((_VOFF_REG_VALUE & 0x02) > 0) { chbxVOFF_D1.Checked = true; }
+                else { chbxVOFF_D1.Checked = false; }
+
+                if ((_VOFF_REG_VALUE & 0x04) > 0) { chbxVOFF_D2.Checked = true; }
+                else { chbxVOFF_D2.Checked = false; }
+
+                if ((_VOFF_REG_VALUE & 0x08) > 0) { chbxVOFF_D3.Checked = true; }
+                else { chbxVOFF_D3.Checked = false; }
+
+                if ((_VOFF_REG_VALUE & 0x10) > 0) { chbxVOFF_D4.Checked = true; }
+                else { chbxVOFF_D4.Checked = false; }
+
+                if ((_VOFF_REG_VALUE & 0x20) > 0) { chbxVOFF_D5.Checked = true; }
+                else { chbxVOFF_D5.Checked = false; }
+
+                if ((_VOFF_REG_VALUE & 0x40) > 0) { chbxVOFF_D6.Checked = true; }
+                else { chbxVOFF_D6.Checked = false; }
+
+                if ((_VOFF_REG_VALUE & 0x80) > 0) { chbxVOFF_D7.Checked = true; }
+                else { chbxVOFF_D7.Checked = false; }
+
+                lblVOFF_RegValue.Text = "0x" + _VOFF_REG_VALUE.ToString("X2");
+
+                lblVOFF_Text1.Text = "VOFF = " + SW1B.SW1B_Byte2strVout(_VOFF_REG_VALUE) + " Volts";
+            }
+        }
+
+        public double VOFF_dblVout
+        {
+            set
+            {
+                SW1B.SW1B_dblVoff = value;
+            }
+            get
+            {
+                return (SW1B.SW1B_dblVoff);
+            }
+        }
+
+        public string VOFF_strVout
+        {
+            set
+            {
+                SW1B.SW1B_strVoff = value;
+            }
+            get
+            {
+                return (SW1B.SW1B_strVoff);
+            }
+        }
+
+        public Color VOFF_GroupValue_Color
+        {
+            get { return (_VOFF_VALUE_COLOR); }
+            set
+            {
+                _VOFF_VALUE_COLOR = value;
+                pnlVOFF_RegValue.BackColor = value;
+            }
+        }
+
+        public byte VOFF_Register_Mask
+        {
+            get { return (_VOFF_REG_MASK); }
+            set
+            {
+                _VOFF_REG_MASK = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public Color VOFF_Mask_Color
+        {
+            get { return (_VOFF_MASK_COLOR); }
+            set
+            {
+                _VOFF_MASK_COLOR = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public Color VOFF_Label_Text_Color
+        {
+            get { return (_VOFF_LABEL_TEXT_COLOR); }
+            set
+            {
+                _VOFF_LABEL_TEXT_COLOR = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public string VOFF_Page
+        {
+            get { return (_VOFF_PAGE); }
+            set
+            {
+                _VOFF_PAGE = value;
+                lblVOFF_Page.Text = "PAGE " + _VOFF_PAGE;
+            }
+        }
+
+        public string VOFF_Title
+        {
+            get { return (_VOFF_TITLE); }
+            set
+            {
+                _VOFF_TITLE = value;
+                lblVOFF_Title.Text = _VOFF_TITLE;
+            }
+        }
+
+        public string VOFF_Text_1
+        {
+            get { return (_VOFF_TEXT_1); }
+            set
+            {
+                _VOFF_TEXT_1 = value;
+                lblVOFF_Text1.Text = _VOFF_TEXT_1;
+            }
+        }
+
+        public string VOFF_Text_2
+        {
+            get { return (_VOFF_TEXT_2); }
+            set
+            {
+                _VOFF_TEXT_2 = value;
+                lblVOFF_Text2.Text = _VOFF_TEXT_2;
+            }
+        }
+
+        public string VOFF_Text_3
+        {
+            get { return (_VOFF_TEXT_3); }
+            set
+            {
+                _VOFF_TEXT_3 = value;
+                lblVOFF_Text3.Text = _VOFF_TEXT_3;
+            }
+        }
+
+        public string VOFF_Text_4
+        {
+            get { return (_VOFF_TEXT_4); }
+            set
+            {
+                _VOFF_TEXT_4 = value;
+                lblVOFF_Text4.Text = _VOFF_TEXT_4;
+            }
+        }
+
+        public string VOFF_Text_5
+        {
+            get { return (_VOFF_TEXT_5); }
+            set
+            {
+                _VOFF_TEXT_5 = value;
+                lblVOFF_Text5.Text = _VOFF_TEXT_5;
+            }
+        }
+
+        public string VOFF_D0_Bit_Label
+        {
+            get { return (_VOFF_D0_BIT_LABEL); }
+            set
+            {
+                _VOFF_D0_BIT_LABEL = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public string VOFF_D1_Bit_Label
+        {
+            get { return (_VOFF_D1_BIT_LABEL); }
+            set
+            {
+                _VOFF_D1_BIT_LABEL = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public string VOFF_D2_Bit_Label
+        {
+            get { return (_VOFF_D2_BIT_LABEL); }
+            set
+            {
+                _VOFF_D2_BIT_LABEL = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public string VOFF_D3_Bit_Label
+        {
+            get { return (_VOFF_D3_BIT_LABEL); }
+            set
+            {
+                _VOFF_D3_BIT_LABEL = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public string VOFF_D4_Bit_Label
+        {
+            get { return (_VOFF_D4_BIT_LABEL); }
+            set
+            {
+                _VOFF_D4_BIT_LABEL = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public string VOFF_D5_Bit_Label
+        {
+            get { return (_VOFF_D5_BIT_LABEL); }
+            set
+            {
+                _VOFF_D5_BIT_LABEL = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public string VOFF_D6_Bit_Label
+        {
+            get { return (_VOFF_D6_BIT_LABEL); }
+            set
+            {
+                _VOFF_D6_BIT_LABEL = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public string VOFF_D7_Bit_Label
+        {
+            get { return (_VOFF_D7_BIT_LABEL); }
+            set
+            {
+                _VOFF_D7_BIT_LABEL = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        public string VOFF_Mask_Character
+        {
+            get { return (_VOFF_MASK_CHAR); }
+            set
+            {
+                _VOFF_MASK_CHAR = value;
+                Draw_VOFF_Mask();
+            }
+        }
+
+        /// Mode
+        public byte Mode_Register_Address
+        {
+            get { return (_MODE_REG_ADDRESS); }
+            set
+            {
+                _MODE_REG_ADDRESS = value;
+                lblMODE_Address.Text = "0x" + _MODE_REG_ADDRESS.ToString("X2");
+            }
+        }
+
+        public Color Mode_Base_Color
+        {
+            get { return (_MODE_BACK_COLOR); }
+            set
+            {
+                _MODE_BACK_COLOR = value;
+                pnlMODE.BackColor = value;
+            }
+        }
+
+        public Color Mode_Address_Color
+        {
+            get { return (_MODE_ADDRESS_COLOR); }
+            set
+            {
+                _MODE_ADDRESS_COLOR = value;
+                pnlMODE_Address.BackColor = value;
+            }
+        }
+
+        public byte Mode_Register_Value
+        {
+            get { return (_MODE_REG_VALUE); }
+            set
+            {
+                // mask value to only allow the OM bit and the four mode bits
+                _MODE_REG_VALUE = (byte)(value & 0x2F);
+                SW1B.SW1B_Mode_Register = (byte)(value & 0x2F);
+
+                if ((_MODE_REG_VALUE & 0x01) > 0) { chbxMODE_D0.Checked = true; }
+                else { chbxMODE_D0.Checked = false; }
+
+                if ((_MODE_REG_VALUE & 0x02) > 0) { chbxMODE_D1.Checked = true; }
+                else { chbxMODE_D1.Checked = false; }
+
+                if ((_MODE_REG_VALUE & 0x04) > 0) { chbxMODE_D2.Checked = true; }
+                else { chbxMODE_D2.Checked = false; }
+
+                if ((_MODE_REG_VALUE & 0x08) > 0) { chbxMODE_D3.Checked = true; }
+                else { chbxMODE_D3.Checked = false; }
+
+                if ((_MODE_REG_VALUE & 0x10) > 0) { chbxMODE_D4.Checked = true; }
+                else { chbxMODE_D4.Checked = false; }
+
+                if ((_MODE_REG_VALUE & 0x20) > 0) { chbxMODE_D5.Checked = true; }
+                else { chbxMODE_D5.Checked = false; }
+
+                if ((_MODE_REG_VALUE & 0x40) > 0) { chbxMODE_D6.Checked = true; }
+                else { chbxMODE_D6.Checked = false; }
+
+                if ((_MODE_REG_VALUE & 0x80) > 0) { chbxMODE_D7.Checked = true; }
+                else { chbxMODE_D7.Checked = false; }
+
+                lblMODE_RegValue.Text = "0x" + _MODE_REG_VALUE.ToString("X2");
+
+                lblMODE_Text1.Text = "MODE = " + SW1B.SW1B_strNormal_Mode + "|" + SW1B.SW1B_strStandby_Mode;
+            }
+        }
+
+        public string Mode_strNormal_Mode
+        {
+            set
+            {
+                SW1B.SW1B_strNormal_Mode = value;
+            }
+            get
+            {
+                return (SW1B.SW1B_strNormal_Mode);
+            }
+        }
+
+        public string Mode_strStandby_Mode
+        {
+            set
+            {
+                SW1B.SW1B_strStandby_Mode = value;
+            }
+            get
+            {
+                return (SW1B.SW1B_strStandby_Mode);
+            }
+        }
+
+        public Color Mode_GroupValue_Color
+        {
+            get { return (_MODE_VALUE_COLOR); }
+            set
+            {
+                _MODE_VALUE_COLOR = value;
+                pnlMODE_RegValue.BackColor = value;
+            }
+        }
+
+        public byte Mode_Register_Mask
+        {
+            get { return (_MODE_REG_MASK); }
+            set
+            {
+                _MODE_REG_MASK = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public Color Mode_Mask_Color
+        {
+            get { return (_MODE_MASK_COLOR); }
+            set
+            {
+                _MODE_MASK_COLOR = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public Color Mode_Label_Text_Color
+        {
+            get { return (_MODE_LABEL_TEXT_COLOR); }
+            set
+            {
+                _MODE_LABEL_TEXT_COLOR = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public string Mode_Page
+        {
+            get { return (_MODE_PAGE); }
+            set
+            {
+                _MODE_PAGE = value;
+                lblMODE_Page.Text = "PAGE " + _MODE_PAGE;
+            }
+        }
+
+        public string Mode_Title
+        {
+            get { return (_MODE_TITLE); }
+            set
+            {
+                _MODE_TITLE = value;
+                lblMODE_Title.Text = _MODE_TITLE;
+            }
+        }
+
+        public string Mode_Text_1
+        {
+            get { return (_MODE_TEXT_1); }
+            set
+            {
+                _MODE_TEXT_1 = value;
+                lblMODE_Text1.Text = _MODE_TEXT_1;
+            }
+        }
+
+        public string Mode_Text_2
+        {
+            get { return (_MODE_TEXT_2); }
+            set
+            {
+                _MODE_TEXT_2 = value;
+                lblMODE_Text2.Text = _MODE_TEXT_2;
+            }
+        }
+
+        public string Mode_Text_3
+        {
+            get { return (_MODE_TEXT_3); }
+            set
+            {
+                _MODE_TEXT_3 = value;
+                lblMODE_Text3.Text = _MODE_TEXT_3;
+            }
+        }
+
+        public string Mode_Text_4
+        {
+            get { return (_MODE_TEXT_4); }
+            set
+            {
+                _MODE_TEXT_4 = value;
+                lblMODE_Text4.Text = _MODE_TEXT_4;
+            }
+        }
+
+        public string Mode_Text_5
+        {
+            get { return (_MODE_TEXT_5); }
+            set
+            {
+                _MODE_TEXT_5 = value;
+                lblMODE_Text5.Text = _MODE_TEXT_5;
+            }
+        }
+
+        public string Mode_D0_Bit_Label
+        {
+            get { return (_MODE_D0_BIT_LABEL); }
+            set
+            {
+                _MODE_D0_BIT_LABEL = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public string Mode_D1_Bit_Label
+        {
+            get { return (_MODE_D1_BIT_LABEL); }
+            set
+            {
+                _MODE_D1_BIT_LABEL = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public string Mode_D2_Bit_Label
+        {
+            get { return (_MODE_D2_BIT_LABEL); }
+            set
+            {
+                _MODE_D2_BIT_LABEL = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public string Mode_D3_Bit_Label
+        {
+            get { return (_MODE_D3_BIT_LABEL); }
+            set
+            {
+                _MODE_D3_BIT_LABEL = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public string Mode_D4_Bit_Label
+        {
+            get { return (_MODE_D4_BIT_LABEL); }
+            set
+            {
+                _MODE_D4_BIT_LABEL = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public string Mode_D5_Bit_Label
+        {
+            get { return (_MODE_D5_BIT_LABEL); }
+            set
+            {
+                _MODE_D5_BIT_LABEL = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public string Mode_D6_Bit_Label
+        {
+            get { return (_MODE_D6_BIT_LABEL); }
+            set
+            {
+                _MODE_D6_BIT_LABEL = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public string Mode_D7_Bit_Label
+        {
+            get { return (_MODE_D7_BIT_LABEL); }
+            set
+            {
+                _MODE_D7_BIT_LABEL = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        public string Mode_Mask_Character
+        {
+            get { return (_MODE_MASK_CHAR); }
+            set
+            {
+                _MODE_MASK_CHAR = value;
+                Draw_Mode_Mask();
+            }
+        }
+
+        /// Configuration
+        public byte Configuration_Register_Address
+        {
+            get { return (_CONFIG_REG_ADDRESS); }
+            set
+            {
+                _CONFIG_REG_ADDRESS = value;
+                lblCONFIG_Address.Text = "0x" + _CONFIG_REG_ADDRESS.ToString("X2");
+            }
+        }
+
+        public Color Configuration_Base_Color
+        {
+            get { return (_CONFIG_BACK_COLOR); }
+            set
+            {
+                _CONFIG_BACK_COLOR = value;
+                pnlCONFIG.BackColor = value;
+            }
+        }
+
+        public Color Configuration_Address_Color
+        {
+            get { return (_CONFIG_ADDRESS_COLOR); }
+            set
+            {
+                _CONFIG_ADDRESS_COLOR = value;
+                pnlCONFIG_Address.BackColor = value;
+            }
+        }
+
+        public byte Configuration_Register_Value
+        {
+            get { return (_CONFIG_REG_VALUE); }
+            set
+            {
+                // mask value to drop the unused top bit
+                _CONFIG_REG_VALUE = (byte)(value & 0x7F);
+                SW1B.SW1B_Configuration_Register = (byte)(value & 0x7F);
+
+                if ((_CONFIG_REG_VALUE & 0x01) > 0) { chbxCONFIG_D0.Checked = true; }
+                else { chbxCONFIG_D0.Checked = false; }
+
+                if ((_CONFIG_REG_VALUE & 0x02) > 0) { chbxCONFIG_D1.Checked = true; }
+                else { chbxCONFIG_D1.Checked = false; }
+
+                if ((_CONFIG_REG_VALUE & 0x04) > 0) { chbxCONFIG_D2.Checked = true; }
+                else { chbxCONFIG_D2.Checked = false; }
+
+                if ((_CONFIG_REG_VALUE & 0x08) > 0) { chbxCONFIG_D3.Checked = true; }
+                else { chbxCONFIG_D3.Checked = false; }
+
+                if ((_CONFIG_REG_VALUE & 0x10) > 0) { chbxCONFIG_D4.Checked = true; }
+                else { chbxCONFIG_D4.Checked = false; }
+
+                if ((_CONFIG_REG_VALUE & 0x20) > 0) { chbxCONFIG_D5.Checked = true; }
+                else { chbxCONFIG_D5.Checked = false; }
+
+                if ((_CONFIG_REG_VALUE & 0x40) > 0) { chbxCONFIG_D6.Checked = true; }
+                else { chbxCONFIG_D6.Checked = false; }
+
+                if ((_CONFIG_REG_VALUE & 0x80) > 0) { chbxCONFIG_D7.Checked = true; }
+                else { chbxCONFIG_D7.Checked = false; }
+
+                lblCONFIG_RegValue.Text = "0x" + _CONFIG_REG_VALUE.ToString("X2");
+
+                lblCONFIG_Text1.Text = "FSW = " + SW1B.SW1B_strFrequency + " MHz";
+            }
+        }
+
+        public string Configuration_strDVS_Speed
+        {
+            set
+            {
+                SW1B.SW1B_strDVS_Speed = value;
+            }
+            get
+            {
+                return (SW1B.SW1B_strDVS_Speed);
+            }
+        }
+
+        public string Configuration_strFrequency
+        {
+            set
+            {
+                SW1B.SW1B_strFrequency = value;
+            }
+            get
+            {
+                return (SW1B.SW1B_strFrequency);
+            }
+        }
+
+        public string Configuration_strPhase
+        {
+            set
+            {
+                SW1B.SW1B_strPhase = value;
+            }
+            get
+            {
+                return (SW1B.SW1B_strPhase);
+            }
+        }
+
+        public Color Configuration_GroupValue_Color
+        {
+            get { return (_CONFIG_VALUE_COLOR); }
+            set
+            {
+                _CONFIG_VALUE_COLOR = value;
+                pnlCONFIG_RegValue.BackColor = value;
+            }
+        }
+
+        public byte Configuration_Register_Mask
+        {
+            get { return (_CONFIG_REG_MASK); }
+            set
+            {
+                _CONFIG_REG_MASK = value;
+                Draw_Configuration_Mask();
+            }
+        }
+
+        public Color Configuration_Mask_Color
+        {
+            get { return (_CONFIG_MASK_COLOR); }
+            set
+            {
+                _CONFIG_MASK_COLOR = value;
+                Draw_Configuration_Mask();
+            }
+        }
+
+        public Color Configuration_Label_Text_Color
+        {
+            get { return (_CONFIG_LABEL_TEXT_COLOR); }
+            set
+            {
+                _CONFIG_LABEL_TEXT_COLOR = value;
+                Draw_Configuration_Mask();
+            }
+        }
+
+        public string Configuration_Page
+        {
+            get { return (_CONFIG_PAGE); }
+            set
+            {
+                _CONFIG_PAGE = value;
+                lblCONFIG_Page.Text = "PAGE " + _CONFIG_PAGE;
+            }
+        }
+
+        public string Configuration_Title
+        {
+            get { return (_CONFIG_TITLE); }
+            set
+            {
+                _CONFIG_TITLE = value;
+                lblCONFIG_Title.Text = _CONFIG_TITLE;
+            }
+        }
+
+        public string Configuration_Text_1
+        {
+            get { return (_CONFIG_TEXT_1); }
+            set
+            {
+                _CONFIG_TEXT_1 = value;
+                lblCONFIG_Text1.Text = _CONFIG_TEXT_1;
+            }
+        }
+
+        public string Configuration_Text_2
+        {
+            get { return (_CONFIG_TEXT_2); }
+            set
+            {
+                _CONFIG_TEXT_2 = value;
+                lblCONFIG_Text2.Text = _CONFIG_TEXT_2;
+            }
+        }
+
+        public string Configuration_Text_3
+        {
+            get { return (_CONFIG_TEXT_3); }
+            set
+            {
+                _CONFIG_TEXT_3 = value;
+                lblCONFIG_Text3.Text = _CONFIG_TEXT_3;
+            }
+        }
+
+        public string Configuration_Text_4
+        {
+            get { return (_CONFIG_TEXT_4); }
+            set
+            {
+                _CONFIG_TEXT_4 = value;
+                lblCONFIG_Text4.Text = _CONFIG_TEXT_4;
+            }
+        }
         #endregion
     }
 }
