@@ -1,5 +1,6 @@
 using System.Windows.Forms; // For the user control...
 using System.Drawing;
+using PF0300_Config;
 
 namespace PF0300_LIN1_OTP_Binary
 {
@@ -17,11 +18,11 @@ namespace PF0300_LIN1_OTP_Binary
       InitializeComponent();
 
       // Define the class objects...
-      VLDO1 = new VLDO1_OTP_REGS();
+      VLDO1 = new LINREGS_OTP();
       // The three register objects must exist before the Register_Value properties are assigned.
       // Those setters write into them and read their voltage strings.
-      VLDO2 = new VLDO2_OTP_REGS();
-      VCC_SD = new VCC_SD_OTP_REGS();
+      VLDO2 = new LINREGS_OTP();
+      VCC_SD = new LINREGS_OTP();
 
       // Force the customized properties to the default...
       VOUT1_Page = "1";

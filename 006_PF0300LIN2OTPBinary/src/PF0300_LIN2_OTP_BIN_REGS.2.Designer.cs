@@ -190,6 +190,7 @@ namespace PF0300_LIN2_OTP_Binary
             this.lblD3 = new System.Windows.Forms.Label();
             this.lblD1 = new System.Windows.Forms.Label();
             this.lblD2 = new System.Windows.Forms.Label();
+            this.chbxLDO2OTP_DONE = new System.Windows.Forms.CheckBox();
             this.pnlSEQ3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pboxSEQ3_Labels)).BeginInit();
             this.pnlSEQ3_RegValue.SuspendLayout();
@@ -1759,6 +1760,7 @@ namespace PF0300_LIN2_OTP_Binary
             // pnlVOUT1
             // 
             this.pnlVOUT1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlVOUT1.Controls.Add(this.chbxLDO2OTP_DONE);
             this.pnlVOUT1.Controls.Add(this.lblVOUT1_Text5);
             this.pnlVOUT1.Controls.Add(this.pnlVOUT1_Address);
             this.pnlVOUT1.Controls.Add(this.pboxVOUT1_Labels);
@@ -2063,6 +2065,16 @@ namespace PF0300_LIN2_OTP_Binary
             this.lblD2.TabIndex = 31;
             this.lblD2.Text = "D2";
             this.lblD2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // chbxLDO2OTP_DONE
+            // 
+            this.chbxLDO2OTP_DONE.AutoCheck = false;
+            this.chbxLDO2OTP_DONE.Location = new System.Drawing.Point(391, 82);
+            this.chbxLDO2OTP_DONE.Name = "chbxLDO2OTP_DONE";
+            this.chbxLDO2OTP_DONE.Size = new System.Drawing.Size(128, 17);
+            this.chbxLDO2OTP_DONE.TabIndex = 40;
+            this.chbxLDO2OTP_DONE.Text = "OTP DONE";
+            this.chbxLDO2OTP_DONE.UseVisualStyleBackColor = true;
             // 
             // PF0300_LIN2_OTP_BIN_REGS
             // 

@@ -1,4 +1,5 @@
 using System.Drawing;
+using PF0300_Config;
 
 namespace PF0300_LIN2_OTP_Binary
 {
@@ -8,9 +9,9 @@ namespace PF0300_LIN2_OTP_Binary
 		{
 			this.InitializeComponent();
 
-			V33 			= new V33_OTP_REGS();
-			VLDO3 			= new VLDO3_OTP_REGS();
-			VLDO4 			= new VLDO4_OTP_REGS();
+			V33 			= new LINREGS_OTP();
+			VLDO3 			= new LINREGS_OTP();
+			VLDO4 			= new LINREGS_OTP();
 		
 			VOUT1_Page 				= "1";
 			VOUT1_Title 			= "V33 OTP VOUT";
@@ -1023,6 +1024,819 @@ namespace PF0300_LIN2_OTP_Binary
 		{
 				get { return _SEQ2_ADDRESS_COLOR; 	}
 				set { _SEQ2_ADDRESS_COLOR = value; pnlSEQ2_Address.BackColor = value;	}
+		}
+
+		public byte SEQ2_Register_Value
+		{
+			get {return _SEQ2_REG_VALUE; }
+			set
+			{
+				_SEQ2_REG_VALUE = ((byte)(value & 7));
+				VLDO3.VLDO3_OTP_Sequence_Register = ((byte)(value & 7));
+
+				if ((_SEQ2_REG_VALUE & 1) > 0) chbxSEQ2_D0.Checked = true;
+				else chbxSEQ2_D0.Checked = false;
+
+				if ((_SEQ2_REG_VALUE & 2) > 0) chbxSEQ2_D1.Checked = true;
+				else chbxSEQ2_D1.Checked = false;
+
+				if ((_SEQ2_REG_VALUE & 4) > 0) chbxSEQ2_D2.Checked = true;
+				else chbxSEQ2_D2.Checked = false;
+
+				if ((_SEQ2_REG_VALUE & 8) > 0) chbxSEQ2_D3.Checked = true;
+				else chbxSEQ2_D3.Checked = false;
+
+				if ((_SEQ2_REG_VALUE & 0x10) > 0) chbxSEQ2_D4.Checked = true;
+				else chbxSEQ2_D4.Checked = false;
+
+				if ((_SEQ2_REG_VALUE & 0x20) > 0) chbxSEQ2_D5.Checked = true;
+				else chbxSEQ2_D5.Checked = false;
+
+				if ((_SEQ2_REG_VALUE & 0x40) > 0) chbxSEQ2_D6.Checked = true;
+				else chbxSEQ2_D6.Checked = false;
+
+				if ((_SEQ2_REG_VALUE & 0x80) > 0) chbxSEQ2_D7.Checked = true;
+				else chbxSEQ2_D7.Checked = false;
+
+				lblSEQ2_RegValue.Text = ("0x" + _SEQ2_REG_VALUE.ToString("X2"));
+				if (_SEQ2_REG_VALUE == 0) lblSEQ2_Text1.Text = ("SEQUENCE = OFF");
+				else lblSEQ2_Text1.Text = ("SEQUENCE = " + _SEQ2_REG_VALUE.ToString());
+			}
+		}
+
+		public Color SEQ2_GroupValue_Color
+		{
+			get { return _SEQ2_VALUE_COLOR; }
+			set { _SEQ2_VALUE_COLOR = value; pnlSEQ2_RegValue.BackColor = value; }
+		}
+
+		public byte SEQ2_Register_Mask
+		{
+			get { return _SEQ2_REG_MASK; }
+			set
+			{
+				_SEQ2_REG_MASK = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+		public Color SEQ2_Mask_Color
+		{
+			get { return _SEQ2_MASK_COLOR; }
+			set { _SEQ2_MASK_COLOR = value; Draw_SEQ2_Mask(); }
+		}
+
+		public Color SEQ2_Label_Text_Color
+		{
+			get { return _SEQ2_LABEL_TEXT_COLOR; }
+			set { _SEQ2_LABEL_TEXT_COLOR = value; Draw_SEQ2_Mask(); }
+		}
+
+		public string SEQ2_Page
+		{
+			get
+			{
+				return _SEQ2_PAGE;
+			}
+			set
+			{
+				_SEQ2_PAGE = value;
+				lblSEQ2_Page.Text = ("PAGE " + _SEQ2_PAGE);
+			}
+		}
+
+		public string SEQ2_Title
+		{
+			get { return _SEQ2_TITLE; }
+			set
+			{
+				_SEQ2_TITLE = value;
+				lblSEQ2_Title.Text = _SEQ2_TITLE;
+			}
+		}
+
+		public string SEQ2_Text_1
+		{
+			get { return _SEQ2_TEXT_1; }
+			set
+			{
+				_SEQ2_TEXT_1 = value;
+				lblSEQ2_Text1.Text = _SEQ2_TEXT_1;
+			}
+		}
+
+		public string SEQ2_Text_2
+		{
+			get { return _SEQ2_TEXT_2; }
+			set
+			{
+				_SEQ2_TEXT_2 = value;
+				lblSEQ2_Text2.Text = _SEQ2_TEXT_2;
+			}
+		}
+
+		public string SEQ2_Text_3
+		{
+			get { return _SEQ2_TEXT_3; }
+			set
+			{
+				_SEQ2_TEXT_3 = value;
+				lblSEQ2_Text3.Text = _SEQ2_TEXT_3;
+			}
+		}
+
+		public string SEQ2_Text_4
+		{
+			get { return _SEQ2_TEXT_4; }
+			set
+			{
+				_SEQ2_TEXT_4 = value;
+				lblSEQ2_Text4.Text = _SEQ2_TEXT_4;
+			}
+		}
+
+		public string SEQ2_Text_5
+		{
+			get { return _SEQ2_TEXT_5; }
+			set
+			{
+				_SEQ2_TEXT_5 = value;
+				lblSEQ2_Text5.Text = _SEQ2_TEXT_5;
+			}
+		}
+
+		public string SEQ2_D0_Bit_Label
+		{
+			get { return _SEQ2_D0_BIT_LABEL; }
+			set
+			{
+				_SEQ2_D0_BIT_LABEL = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+
+		public string SEQ2_D1_Bit_Label
+		{
+			get { return _SEQ2_D1_BIT_LABEL; }
+			set
+			{
+				_SEQ2_D1_BIT_LABEL = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+
+		public string SEQ2_D2_Bit_Label
+		{
+			get { return _SEQ2_D2_BIT_LABEL; }
+			set
+			{
+				_SEQ2_D2_BIT_LABEL = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+
+		public string SEQ2_D3_Bit_Label
+		{
+			get { return _SEQ2_D3_BIT_LABEL; }
+			set
+			{
+				_SEQ2_D3_BIT_LABEL = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+
+		public string SEQ2_D4_Bit_Label
+		{
+			get { return _SEQ2_D4_BIT_LABEL; }
+			set
+			{
+				_SEQ2_D4_BIT_LABEL = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+
+		public string SEQ2_D5_Bit_Label
+		{
+			get { return _SEQ2_D5_BIT_LABEL; }
+			set
+			{
+				_SEQ2_D5_BIT_LABEL = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+
+		public string SEQ2_D6_Bit_Label
+		{
+			get { return _SEQ2_D6_BIT_LABEL; }
+			set
+			{
+				_SEQ2_D6_BIT_LABEL = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+
+		public string SEQ2_D7_Bit_Label
+		{
+			get { return _SEQ2_D7_BIT_LABEL; }
+			set
+			{
+				_SEQ2_D7_BIT_LABEL = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+
+		public string SEQ2_Mask_Character
+		{
+			get { return _SEQ2_MASK_CHAR; }
+			set
+			{
+				_SEQ2_MASK_CHAR = value;
+				Draw_SEQ2_Mask();
+			}
+		}
+
+		// -------------------------------------------------------------------------------
+		// VOUT3 - VLDO4_OTP_VOUT - VLDO4
+		// -------------------------------------------------------------------------------
+		public byte VOUT3_Register_Address
+		{
+			get { return _VOUT3_REG_ADDRESS; }
+			set {
+					_VOUT3_REG_ADDRESS = value;
+					lblVOUT3_Address.Text = "0x" + _VOUT3_REG_ADDRESS.ToString("X2");
+				}
+		}
+
+		public Color VOUT3_Base_Color
+		{
+			get { return _VOUT3_BACK_COLOR; }
+			set { _VOUT3_BACK_COLOR = value; pnlVOUT3.BackColor = value; }
+		}
+
+		public Color VOUT3_Address_Color
+		{
+				get { return _VOUT3_ADDRESS_COLOR; 	}
+				set { _VOUT3_ADDRESS_COLOR = value; pnlVOUT3_Address.BackColor = value;	}
+		}
+
+		public byte VOUT3_Register_Value
+		{
+			get {return _VOUT3_REG_VALUE; }
+			set
+			{
+				_VOUT3_REG_VALUE = ((byte)(value & 0xF));
+				VLDO4.VLDO4_OTP_Vout_Register = ((byte)(value & 0xF));
+
+				if ((_VOUT3_REG_VALUE & 1) > 0) chbxVOUT3_D0.Checked = true;
+				else chbxVOUT3_D0.Checked = false;
+
+				if ((_VOUT3_REG_VALUE & 2) > 0) chbxVOUT3_D1.Checked = true;
+				else chbxVOUT3_D1.Checked = false;
+
+				if ((_VOUT3_REG_VALUE & 4) > 0) chbxVOUT3_D2.Checked = true;
+				else chbxVOUT3_D2.Checked = false;
+
+				if ((_VOUT3_REG_VALUE & 8) > 0) chbxVOUT3_D3.Checked = true;
+				else chbxVOUT3_D3.Checked = false;
+
+				if ((_VOUT3_REG_VALUE & 0x10) > 0) chbxVOUT3_D4.Checked = true;
+				else chbxVOUT3_D4.Checked = false;
+
+				if ((_VOUT3_REG_VALUE & 0x20) > 0) chbxVOUT3_D5.Checked = true;
+				else chbxVOUT3_D5.Checked = false;
+
+				if ((_VOUT3_REG_VALUE & 0x40) > 0) chbxVOUT3_D6.Checked = true;
+				else chbxVOUT3_D6.Checked = false;
+
+				if ((_VOUT3_REG_VALUE & 0x80) > 0) chbxVOUT3_D7.Checked = true;
+				else chbxVOUT3_D7.Checked = false;
+
+				lblVOUT3_RegValue.Text = ("0x" + _VOUT3_REG_VALUE.ToString("X2"));
+                lblVOUT3_Text1.Text = ("VOUT = " + VLDO4.VLDO4_OTP_strVout + " Volts");
+			}
+		}
+		public double VOUT3_dblVout
+		{
+			get { return VLDO4.VLDO4_OTP_dblVout; }
+			set { VLDO4.VLDO4_OTP_dblVout = value; }
+		}
+		public string VOUT3_strVout
+		{
+			get { return VLDO4.VLDO4_OTP_strVout; }
+			set { VLDO4.VLDO4_OTP_strVout = value; }
+		}
+		public Color VOUT3_GroupValue_Color
+		{
+			get { return _VOUT3_VALUE_COLOR; }
+			set { _VOUT3_VALUE_COLOR = value; pnlVOUT3_RegValue.BackColor = value; }
+		}
+
+		public byte VOUT3_Register_Mask
+		{
+			get { return _VOUT3_REG_MASK; }
+			set
+			{
+				_VOUT3_REG_MASK = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+		public Color VOUT3_Mask_Color
+		{
+			get { return _VOUT3_MASK_COLOR; }
+			set { _VOUT3_MASK_COLOR = value; Draw_VOUT3_Mask(); }
+		}
+
+		public Color VOUT3_Label_Text_Color
+		{
+			get { return _VOUT3_LABEL_TEXT_COLOR; }
+			set { _VOUT3_LABEL_TEXT_COLOR = value; Draw_VOUT3_Mask(); }
+		}
+
+		public string VOUT3_Page
+		{
+			get
+			{
+				return _VOUT3_PAGE;
+			}
+			set
+			{
+				_VOUT3_PAGE = value;
+				lblVOUT3_Page.Text = ("PAGE " + _VOUT3_PAGE);
+			}
+		}
+
+		public string VOUT3_Title
+		{
+			get { return _VOUT3_TITLE; }
+			set
+			{
+				_VOUT3_TITLE = value;
+				lblVOUT3_Title.Text = _VOUT3_TITLE;
+			}
+		}
+
+		public string VOUT3_Text_1
+		{
+			get { return _VOUT3_TEXT_1; }
+			set
+			{
+				_VOUT3_TEXT_1 = value;
+				lblVOUT3_Text1.Text = _VOUT3_TEXT_1;
+			}
+		}
+
+		public string VOUT3_Text_2
+		{
+			get { return _VOUT3_TEXT_2; }
+			set
+			{
+				_VOUT3_TEXT_2 = value;
+				lblVOUT3_Text2.Text = _VOUT3_TEXT_2;
+			}
+		}
+
+		public string VOUT3_Text_3
+		{
+			get { return _VOUT3_TEXT_3; }
+			set
+			{
+				_VOUT3_TEXT_3 = value;
+				lblVOUT3_Text3.Text = _VOUT3_TEXT_3;
+			}
+		}
+
+		public string VOUT3_Text_4
+		{
+			get { return _VOUT3_TEXT_4; }
+			set
+			{
+				_VOUT3_TEXT_4 = value;
+				lblVOUT3_Text4.Text = _VOUT3_TEXT_4;
+			}
+		}
+
+		public string VOUT3_Text_5
+		{
+			get { return _VOUT3_TEXT_5; }
+			set
+			{
+				_VOUT3_TEXT_5 = value;
+				lblVOUT3_Text5.Text = _VOUT3_TEXT_5;
+			}
+		}
+
+		public string VOUT3_D0_Bit_Label
+		{
+			get { return _VOUT3_D0_BIT_LABEL; }
+			set
+			{
+				_VOUT3_D0_BIT_LABEL = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+
+		public string VOUT3_D1_Bit_Label
+		{
+			get { return _VOUT3_D1_BIT_LABEL; }
+			set
+			{
+				_VOUT3_D1_BIT_LABEL = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+
+		public string VOUT3_D2_Bit_Label
+		{
+			get { return _VOUT3_D2_BIT_LABEL; }
+			set
+			{
+				_VOUT3_D2_BIT_LABEL = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+
+		public string VOUT3_D3_Bit_Label
+		{
+			get { return _VOUT3_D3_BIT_LABEL; }
+			set
+			{
+				_VOUT3_D3_BIT_LABEL = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+
+		public string VOUT3_D4_Bit_Label
+		{
+			get { return _VOUT3_D4_BIT_LABEL; }
+			set
+			{
+				_VOUT3_D4_BIT_LABEL = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+
+		public string VOUT3_D5_Bit_Label
+		{
+			get { return _VOUT3_D5_BIT_LABEL; }
+			set
+			{
+				_VOUT3_D5_BIT_LABEL = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+
+		public string VOUT3_D6_Bit_Label
+		{
+			get { return _VOUT3_D6_BIT_LABEL; }
+			set
+			{
+				_VOUT3_D6_BIT_LABEL = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+
+		public string VOUT3_D7_Bit_Label
+		{
+			get { return _VOUT3_D7_BIT_LABEL; }
+			set
+			{
+				_VOUT3_D7_BIT_LABEL = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+
+		public string VOUT3_Mask_Character
+		{
+			get { return _VOUT3_MASK_CHAR; }
+			set
+			{
+				_VOUT3_MASK_CHAR = value;
+				Draw_VOUT3_Mask();
+			}
+		}
+
+		// -------------------------------------------------------------------------------
+		// SEQ3 - VLDO4_OTP_SEQUENCE - VLDO4
+		// -------------------------------------------------------------------------------
+		public byte SEQ3_Register_Address
+		{
+			get { return _SEQ3_REG_ADDRESS; }
+			set {
+					_SEQ3_REG_ADDRESS = value;
+					lblSEQ3_Address.Text = "0x" + _SEQ3_REG_ADDRESS.ToString("X2");
+				}
+		}
+
+		public Color SEQ3_Base_Color
+		{
+			get { return _SEQ3_BACK_COLOR; }
+			set { _SEQ3_BACK_COLOR = value; pnlSEQ3.BackColor = value; }
+		}
+
+		public Color SEQ3_Address_Color
+		{
+				get { return _SEQ3_ADDRESS_COLOR; 	}
+				set { _SEQ3_ADDRESS_COLOR = value; pnlSEQ3_Address.BackColor = value;	}
+		}
+
+		public byte SEQ3_Register_Value
+		{
+			get {return _SEQ3_REG_VALUE; }
+			set
+			{
+				_SEQ3_REG_VALUE = ((byte)(value & 7));
+				VLDO4.VLDO4_OTP_Sequence_Register = ((byte)(value & 7));
+
+				if ((_SEQ3_REG_VALUE & 1) > 0) chbxSEQ3_D0.Checked = true;
+				else chbxSEQ3_D0.Checked = false;
+
+				if ((_SEQ3_REG_VALUE & 2) > 0) chbxSEQ3_D1.Checked = true;
+				else chbxSEQ3_D1.Checked = false;
+
+				if ((_SEQ3_REG_VALUE & 4) > 0) chbxSEQ3_D2.Checked = true;
+				else chbxSEQ3_D2.Checked = false;
+
+				if ((_SEQ3_REG_VALUE & 8) > 0) chbxSEQ3_D3.Checked = true;
+				else chbxSEQ3_D3.Checked = false;
+
+				if ((_SEQ3_REG_VALUE & 0x10) > 0) chbxSEQ3_D4.Checked = true;
+				else chbxSEQ3_D4.Checked = false;
+
+				if ((_SEQ3_REG_VALUE & 0x20) > 0) chbxSEQ3_D5.Checked = true;
+				else chbxSEQ3_D5.Checked = false;
+
+				if ((_SEQ3_REG_VALUE & 0x40) > 0) chbxSEQ3_D6.Checked = true;
+				else chbxSEQ3_D6.Checked = false;
+
+				if ((_SEQ3_REG_VALUE & 0x80) > 0) chbxSEQ3_D7.Checked = true;
+				else chbxSEQ3_D7.Checked = false;
+
+				lblSEQ3_RegValue.Text = ("0x" + _SEQ3_REG_VALUE.ToString("X2"));
+				if (_SEQ3_REG_VALUE == 0) lblSEQ3_Text1.Text = ("SEQUENCE = OFF");
+				else lblSEQ3_Text1.Text = ("SEQUENCE = " + _SEQ3_REG_VALUE.ToString());
+			}
+		}
+
+		public Color SEQ3_GroupValue_Color
+		{
+			get { return _SEQ3_VALUE_COLOR; }
+			set { _SEQ3_VALUE_COLOR = value; pnlSEQ3_RegValue.BackColor = value; }
+		}
+
+		public byte SEQ3_Register_Mask
+		{
+			get { return _SEQ3_REG_MASK; }
+			set
+			{
+				_SEQ3_REG_MASK = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+		public Color SEQ3_Mask_Color
+		{
+			get { return _SEQ3_MASK_COLOR; }
+			set { _SEQ3_MASK_COLOR = value; Draw_SEQ3_Mask(); }
+		}
+
+		public Color SEQ3_Label_Text_Color
+		{
+			get { return _SEQ3_LABEL_TEXT_COLOR; }
+			set { _SEQ3_LABEL_TEXT_COLOR = value; Draw_SEQ3_Mask(); }
+		}
+
+		public string SEQ3_Page
+		{
+			get
+			{
+				return _SEQ3_PAGE;
+			}
+			set
+			{
+				_SEQ3_PAGE = value;
+				lblSEQ3_Page.Text = ("PAGE " + _SEQ3_PAGE);
+			}
+		}
+
+		public string SEQ3_Title
+		{
+			get { return _SEQ3_TITLE; }
+			set
+			{
+				_SEQ3_TITLE = value;
+				lblSEQ3_Title.Text = _SEQ3_TITLE;
+			}
+		}
+
+		public string SEQ3_Text_1
+		{
+			get { return _SEQ3_TEXT_1; }
+			set
+			{
+				_SEQ3_TEXT_1 = value;
+				lblSEQ3_Text1.Text = _SEQ3_TEXT_1;
+			}
+		}
+
+		public string SEQ3_Text_2
+		{
+			get { return _SEQ3_TEXT_2; }
+			set
+			{
+				_SEQ3_TEXT_2 = value;
+				lblSEQ3_Text2.Text = _SEQ3_TEXT_2;
+			}
+		}
+
+		public string SEQ3_Text_3
+		{
+			get { return _SEQ3_TEXT_3; }
+			set
+			{
+				_SEQ3_TEXT_3 = value;
+				lblSEQ3_Text3.Text = _SEQ3_TEXT_3;
+			}
+		}
+
+		public string SEQ3_Text_4
+		{
+			get { return _SEQ3_TEXT_4; }
+			set
+			{
+				_SEQ3_TEXT_4 = value;
+				lblSEQ3_Text4.Text = _SEQ3_TEXT_4;
+			}
+		}
+
+		public string SEQ3_Text_5
+		{
+			get { return _SEQ3_TEXT_5; }
+			set
+			{
+				_SEQ3_TEXT_5 = value;
+				lblSEQ3_Text5.Text = _SEQ3_TEXT_5;
+			}
+		}
+
+		public string SEQ3_D0_Bit_Label
+		{
+			get { return _SEQ3_D0_BIT_LABEL; }
+			set
+			{
+				_SEQ3_D0_BIT_LABEL = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+
+		public string SEQ3_D1_Bit_Label
+		{
+			get { return _SEQ3_D1_BIT_LABEL; }
+			set
+			{
+				_SEQ3_D1_BIT_LABEL = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+
+		public string SEQ3_D2_Bit_Label
+		{
+			get { return _SEQ3_D2_BIT_LABEL; }
+			set
+			{
+				_SEQ3_D2_BIT_LABEL = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+
+		public string SEQ3_D3_Bit_Label
+		{
+			get { return _SEQ3_D3_BIT_LABEL; }
+			set
+			{
+				_SEQ3_D3_BIT_LABEL = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+
+		public string SEQ3_D4_Bit_Label
+		{
+			get { return _SEQ3_D4_BIT_LABEL; }
+			set
+			{
+				_SEQ3_D4_BIT_LABEL = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+
+		public string SEQ3_D5_Bit_Label
+		{
+			get { return _SEQ3_D5_BIT_LABEL; }
+			set
+			{
+				_SEQ3_D5_BIT_LABEL = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+
+		public string SEQ3_D6_Bit_Label
+		{
+			get { return _SEQ3_D6_BIT_LABEL; }
+			set
+			{
+				_SEQ3_D6_BIT_LABEL = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+
+		public string SEQ3_D7_Bit_Label
+		{
+			get { return _SEQ3_D7_BIT_LABEL; }
+			set
+			{
+				_SEQ3_D7_BIT_LABEL = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+
+		public string SEQ3_Mask_Character
+		{
+			get { return _SEQ3_MASK_CHAR; }
+			set
+			{
+				_SEQ3_MASK_CHAR = value;
+				Draw_SEQ3_Mask();
+			}
+		}
+
+		// -------------------------------------------------------------------------------
+		// Puts the six rows back to the constructor's defaults before new OTP data is loaded.
+		// -------------------------------------------------------------------------------
+		public void init()
+		{
+			VOUT1_Register_Value 	= (byte)0x00;
+			SEQ1_Register_Value 	= (byte)0x00;
+			VOUT2_Register_Value 	= (byte)0x00;
+			SEQ2_Register_Value 	= (byte)0x00;
+			VOUT3_Register_Value 	= (byte)0x00;
+			SEQ3_Register_Value 	= (byte)0x00;
+		}
+
+		// -------------------------------------------------------------------------------
+		// Write to / read from a PF0300 OTP register of the group
+		// -------------------------------------------------------------------------------
+		public void Register_Write(byte Register, byte Data)
+		{
+			switch (Register)
+			{
+				case V33_OTP_VOUT_REGADDR:
+					VOUT1_Register_Value = Data;
+					break;
+				case V33_OTP_SEQ_REGADDR:
+					SEQ1_Register_Value = Data;
+					break;
+				case VLDO3_OTP_VOUT_REGADDR:
+					VOUT2_Register_Value = Data;
+					break;
+				case VLDO3_OTP_SEQ_REGADDR:
+					SEQ2_Register_Value = Data;
+					break;
+				case VLDO4_OTP_VOUT_REGADDR:
+					VOUT3_Register_Value = Data;
+					break;
+				case VLDO4_OTP_SEQ_REGADDR:
+					SEQ3_Register_Value = Data;
+					break;
+				default:
+					break;
+			}
+		}
+
+		public byte Register_Read(byte Register)
+		{
+			byte Data = 0x00;
+
+			switch (Register)
+			{
+				case V33_OTP_VOUT_REGADDR:
+					Data = VOUT1_Register_Value;
+					break;
+				case V33_OTP_SEQ_REGADDR:
+					Data = SEQ1_Register_Value;
+					break;
+				case VLDO3_OTP_VOUT_REGADDR:
+					Data = VOUT2_Register_Value;
+					break;
+				case VLDO3_OTP_SEQ_REGADDR:
+					Data = SEQ2_Register_Value;
+					break;
+				case VLDO4_OTP_VOUT_REGADDR:
+					Data = VOUT3_Register_Value;
+					break;
+				case VLDO4_OTP_SEQ_REGADDR:
+					Data = SEQ3_Register_Value;
+					break;
+				default:
+					break;
+			}
+			return Data;
 		}
 	}
 }

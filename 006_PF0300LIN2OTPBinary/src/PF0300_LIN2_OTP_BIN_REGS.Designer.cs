@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using PF0300_Config;
 
 namespace PF0300_LIN2_OTP_Binary
 {
@@ -381,157 +382,13 @@ namespace PF0300_LIN2_OTP_Binary
 
 		private Label lblD2;
 
-		private V33_OTP_REGS V33;
+		public CheckBox chbxLDO2OTP_DONE;
 
-		private VLDO3_OTP_REGS VLDO3;
+		private LINREGS_OTP V33;
 
-		private VLDO4_OTP_REGS VLDO4;
+		private LINREGS_OTP VLDO3;
 
-		private byte _VOUT1_REG_ADDRESS;
-
-		private byte _VOUT1_REG_VALUE;
-
-		private byte _VOUT1_REG_MASK;
-
-		private string _VOUT1_MASK_CHAR;
-
-		private string _VOUT1_PAGE;
-
-		private string _VOUT1_TITLE;
-
-		private string _VOUT1_TEXT_1;
-
-		private string _VOUT1_TEXT_2;
-
-		private string _VOUT1_TEXT_3;
-
-		private string _VOUT1_TEXT_4;
-
-		private string _VOUT1_TEXT_5;
-
-		private string _VOUT1_D7_BIT_LABEL;
-
-		private string _VOUT1_D6_BIT_LABEL;
-
-		private string _VOUT1_D5_BIT_LABEL;
-
-		private string _VOUT1_D4_BIT_LABEL;
-
-		private string _VOUT1_D3_BIT_LABEL;
-
-		private string _VOUT1_D2_BIT_LABEL;
-
-		private string _VOUT1_D1_BIT_LABEL;
-
-		private string _VOUT1_D0_BIT_LABEL;
-
-		private Color _VOUT1_BACK_COLOR;
-
-		private Color _VOUT1_ADDRESS_COLOR;
-
-		private Color _VOUT1_MASK_COLOR;
-
-		private Color _VOUT1_VALUE_COLOR;
-
-		private Color _VOUT1_LABEL_TEXT_COLOR;
-
-		private byte _SEQ1_REG_ADDRESS;
-
-		private byte _SEQ1_REG_VALUE;
-
-		private byte _SEQ1_REG_MASK;
-
-		private string _SEQ1_MASK_CHAR;
-
-		private string _SEQ1_PAGE;
-
-		private string _SEQ1_TITLE;
-
-		private string _SEQ1_TEXT_1;
-
-		private string _SEQ1_TEXT_2;
-
-		private string _SEQ1_TEXT_3;
-
-		private string _SEQ1_TEXT_4;
-
-		private string _SEQ1_TEXT_5;
-
-		private string _SEQ1_D7_BIT_LABEL;
-
-		private string _SEQ1_D6_BIT_LABEL;
-
-		private string _SEQ1_D5_BIT_LABEL;
-
-		private string _SEQ1_D4_BIT_LABEL;
-
-		private string _SEQ1_D3_BIT_LABEL;
-
-		private string _SEQ1_D2_BIT_LABEL;
-
-		private string _SEQ1_D1_BIT_LABEL;
-
-		private string _SEQ1_D0_BIT_LABEL;
-
-		private Color _SEQ1_BACK_COLOR;
-
-		private Color _SEQ1_ADDRESS_COLOR;
-
-		private Color _SEQ1_MASK_COLOR;
-
-		private Color _SEQ1_VALUE_COLOR;
-
-		private Color _SEQ1_LABEL_TEXT_COLOR;
-
-		private byte _VOUT2_REG_ADDRESS;
-
-		private byte _VOUT2_REG_VALUE;
-
-		private byte _VOUT2_REG_MASK;
-
-		private string _VOUT2_MASK_CHAR;
-
-		private string _VOUT2_PAGE;
-
-		private string _VOUT2_TITLE;
-
-		private string _VOUT2_TEXT_1;
-
-		private string _VOUT2_TEXT_2;
-
-		private string _VOUT2_TEXT_3;
-
-		private string _VOUT2_TEXT_4;
-
-		private string _VOUT2_TEXT_5;
-
-		private string _VOUT2_D7_BIT_LABEL;
-
-		private string _VOUT2_D6_BIT_LABEL;
-
-		private string _VOUT2_D5_BIT_LABEL;
-
-		private string _VOUT2_D4_BIT_LABEL;
-
-		private string _VOUT2_D3_BIT_LABEL;
-
-		private string _VOUT2_D2_BIT_LABEL;
-
-		private string _VOUT2_D1_BIT_LABEL;
-
-		private string _VOUT2_D0_BIT_LABEL;
-
-		private Color _VOUT2_BACK_COLOR;
-
-		private Color _VOUT2_ADDRESS_COLOR;
-
-		private Color _VOUT2_MASK_COLOR;
-
-		private Color _VOUT2_VALUE_COLOR;
-
-		private Color _VOUT2_LABEL_TEXT_COLOR;
-
-		private byte _SEQ2_REG_ADDRESS;
+		private LINREGS_OTP VLDO4;
 
 		private byte _SEQ2_REG_VALUE;
 
@@ -568,10 +425,6 @@ namespace PF0300_LIN2_OTP_Binary
 		private string _SEQ2_D1_BIT_LABEL;
 
 		private string _SEQ2_D0_BIT_LABEL;
-
-		private Color _SEQ2_BACK_COLOR;
-
-		private Color _SEQ2_ADDRESS_COLOR;
 
 		private Color _SEQ2_MASK_COLOR;
 

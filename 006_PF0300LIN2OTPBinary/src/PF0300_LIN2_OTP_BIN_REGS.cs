@@ -17,6 +17,152 @@ namespace PF0300_LIN2_OTP_Binary
         #region Draw methods
         
         /// <summary>
+        /// Dynamically redraws the control text for VOUT1 register.
+        /// </summary>
+        private void Draw_VOUT1_Mask()
+        {
+            // Same layout and rules as Draw_SEQ1_Mask, driven by VOUT1_Register_Mask and the VOUT1
+            // labels, colours and checkboxes.
+            float pboxWidth = (float)this.pboxVOUT1_Labels.Width;
+            float pboxHeight = (float)this.pboxVOUT1_Labels.Height;
+
+            System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
+            System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
+           
+            Brush brushTextColor = new SolidBrush(this._VOUT1_LABEL_TEXT_COLOR);
+            Brush brushMaskBitColor = new SolidBrush(this.VOUT1_Mask_Color);
+
+            //Clear img and create Bitmap object to draw on.
+            if (this.pboxVOUT1_Labels.Image == null) // If nothing is in bitmap create one and draw text on it
+            {
+                // Created once at the box's current size and reused on every later call.
+                this.pboxVOUT1_Labels.Image = new Bitmap(this.pboxVOUT1_Labels.Width, this.pboxVOUT1_Labels.Height);
+            }
+            using (Graphics drawGraphics = Graphics.FromImage(this.pboxVOUT1_Labels.Image))
+            {
+                drawGraphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                // Must run before any column is drawn, because the bitmap still holds the previous
+                // mask state.
+                drawGraphics.Clear(this.VOUT1_Base_Color);
+
+                // === Draw the D7 - D0 Labels ===
+                // ----- D0 test -----
+                if ((this.VOUT1_Register_Mask & 0x01) > 0)
+                {
+                    this.chbxVOUT1_D0.Enabled = false;
+                    drawGraphics.DrawString(this._VOUT1_MASK_CHAR, fntMaskCharFont, brushTextColor, 230 + 6, 12 - 1);
+                }
+                else
+                {
+                    this.chbxVOUT1_D0.Enabled = true;
+                    RectangleF MsklblBoxD0 = new RectangleF(230, 0, 42, pboxHeight);
+                    drawGraphics.FillRectangle(brushMaskBitColor, MsklblBoxD0);
+                    drawGraphics.DrawString(this._VOUT1_D0_BIT_LABEL, fntBitLabel, brushTextColor, 230 + 4, 15);
+                }
+
+                // ----- D1 test -----
+                if ((this.VOUT1_Register_Mask & 0x02) > 0)
+                {
+                    this.chbxVOUT1_D1.Enabled = false;
+                    drawGraphics.DrawString(this._VOUT1_MASK_CHAR, fntMaskCharFont, brushTextColor, 200 + 6, 12 - 1);
+                }
+                else
+                {
+                    this.chbxVOUT1_D1.Enabled = true;
+                    RectangleF MsklblBoxD1 = new RectangleF(200, 0, 30, pboxHeight);
+                    drawGraphics.FillRectangle(brushMaskBitColor, MsklblBoxD1);
+                    drawGraphics.DrawString(this._VOUT1_D1_BIT_LABEL, fntBitLabel, brushTextColor, 200 + 4, 15);
+                }
+
+                // ----- D2 test -----
+                if ((this.VOUT1_Register_Mask & 0x04) > 0)
+                {
+                    this.chbxVOUT1_D2.Enabled = false;
+                    drawGraphics.DrawString(this._VOUT1_MASK_CHAR, fntMaskCharFont, brushTextColor, 170 + 6, 12 - 1);
+                }
+                else
+                {
+                    this.chbxVOUT1_D2.Enabled = true;
+                    RectangleF MsklblBoxD2 = new RectangleF(170, 0, 30, pboxHeight);
+                    drawGraphics.FillRectangle(brushMaskBitColor, MsklblBoxD2);
+                    drawGraphics.DrawString(this._VOUT1_D2_BIT_LABEL, fntBitLabel, brushTextColor, 170 + 4, 15);
+                }
+
+                // ----- D3 test -----
+                if ((this.VOUT1_Register_Mask & 0x08) > 0)
+                {
+                    this.chbxVOUT1_D3.Enabled = false;
+                    drawGraphics.DrawString(this._VOUT1_MASK_CHAR, fntMaskCharFont, brushTextColor, 140 + 6, 12 - 1);
+                }
+                else
+                {
+                    this.chbxVOUT1_D3.Enabled = true;
+                    RectangleF MsklblBoxD3 = new RectangleF(140, 0, 30, pboxHeight);
+                    drawGraphics.FillRectangle(brushMaskBitColor, MsklblBoxD3);
+                    drawGraphics.DrawString(this._VOUT1_D3_BIT_LABEL, fntBitLabel, brushTextColor, 140 + 4, 15);
+                }
+
+                // ----- D4 test -----
+                if ((this.VOUT1_Register_Mask & 0x10) > 0)
+                {
+                    this.chbxVOUT1_D4.Enabled = false;
+                    drawGraphics.DrawString(this._VOUT1_MASK_CHAR, fntMaskCharFont, brushTextColor, 110 + 6, 12 - 1);
+                }
+                else
+                {
+                    this.chbxVOUT1_D4.Enabled = true;
+                    RectangleF MsklblBoxD4 = new RectangleF(110, 0, 30, pboxHeight);
+                    drawGraphics.FillRectangle(brushMaskBitColor, MsklblBoxD4);
+                    drawGraphics.DrawString(this._VOUT1_D4_BIT_LABEL, fntBitLabel, brushTextColor, 110 + 4, 15);
+                }
+
+                // ----- D5 test -----
+                if ((this.VOUT1_Register_Mask & 0x20) > 0)
+                {
+                    this.chbxVOUT1_D5.Enabled = false;
+                    drawGraphics.DrawString(this._VOUT1_MASK_CHAR, fntMaskCharFont, brushTextColor, 80 + 6, 12 - 1);
+                }
+                else
+                {
+                    this.chbxVOUT1_D5.Enabled = true;
+                    RectangleF MsklblBoxD5 = new RectangleF(80, 0, 30, pboxHeight);
+                    drawGraphics.FillRectangle(brushMaskBitColor, MsklblBoxD5);
+                    drawGraphics.DrawString(this._VOUT1_D5_BIT_LABEL, fntBitLabel, brushTextColor, 80 + 4, 15);
+                }
+
+                // ----- D6 test -----
+                if ((this.VOUT1_Register_Mask & 0x40) > 0)
+                {
+                    this.chbxVOUT1_D6.Enabled = false;
+                    drawGraphics.DrawString(this._VOUT1_MASK_CHAR, fntMaskCharFont, brushTextColor, 50 + 6, 12 - 1);
+                }
+                else
+                {
+                    this.chbxVOUT1_D6.Enabled = true;
+                    RectangleF MsklblBoxD6 = new RectangleF(50, 0, 30, pboxHeight);
+                    drawGraphics.FillRectangle(brushMaskBitColor, MsklblBoxD6);
+                    drawGraphics.DrawString(this._VOUT1_D6_BIT_LABEL, fntBitLabel, brushTextColor, 50 + 4, 15);
+                }
+
+                // ----- D7 test -----
+                if ((this.VOUT1_Register_Mask & 0x80) > 0)
+                {
+                    this.chbxVOUT1_D7.Enabled = false;
+                    drawGraphics.DrawString(this._VOUT1_MASK_CHAR, fntMaskCharFont, brushTextColor, 20 + 6, 12 - 1);
+                }
+                else
+                {
+                    this.chbxVOUT1_D7.Enabled = true;
+                    RectangleF MsklblBoxD7 = new RectangleF(0, 0, 50, pboxHeight);
+                    drawGraphics.FillRectangle(brushMaskBitColor, MsklblBoxD7);
+                    drawGraphics.DrawString(this._VOUT1_D7_BIT_LABEL, fntBitLabel, brushTextColor, 20 + 4, 15);
+                }
+            }
+            // Needed so the PictureBox repaints the updated bitmap.
+            this.pboxVOUT1_Labels.Invalidate();
+        }
+
+        /// <summary>
         /// Dynamically redraws the control text for SEQ1 register.
         /// </summary>
         private void Draw_SEQ1_Mask()
@@ -350,8 +496,8 @@ namespace PF0300_LIN2_OTP_Binary
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
            
-            Brush brushTextColor = new SolidBrush(this._SEQ1_LABEL_TEXT_COLOR);
-            Brush brushMaskBitColor = new SolidBrush(this.SEQ1_Mask_Color);
+            Brush brushTextColor = new SolidBrush(this._SEQ2_LABEL_TEXT_COLOR);
+            Brush brushMaskBitColor = new SolidBrush(this.SEQ2_Mask_Color);
 
             //Clear img and create Bitmap object to draw on.
             if (this.pboxSEQ2_Labels.Image == null) // If nothing is in bitmap create one and draw text on it
@@ -973,7 +1119,11 @@ namespace PF0300_LIN2_OTP_Binary
         /// <summary>
         /// Raised when a bit of the SEQ1 register is changed.
         /// </summary>
-        public event EventHandler SEQ1_Changed;
+        public event EventHandler SEQ1_Changed
+        {
+            add { seq1Changed += value; }
+            remove { seq1Changed -= value; }
+        }
 
         #endregion
 
