@@ -1054,10 +1054,10 @@ namespace PF0300_SW1_OTP_Binary
 			set
 			{
 				// Only the low three bits are kept, so SEQ2 holds 0 to 7 (0x0E is stored as 0x06).
-				// The masked value goes into SW1A's SW1B sequence register, not into SW1B, and the
-				// bit boxes and labels below are refreshed from the masked value.
+				// The masked value goes into SW1B, as the SEQ2 clicks store it, and the bit boxes
+				// and labels below are refreshed from the masked value.
 				_SEQ2_REG_VALUE = (byte)(value&0x07);
-				SW1A.SW1B_OTP_Sequence_Register = (byte)(value&0x07);
+				SW1B.SW1B_OTP_Sequence_Register = (byte)(value&0x07);
 				if((_SEQ2_REG_VALUE&0x01)>0){ chbxSEQ2_D0.Checked = true; }else{chbxSEQ2_D0.Checked = false;}
 				if((_SEQ2_REG_VALUE&0x02)>0){ chbxSEQ2_D1.Checked = true; }else{chbxSEQ2_D1.Checked = false;}
 				if((_SEQ2_REG_VALUE&0x04)>0){ chbxSEQ2_D2.Checked = true; }else{chbxSEQ2_D2.Checked = false;}

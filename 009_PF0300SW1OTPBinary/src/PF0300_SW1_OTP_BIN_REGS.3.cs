@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ASH_File_IO;
 
 namespace PF0300_SW1_OTP_Binary
 {
@@ -575,8 +574,8 @@ namespace PF0300_SW1_OTP_Binary
             height = pboxSEQ2_Labels.Height;
             Font fntLabels = new Font("Tahoma", 12, FontStyle.Bold);
             Font fntBits = new Font("Tahoma", 7, FontStyle.Bold);
-            Brush textBrush = new SolidBrush(_SEQ1_LABEL_TEXT_COLOR);
-            Brush maskBrush = new SolidBrush(SEQ1_Mask_Color);
+            Brush textBrush = new SolidBrush(_SEQ2_LABEL_TEXT_COLOR);
+            Brush maskBrush = new SolidBrush(SEQ2_Mask_Color);
 
             if (pboxSEQ2_Labels.Image == null)
                 pboxSEQ2_Labels.Image = new Bitmap(pboxSEQ2_Labels.Width, pboxSEQ2_Labels.Height);
@@ -873,7 +872,15 @@ namespace PF0300_SW1_OTP_Binary
 
         #region -- SW1_SEQ1_Register --
 
-        public event EventHandler SEQ1_Changed;
+        private EventHandler c;
+        /// <summary>
+        /// Raised by all eight SEQ1 bits.
+        /// </summary>
+        public event EventHandler SEQ1_Changed
+        {
+            add { c += value; }
+            remove { c -= value; }
+        }
 
         #endregion
 

@@ -167,6 +167,7 @@ namespace PF0300_SW1_OTP_Binary
 
 
 
+        private EventHandler d;
         /// <summary>
         /// Raised only by CONFIG1 bits 4 to 7.
         /// </summary>
@@ -175,6 +176,7 @@ namespace PF0300_SW1_OTP_Binary
             add { d += value; }
             remove { d -= value; }
         }
+        private EventHandler f;
         /// <summary>
         /// Raised only by CONFIG1 bits 2 and 3.
         /// </summary>
@@ -183,6 +185,7 @@ namespace PF0300_SW1_OTP_Binary
             add { f += value; }
             remove { f -= value; }
         }
+        private EventHandler g;
         /// <summary>
         /// Raised only by CONFIG1 bits 0 and 1.
         /// </summary>
@@ -350,6 +353,7 @@ namespace PF0300_SW1_OTP_Binary
         }
 
 
+        private EventHandler h;
         /// <summary>
         /// Raised by all eight VOUT2 bits.
         /// </summary>
@@ -506,6 +510,7 @@ namespace PF0300_SW1_OTP_Binary
         }
 
 
+        private EventHandler i;
         /// <summary>
         /// Raised by all eight SEQ2 bits.
         /// </summary>

@@ -154,6 +154,9 @@ namespace PF0300_SW1_OTP_Binary
             this.lblD3 = new System.Windows.Forms.Label();
             this.lblD1 = new System.Windows.Forms.Label();
             this.lblD2 = new System.Windows.Forms.Label();
+            this.chbxSW1A_OTP_DONE = new System.Windows.Forms.CheckBox();
+            this.chbxSW1B_OTP_DONE = new System.Windows.Forms.CheckBox();
+            this.lbxLog = new System.Windows.Forms.ListBox();
             this.pnlSEQ2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pboxSEQ2_Labels)).BeginInit();
             this.pnlSEQ2_RegValue.SuspendLayout();
@@ -738,6 +741,7 @@ namespace PF0300_SW1_OTP_Binary
             // 
             this.pnlVOUT2_RegValue.BackColor = System.Drawing.Color.LemonChiffon;
             this.pnlVOUT2_RegValue.Controls.Add(this.lblVOUT2_RegValue);
+            this.pnlVOUT2_RegValue.Controls.Add(this.chbxSW1B_OTP_DONE);
             this.pnlVOUT2_RegValue.Location = new System.Drawing.Point(334, 1);
             this.pnlVOUT2_RegValue.Name = "pnlVOUT2_RegValue";
             this.pnlVOUT2_RegValue.Size = new System.Drawing.Size(56, 100);
@@ -751,6 +755,17 @@ namespace PF0300_SW1_OTP_Binary
             this.lblVOUT2_RegValue.Size = new System.Drawing.Size(51, 20);
             this.lblVOUT2_RegValue.TabIndex = 14;
             this.lblVOUT2_RegValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // chbxSW1B_OTP_DONE
+            // 
+            this.chbxSW1B_OTP_DONE.AutoCheck = false;
+            this.chbxSW1B_OTP_DONE.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chbxSW1B_OTP_DONE.Location = new System.Drawing.Point(3, 79);
+            this.chbxSW1B_OTP_DONE.Name = "chbxSW1B_OTP_DONE";
+            this.chbxSW1B_OTP_DONE.Size = new System.Drawing.Size(50, 17);
+            this.chbxSW1B_OTP_DONE.TabIndex = 15;
+            this.chbxSW1B_OTP_DONE.Text = "DONE";
+            this.chbxSW1B_OTP_DONE.UseVisualStyleBackColor = true;
             // 
             // pnlVOUT2_Address
             // 
@@ -1501,6 +1516,7 @@ namespace PF0300_SW1_OTP_Binary
             // 
             this.pnlVOUT1_RegValue.BackColor = System.Drawing.Color.LemonChiffon;
             this.pnlVOUT1_RegValue.Controls.Add(this.lblVOUT1_RegValue);
+            this.pnlVOUT1_RegValue.Controls.Add(this.chbxSW1A_OTP_DONE);
             this.pnlVOUT1_RegValue.Location = new System.Drawing.Point(334, 1);
             this.pnlVOUT1_RegValue.Name = "pnlVOUT1_RegValue";
             this.pnlVOUT1_RegValue.Size = new System.Drawing.Size(56, 100);
@@ -1514,6 +1530,17 @@ namespace PF0300_SW1_OTP_Binary
             this.lblVOUT1_RegValue.Size = new System.Drawing.Size(51, 20);
             this.lblVOUT1_RegValue.TabIndex = 14;
             this.lblVOUT1_RegValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // chbxSW1A_OTP_DONE
+            // 
+            this.chbxSW1A_OTP_DONE.AutoCheck = false;
+            this.chbxSW1A_OTP_DONE.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chbxSW1A_OTP_DONE.Location = new System.Drawing.Point(3, 79);
+            this.chbxSW1A_OTP_DONE.Name = "chbxSW1A_OTP_DONE";
+            this.chbxSW1A_OTP_DONE.Size = new System.Drawing.Size(50, 17);
+            this.chbxSW1A_OTP_DONE.TabIndex = 15;
+            this.chbxSW1A_OTP_DONE.Text = "DONE";
+            this.chbxSW1A_OTP_DONE.UseVisualStyleBackColor = true;
             // 
             // lblVOUT1_Text4
             // 
@@ -1716,10 +1743,20 @@ namespace PF0300_SW1_OTP_Binary
             this.lblD2.Text = "D2";
             this.lblD2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
+            // lbxLog
+            // 
+            this.lbxLog.Font = new System.Drawing.Font("Courier New", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbxLog.FormattingEnabled = true;
+            this.lbxLog.Location = new System.Drawing.Point(1, 531);
+            this.lbxLog.Name = "lbxLog";
+            this.lbxLog.Size = new System.Drawing.Size(521, 95);
+            this.lbxLog.TabIndex = 11;
+            // 
             // PF0300_SW1_OTP_BIN_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.lbxLog);
             this.Controls.Add(this.pnlSEQ2);
             this.Controls.Add(this.pnlVOUT2);
             this.Controls.Add(this.pnlCONFIG1);

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
+using PF0300_Config;
 
 namespace PF0300_SW1_OTP_Binary
 {
@@ -36,8 +37,8 @@ namespace PF0300_SW1_OTP_Binary
         #endregion
 
         #region Private Class Instances
-        private SW1_OTP_REGS SW1A = null;
-        private SW1_OTP_REGS SW1B = null;
+        private SWREGS_OTP SW1A = null;
+        private SWREGS_OTP SW1B = null;
         #endregion
 
         #region String and Color Message Queues and Events
@@ -401,6 +402,19 @@ namespace PF0300_SW1_OTP_Binary
         private System.Windows.Forms.Label lblD3;
         private System.Windows.Forms.Label lblD1;
         private System.Windows.Forms.Label lblD2;
+        public System.Windows.Forms.CheckBox chbxSW1A_OTP_DONE;
+        public System.Windows.Forms.CheckBox chbxSW1B_OTP_DONE;
+        public System.Windows.Forms.ListBox lbxLog;
+        #endregion
+
+        #region Window Members
+        public Size Register_SIZE { get; set; }
+        public Point Register_WINDOW { get; set; }
+        public int LB_X { get; set; }
+        public int LB_Y { get; set; }
+        public bool AssignFormLocation { get; set; }
+        public bool TopMost { get; set; }
+        public FormWindowState WindowState { get; set; }
         #endregion
 
         /// <summary>
@@ -415,9 +429,18 @@ namespace PF0300_SW1_OTP_Binary
 
             // SW1A backs VOUT1 and SW1B is kept beside it for the second channel. Both are created
             // before the default values below are applied.
-            SW1A = new SW1_OTP_REGS();
-            SW1B = new SW1_OTP_REGS();
+            SW1A = new SWREGS_OTP();
+            SW1B = new SWREGS_OTP();
 
+            init();
+        }
+
+        /// <summary>
+        /// Puts the five registers back to their defaults. Form1 calls it before it loads OTP data
+        /// into the page.
+        /// </summary>
+        public void init()
+        {
             // Default VOUT1 Register Values      
             VOUT1_Page = "1";
             VOUT1_Title = "SW1A OTP VOUT";
@@ -689,10 +712,10 @@ namespace PF0300_SW1_OTP_Binary
         public string VOUT1_strVout
         {
             // Passes straight through to the SW1A instance.
-            get { return SW1A.SW1B_OTP_strVout; }
+            get { return SW1A.SW1A_OTP_strVout; }
             set
             {
-                SW1A.SW1B_OTP_strVout = value;
+                SW1A.SW1A_OTP_strVout = value;
             }
         }     
         /// <summary>

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using PF0300_Config;
 
 namespace PF0300_SW23_OTP_Binary
 {
@@ -16,9 +17,18 @@ namespace PF0300_SW23_OTP_Binary
             InitializeComponent();
             // SW2 and SW3 must exist before any Register_Value setter runs, since those setters
             // store into them and read display strings back from them.
-            SW2 = new SW2_OTP();
-            SW3 = new SW3_OTP();
+            SW2 = new SWREGS_OTP();
+            SW3 = new SWREGS_OTP();
 
+            init();
+        }
+
+        /// <summary>
+        /// Puts the six registers back to their defaults. Form1 calls it before it loads OTP data
+        /// into the page.
+        /// </summary>
+        public void init()
+        {
             VOUT1_Page = "1";
             VOUT1_Title = "SW2 OTP VOUT";
             VOUT1_Base_Color = Color.Gainsboro;
@@ -241,19 +251,10 @@ namespace PF0300_SW23_OTP_Binary
 
                 // This overwrites the register value label each time the value is set.
                 this.lblVOUT1_RegValue.Text = "0x" + _VOUT1_REG_VALUE.ToString("X2");
-                // The range flag picks which of SW2's conversions turns the same four-bit code
-                // into a voltage string. The flag is read at this moment, not stored with the
-                // value.
-                if (SW2.SW2_OTP_Voltage_Range)
-                {
-                    // This writes the same label as VOUT1_Text_1. Whichever of the two setters
-                    // runs last decides the text shown.
-                    this.lblVOUT1_Text1.Text = "VOUT = " + SW2.SW2Byte2strHVolts(_VOUT1_REG_VALUE) + " Volts";
-                }
-                else
-                {
-                    this.lblVOUT1_Text1.Text = "VOUT = " + SW2.SW2Byte2strLVolts(_VOUT1_REG_VALUE) + " Volts";
-                }
+                // SW2's conversion reads the high or low table from the range flag, which the
+                // store above took from D3 (VRHI). This writes the same label as VOUT1_Text_1.
+                // Whichever of the two setters runs last decides the text shown.
+                this.lblVOUT1_Text1.Text = "VOUT = " + SW2.SW2Byte2strVout(_VOUT1_REG_VALUE) + " Volts";
             }
         }
 
@@ -881,8 +882,8 @@ namespace PF0300_SW23_OTP_Binary
         }
 
         /// <summary>
-        /// Only the low four bits are kept. For example, 0xF6 stores 0x06, checks D1 and D2, and
-        /// shows "0x06".
+        /// Only the low two bits are kept. For example, 0xF6 stores 0x02, checks D1, and shows
+        /// "0x02".
         /// </summary>
         public byte CONFIG1_Register_Value
         {
@@ -890,10 +891,10 @@ namespace PF0300_SW23_OTP_Binary
             { return _CONFIG1_REG_VALUE; }
             set
             {
-                _CONFIG1_REG_VALUE = (byte)(value & 0x0F); // Mask off any value not allowed for Register
+                _CONFIG1_REG_VALUE = (byte)(value & 0x03); // Mask off any value not allowed for Register
                 // The register is stored in SW2 before the frequency label is built, because that
                 // label reads its text from SW2.
-                SW2.SW2_OTP_Configuration_Register = (byte)(value & 0x0F);
+                SW2.SW2_OTP_Configuration_Register = (byte)(value & 0x03);
 
                 if ((_CONFIG1_REG_VALUE & 1) > 0) { chbxCONFIG1_D0.Checked = true; }
                 else { chbxCONFIG1_D0.Checked = false; }
@@ -907,7 +908,7 @@ namespace PF0300_SW23_OTP_Binary
                 if ((_CONFIG1_REG_VALUE & 8) > 0) { chbxCONFIG1_D3.Checked = true; }
                 else { chbxCONFIG1_D3.Checked = false; }
 
-                // After the 0x0F clamp, bits 4 to 7 are always clear, so D4 to D7 always end up
+                // After the 0x03 clamp, bits 2 to 7 are always clear, so D2 to D7 always end up
                 // unchecked.
                 if ((_CONFIG1_REG_VALUE & 16) > 0) { chbxCONFIG1_D4.Checked = true; }
                 else { chbxCONFIG1_D4.Checked = false; }

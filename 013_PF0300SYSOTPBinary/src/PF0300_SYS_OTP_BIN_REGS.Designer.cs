@@ -28,6 +28,8 @@ namespace PF0300_SYS_OTP_Binary
         /// </summary>
         private void InitializeComponent()
         {
+            this.chbxV13CTRL_OTP_DONE = new System.Windows.Forms.CheckBox();
+            this.chbxV46CTRL_OTP_DONE = new System.Windows.Forms.CheckBox();
             this.pnlOTP_REG_1 = new System.Windows.Forms.Panel();
             this.lblOTP_REG_1_Text5 = new System.Windows.Forms.Label();
             this.pnlOTP_REG_1_Address = new System.Windows.Forms.Panel();
@@ -1398,10 +1400,32 @@ namespace PF0300_SYS_OTP_Binary
             this.label55.Text = "D2";
             this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
+            // chbxV13CTRL_OTP_DONE
+            // 
+            this.chbxV13CTRL_OTP_DONE.AutoCheck = false;
+            this.chbxV13CTRL_OTP_DONE.Location = new System.Drawing.Point(6, 431);
+            this.chbxV13CTRL_OTP_DONE.Name = "chbxV13CTRL_OTP_DONE";
+            this.chbxV13CTRL_OTP_DONE.Size = new System.Drawing.Size(160, 17);
+            this.chbxV13CTRL_OTP_DONE.TabIndex = 16;
+            this.chbxV13CTRL_OTP_DONE.Text = "V13CTRL OTP DONE";
+            this.chbxV13CTRL_OTP_DONE.UseVisualStyleBackColor = true;
+            // 
+            // chbxV46CTRL_OTP_DONE
+            // 
+            this.chbxV46CTRL_OTP_DONE.AutoCheck = false;
+            this.chbxV46CTRL_OTP_DONE.Location = new System.Drawing.Point(6, 452);
+            this.chbxV46CTRL_OTP_DONE.Name = "chbxV46CTRL_OTP_DONE";
+            this.chbxV46CTRL_OTP_DONE.Size = new System.Drawing.Size(160, 17);
+            this.chbxV46CTRL_OTP_DONE.TabIndex = 17;
+            this.chbxV46CTRL_OTP_DONE.Text = "V46CTRL OTP DONE";
+            this.chbxV46CTRL_OTP_DONE.UseVisualStyleBackColor = true;
+            // 
             // PF0300_SYS_OTP_BIN_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chbxV46CTRL_OTP_DONE);
+            this.Controls.Add(this.chbxV13CTRL_OTP_DONE);
             this.Controls.Add(this.pnlOTP_REG_4);
             this.Controls.Add(this.pnlOTP_REG_3);
             this.Controls.Add(this.pnlOTP_REG_2);
@@ -1550,5 +1574,7 @@ namespace PF0300_SYS_OTP_Binary
         private System.Windows.Forms.Label label53;
         private System.Windows.Forms.Label label54;
         private System.Windows.Forms.Label label55;
+        public System.Windows.Forms.CheckBox chbxV13CTRL_OTP_DONE;
+        public System.Windows.Forms.CheckBox chbxV46CTRL_OTP_DONE;
     }
 }

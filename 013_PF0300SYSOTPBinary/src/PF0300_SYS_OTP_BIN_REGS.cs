@@ -14,6 +14,15 @@ namespace PF0300_SYS_OTP_Binary
             // writes to it and reads its decoded strings back.
             SYSTEM = new PF0300_OTP_SYS();
 
+            init();
+        }
+
+        /// <summary>
+        /// Puts the four registers back to their defaults. Form1 calls it before it loads OTP data
+        /// into the page.
+        /// </summary>
+        public void init()
+        {
             // Every setter here updates its control at once, so InitializeComponent must already
             // have run.
             OTP_REG_1_Page = "1";
