@@ -275,9 +275,8 @@ namespace PF0300_SW1B_Functional_Binary
                 //Converting the string to a byte goes here
                 //handling contradictions is the responsbility of the form
                 _SW1A_MODE_NORM = value;
-                // This rebuilds the whole register from the mode table, which never sets bit 5, so
-                // the OMODE bit is cleared here even though _SW1A_OMODE keeps its old value.
-                _SW1A_MODE_REG = strMode2Byte(_SW1A_MODE_NORM + "|" + _SW1A_MODE_STBY);
+                // The mode table never sets bit 5, so the OMODE bit is put back from _SW1A_OMODE.
+                _SW1A_MODE_REG = (byte)(strMode2Byte(_SW1A_MODE_NORM + "|" + _SW1A_MODE_STBY) | (_SW1A_OMODE ? 0x20 : 0x00));
             }
         }
         public string SW1A_strStandby_Mode
@@ -291,9 +290,8 @@ namespace PF0300_SW1B_Functional_Binary
                 //Convert the string to a byte goes here
                 //handling contradictions is the responsiblity of the form
                 _SW1A_MODE_STBY = value;
-                // As with the normal-mode setter, re-encoding the pair clears bit 5 while
-                // _SW1A_OMODE is left unchanged.
-                _SW1A_MODE_REG = strMode2Byte(_SW1A_MODE_NORM + "|" + _SW1A_MODE_STBY);
+                // As with the normal-mode setter, bit 5 is put back from _SW1A_OMODE.
+                _SW1A_MODE_REG = (byte)(strMode2Byte(_SW1A_MODE_NORM + "|" + _SW1A_MODE_STBY) | (_SW1A_OMODE ? 0x20 : 0x00));
             }
         }
         public bool SW1A_OMode
@@ -682,9 +680,8 @@ namespace PF0300_SW1B_Functional_Binary
                 //Converting the string to a byte goes here
                 //handling contradictions is the responsbility of the form
                 _SW1B_MODE_NORM = value;
-                // Re-encoding the mode pair drops bit 5 from the register while _SW1B_OMODE is
-                // left unchanged.
-                _SW1B_MODE_REG = strMode2Byte(_SW1B_MODE_NORM + "|" + _SW1B_MODE_STBY);
+                // Re-encoding the mode pair keeps bit 5 from _SW1B_OMODE.
+                _SW1B_MODE_REG = (byte)(strMode2Byte(_SW1B_MODE_NORM + "|" + _SW1B_MODE_STBY) | (_SW1B_OMODE ? 0x20 : 0x00));
             }
         }
         public string SW1B_strStandby_Mode
@@ -698,9 +695,8 @@ namespace PF0300_SW1B_Functional_Binary
                 //Convert the string to a byte goes here
                 //handling contradictions is the responsiblity of the form
                 _SW1B_MODE_STBY = value;
-                // Same as the normal-mode setter: bit 5 is lost from the register but the cached
-                // OMODE flag is not updated.
-                _SW1B_MODE_REG = strMode2Byte(_SW1B_MODE_NORM + "|" + _SW1B_MODE_STBY);
+                // Same as the normal-mode setter: bit 5 is kept from _SW1B_OMODE.
+                _SW1B_MODE_REG = (byte)(strMode2Byte(_SW1B_MODE_NORM + "|" + _SW1B_MODE_STBY) | (_SW1B_OMODE ? 0x20 : 0x00));
             }
         }
         public bool SW1B_OMode

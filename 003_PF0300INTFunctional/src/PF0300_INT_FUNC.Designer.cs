@@ -100,6 +100,8 @@ namespace PF0300_INT_Functional
             this.lblINTBled = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.lblINTBstate = new System.Windows.Forms.Label();
+            this.ledINTpoll = new System.Windows.Forms.Label();
+            this.lbxLog = new System.Windows.Forms.ListBox();
             this.panel_INT0.SuspendLayout();
             this.panel_INT1.SuspendLayout();
             this.panel_INT3.SuspendLayout();
@@ -1001,10 +1003,28 @@ namespace PF0300_INT_Functional
             this.lblINTBstate.Text = "HIGH";
             this.lblINTBstate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
+            // ledINTpoll
+            // 
+            this.ledINTpoll.BackColor = System.Drawing.Color.DarkGreen;
+            this.ledINTpoll.Location = new System.Drawing.Point(305, 15);
+            this.ledINTpoll.Name = "ledINTpoll";
+            this.ledINTpoll.Size = new System.Drawing.Size(15, 15);
+            this.ledINTpoll.TabIndex = 215;
+            // 
+            // lbxLog
+            // 
+            this.lbxLog.FormattingEnabled = true;
+            this.lbxLog.Location = new System.Drawing.Point(330, 5);
+            this.lbxLog.Name = "lbxLog";
+            this.lbxLog.Size = new System.Drawing.Size(255, 30);
+            this.lbxLog.TabIndex = 216;
+            // 
             // PF0300_INT_FUNC
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.lbxLog);
+            this.Controls.Add(this.ledINTpoll);
             this.Controls.Add(this.lblINTBstate);
             this.Controls.Add(this.label11);
             this.Controls.Add(this.lblINTBled);
@@ -1109,5 +1129,7 @@ namespace PF0300_INT_Functional
         private System.Windows.Forms.Label lblINTBled;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label lblINTBstate;
+        public System.Windows.Forms.Label ledINTpoll;
+        public System.Windows.Forms.ListBox lbxLog;
     }
 }

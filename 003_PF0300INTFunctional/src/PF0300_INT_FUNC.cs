@@ -186,6 +186,16 @@ namespace PF0300_INT_Functional
         }
         
         
+        // Window members that Form1's openers set.
+        public Size Register_SIZE { get; set; }
+        public Point Register_WINDOW { get; set; }
+        public int LB_X { get; set; }
+        public int LB_Y { get; set; }
+        public bool AssignFormLocation { get; set; }
+        public bool TopMost { get; set; }
+        public FormWindowState WindowState { get; set; }
+
+
         /*--------------------Register Level Access--------------------*/
         public byte INT0_Status
         {
@@ -2130,13 +2140,11 @@ namespace PF0300_INT_Functional
         {
             get
             {
-                return INT4.Mask_VLDO3_OverCurrent;
+                return INT4.Sense_VLDO3_OverCurrent;
             }
             set
             {
-                // This setter writes and the getter at 2086 reads through the Mask_VLDO3 member of
-                // the register object, while the LED below is coloured from the passed value.
-                INT4.Mask_VLDO3_OverCurrent = value;
+                INT4.Sense_VLDO3_OverCurrent = value;
                 if (value == true)
                 {
                     ledINT4senseD4.BackColor = System.Drawing.Color.Red;

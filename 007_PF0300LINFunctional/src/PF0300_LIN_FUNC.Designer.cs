@@ -29,6 +29,7 @@ namespace PF0300_LIN_Functional
         private void InitializeComponent()
         {
             this.lblVLDO1tbb = new System.Windows.Forms.Label();
+            this.lbxLog = new System.Windows.Forms.ListBox();
             this.pnlVLDO1 = new System.Windows.Forms.Panel();
             this.chbxVLDO1omode = new System.Windows.Forms.CheckBox();
             this.chbxVLDO1Standby = new System.Windows.Forms.CheckBox();
@@ -1051,10 +1052,19 @@ namespace PF0300_LIN_Functional
             this.pboxLINrails.TabIndex = 36;
             this.pboxLINrails.TabStop = false;
             // 
+            // lbxLog
+            // 
+            this.lbxLog.FormattingEnabled = true;
+            this.lbxLog.Location = new System.Drawing.Point(10, 490);
+            this.lbxLog.Name = "lbxLog";
+            this.lbxLog.Size = new System.Drawing.Size(480, 108);
+            this.lbxLog.TabIndex = 39;
+            // 
             // PF0300_LIN_FUNC
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.lbxLog);
             this.Controls.Add(this.pboxLINrails);
             this.Controls.Add(this.pnlVREFDDR);
             this.Controls.Add(this.pnlVSNVS);
@@ -1159,5 +1169,6 @@ namespace PF0300_LIN_Functional
         private System.Windows.Forms.CheckBox chbxVCC_SDomode;
         private System.Windows.Forms.CheckBox chbxVLDO3omode;
         private System.Windows.Forms.CheckBox chbxVLDO4omode;
+        public System.Windows.Forms.ListBox lbxLog;
     }
 }

@@ -2246,6 +2246,15 @@ namespace PF0300_LIN_Functional
         }
 
 
+        // Window members that Form1's openers set.
+        public Size Register_SIZE { get; set; }
+        public Point Register_WINDOW { get; set; }
+        public int LB_X { get; set; }
+        public int LB_Y { get; set; }
+        public bool AssignFormLocation { get; set; }
+        public bool TopMost { get; set; }
+        public FormWindowState WindowState { get; set; }
+
         //FUNCTIONS
 
         public void Register_Write(Byte Register,Byte Data)

@@ -518,8 +518,7 @@ namespace PF0300_SW_Functional
 		/// Gets or sets the supply 2 output current limit mode.
 		/// </summary>
 		/// <value>
-		/// The final setting follows the current limit check box: 1.5x when it is
-		/// checked, otherwise 2.0x.
+		/// True for 1.5x, false for 2.0x; the current limit check box follows it.
 		/// </value>
 		/// <returns>
 		/// True if the current limit is 1.5x, and false if it is 2.0x.
@@ -530,14 +529,14 @@ namespace PF0300_SW_Functional
 			set 
 			{ 
 				SW2.SW2_Ilimit = value;
-				if (chbxSW2ilimit.Checked)
+				if (SW2.SW2_Ilimit)
 				{
-					SW2.SW2_Ilimit = true;
+					chbxSW2ilimit.Checked = true;
 					chbxSW2ilimit.Text = "Current Limit = 1.5x";
 				}
 				else
 				{
-					SW2.SW2_Ilimit = false;
+					chbxSW2ilimit.Checked = false;
 					chbxSW2ilimit.Text = "Current Limit = 2.0x";
 				}
 			}
@@ -1291,8 +1290,7 @@ namespace PF0300_SW_Functional
 		/// Gets or sets the supply 3 output current limit mode.
 		/// </summary>
 		/// <value>
-		/// The final setting follows the current limit check box: 1.5x when it is
-		/// checked, otherwise 2.0x.
+		/// True for 1.5x, false for 2.0x; the current limit check box follows it.
 		/// </value>
 		/// <returns>
 		/// True if the current limit is 1.5x, and false if it is 2.0x.
@@ -1303,14 +1301,14 @@ namespace PF0300_SW_Functional
 			set 
 			{ 
 				SW3.SW3_Ilimit = value;
-				if (chbxSW3ilimit.Checked)
+				if (SW3.SW3_Ilimit)
 				{
-					SW3.SW3_Ilimit = true;
+					chbxSW3ilimit.Checked = true;
 					chbxSW3ilimit.Text = "Current Limit = 1.5x";
 				}
 				else
 				{
-					SW3.SW3_Ilimit = false;
+					chbxSW3ilimit.Checked = false;
 					chbxSW3ilimit.Text = "Current Limit = 2.0x";
 				}
 			}

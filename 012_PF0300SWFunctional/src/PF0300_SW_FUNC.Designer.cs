@@ -5,6 +5,7 @@ namespace PF0300_SW_Functional
         private void InitializeComponent()
         {
             this.lblSW1A_TBB = new System.Windows.Forms.Label();
+            this.lbxLog = new System.Windows.Forms.ListBox();
             this.pnlSW1A = new System.Windows.Forms.Panel();
             this.btnSW1AUpdate = new System.Windows.Forms.Button();
             this.chbxSW1Ailimit = new System.Windows.Forms.CheckBox();
@@ -1726,10 +1727,18 @@ namespace PF0300_SW_Functional
             this.label7.Text = "Mode:";
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 
+            //lbxLog
+            this.lbxLog.FormattingEnabled = true;
+            this.lbxLog.Location = new System.Drawing.Point(375, 597);
+            this.lbxLog.Name = "lbxLog";
+            this.lbxLog.Size = new System.Drawing.Size(116, 39);
+            this.lbxLog.TabIndex = 38;
+
             //PF0300_SW_FUNC
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.Controls.Add(this.lbxLog);
             this.Controls.Add(this.panelTest);
             this.Controls.Add(this.pboxSWrails);
             this.Controls.Add(this.pnlSW3);

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using PF0300_SW1B_Functional_Binary;
 
 namespace PF0300_SW_Functional
 {
@@ -303,6 +304,7 @@ namespace PF0300_SW_Functional
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label7;
+        public System.Windows.Forms.ListBox lbxLog;
         #endregion
 
         /// <summary>

@@ -612,17 +612,16 @@ namespace PF0300_SW_Functional
             get { return SW1.SW1B_Ilimit; }
             set
             {
-                // After the store, the flag in SW1 is overwritten from the current checkbox state,
-                // and the text follows the checkbox rather than the incoming value.
+                // The checkbox and its text follow the flag stored in SW1.
                 SW1.SW1B_Ilimit = value;
-                if (chbxSW1Bilimit.Checked == true)
+                if (SW1.SW1B_Ilimit == true)
                 {
-                    SW1.SW1B_Ilimit = true;
+                    chbxSW1Bilimit.Checked = true;
                     chbxSW1Bilimit.Text = "Current Limit = 1.5x";
                 }
                 else
                 {
-                    SW1.SW1B_Ilimit = false;
+                    chbxSW1Bilimit.Checked = false;
                     chbxSW1Bilimit.Text = "Current Limit = 2.0x";
                 }
             }

@@ -227,8 +227,8 @@ namespace PF0300_SW_Functional
                         g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + xcorrect);
                     }
 
-                    float Iout_SW1A = SW1A_dblIout;
-                    float Iout_SW1B = SW1B_dblIout;
+                    float Iout_SW1A = (float)SW1A_dblIout;
+                    float Iout_SW1B = (float)SW1B_dblIout;
                     // The ButtonFace patch at x = 165 gives the measured voltage a fixed
                     // background. The patch is 60x18 and its top, xcorrect + 38, follows the box
                     // offset.
@@ -239,7 +239,7 @@ namespace PF0300_SW_Functional
                     // configuration 1.
                     xcorrect = xcorrect + 88;
 
-                    if (SW1B_strNormal_Mode != "OFF")
+                    if (SW1A_strNormal_Mode != "OFF")
                     {
                         g.DrawRectangle(penWhite, xt, yt + xcorrect, xb, yb);
                         g.FillRectangle(new SolidBrush(SW1B_Fill_Color), xt, yt + xcorrect, xb, yb);
@@ -419,7 +419,7 @@ namespace PF0300_SW_Functional
             // off Vout, 0x0008 normal mode, 0x0010 standby mode, 0x0020 DVS, 0x0040 phase, 0x0080
             // frequency, 0x0100 O mode, 0x0200 current limit, 0x0400 power segment. These handlers
             // never clear them.
-            SW1A_Update_Register = SW1A_Update_Register | 0x0001;
+            SW1A_Update_Register |= 0x0001;
             // In configuration 1 the SW1B labels mirror SW1A. Only the label text is copied, and
             // no SW1B register flag is set.
             if (SW1_Switcher_Configuration == 1)
@@ -443,7 +443,7 @@ namespace PF0300_SW_Functional
             {
                 lblSW1BStandbyVout.Text = SW1.SW1A_strVstby + " V";
             }
-            SW1A_Update_Register = SW1A_Update_Register | 0x0002;
+            SW1A_Update_Register |= 0x0002;
         }
 
         private void hsbSW1AOFFVout_Scroll(object sender, ScrollEventArgs e)
@@ -454,14 +454,14 @@ namespace PF0300_SW_Functional
             {
                 lblSW1BoffVout.Text = SW1.SW1A_strVoff + " V";
             }
-            SW1A_Update_Register = SW1A_Update_Register | 0x0004;
+            SW1A_Update_Register |= 0x0004;
         }
 
         private void hsbSW1ANormalMode_Scroll(object sender, ScrollEventArgs e)
         {
             SW1.SW1A_strNormal_Mode = Mode[hsbSW1ANormalMode.Value];
             lblSW1ANormalMode.Text = Mode[hsbSW1ANormalMode.Value];
-            SW1A_Update_Register = SW1A_Update_Register | 0x0008;
+            SW1A_Update_Register |= 0x0008;
             if (SW1_Switcher_Configuration == 1)
             {
                 lblSW1BNormalMode.Text = SW1.SW1A_strNormal_Mode;
@@ -495,7 +495,7 @@ namespace PF0300_SW_Functional
         {
             SW1.SW1A_strStandby_Mode = Mode[hsbSW1AStandbyMode.Value];
             lblSW1AStandbyMode.Text = SW1.SW1A_strStandby_Mode;
-            SW1A_Update_Register = SW1A_Update_Register | 0x0010;
+            SW1A_Update_Register |= 0x0010;
             if (SW1_Switcher_Configuration == 1)
             {
                 lblSW1BStandbyMode.Text = SW1.SW1A_strStandby_Mode;
@@ -532,7 +532,7 @@ namespace PF0300_SW_Functional
                     SW1.SW1A_OMode = false;
                 }
             }
-            SW1A_Update_Register = SW1A_Update_Register | 0x0100;
+            SW1A_Update_Register |= 0x0100;
         }
 
         private void hsbSW1Advs_Scroll(object sender, ScrollEventArgs e)
@@ -549,7 +549,7 @@ namespace PF0300_SW_Functional
                 SW1.SW1A_DVS_Speed = false;
             }
             lblSW1Advs.Text = SW1.SW1A_strDVS_Speed + " mV/µs";
-            SW1A_Update_Register = SW1A_Update_Register | 0x0020;
+            SW1A_Update_Register |= 0x0020;
             if (SW1_Switcher_Configuration == 1)
             {
                 lblSW1Bdvs.Text = SW1.SW1A_strDVS_Speed + " mV/µs";
@@ -560,7 +560,7 @@ namespace PF0300_SW_Functional
         {
             SW1.SW1A_strPhase = Phase[hsbSW1APhase.Value];
             lblSW1APhase.Text = SW1.SW1A_strPhase + " °";
-            SW1A_Update_Register = SW1A_Update_Register | 0x0040;
+            SW1A_Update_Register |= 0x0040;
 
             //Paint switching regulators
             DrawSwitchingSupplies();
@@ -574,7 +574,7 @@ namespace PF0300_SW_Functional
         {
             SW1.SW1A_strFrequency = FSW[hsbSW1AFsw.Value];
             lblSW1AFsw.Text = SW1.SW1A_strFrequency + " MHz";
-            SW1A_Update_Register = SW1A_Update_Register | 0x0080;
+            SW1A_Update_Register |= 0x0080;
 
             //Paint switching regulators
             DrawSwitchingSupplies();
@@ -618,7 +618,7 @@ namespace PF0300_SW_Functional
                     chbxSW1Ailimit.Text = "Current Limit = 2.0x";
                 }
             }
-            SW1A_Update_Register = SW1A_Update_Register | 0x0200;
+            SW1A_Update_Register |= 0x0200;
         }
 
         private void hsbSW1APowerSeg_Scroll(object sender, ScrollEventArgs e)
@@ -652,7 +652,7 @@ namespace PF0300_SW_Functional
                     chbxSW1Ailimit.Text = "Current Limit = 2.0x";
                 }
             }
-            SW1A_Update_Register = SW1A_Update_Register | 0x0400;
+            SW1A_Update_Register |= 0x0400;
 
             //Paint switching regulators
             DrawSwitchingSupplies();
@@ -684,7 +684,7 @@ namespace PF0300_SW_Functional
                 lblSW1BNormalVout.Text = SW1.SW1B_strVout + " V";
             }
 
-            SW1B_Update_Register = SW1B_Update_Register | 0x0001;
+            SW1B_Update_Register |= 0x0001;
 
 
             //Paint switching regulators
@@ -704,7 +704,7 @@ namespace PF0300_SW_Functional
                 lblSW1BStandbyVout.Text = SW1.SW1B_strVstby + " V";
             }
 
-            SW1B_Update_Register = SW1B_Update_Register | 0x0002;
+            SW1B_Update_Register |= 0x0002;
         }
 
         private void hsbSW1BOFFVout_Scroll(object sender, ScrollEventArgs e)
@@ -720,14 +720,14 @@ namespace PF0300_SW_Functional
                 lblSW1BoffVout.Text = SW1.SW1B_strVoff + " V";
             }
 
-            SW1B_Update_Register = SW1B_Update_Register | 0x0004;
+            SW1B_Update_Register |= 0x0004;
         }
 
         private void hsbSW1BNormalMode_Scroll(object sender, ScrollEventArgs e)
         {
             SW1.SW1B_strNormal_Mode = Mode[hsbSW1BNormalMode.Value];
             lblSW1BNormalMode.Text = Mode[hsbSW1BNormalMode.Value];
-            SW1B_Update_Register = SW1B_Update_Register | 0x0008;
+            SW1B_Update_Register |= 0x0008;
             // SW1B title colours follow its own normal mode: DarkGray for "OFF", otherwise
             // SW1B_Fill_Color.
             if (SW1.SW1B_strNormal_Mode == "OFF")

@@ -89,6 +89,15 @@ namespace PF0300_SW_Functional
         /// </summary>
         public bool TBB_Mode { get { return (_TBB_MODE); } set { _TBB_MODE = value; if (_TBB_MODE) { lblSW1A_TBB.Text = "TBB"; lblSW1B_TBB.Text = "TBB"; lblSW2_TBB.Text = "TBB"; lblSW3_TBB.Text = "TBB"; lblSWBST_TBB.Text = "TBB"; } else { lblSW1A_TBB.Text = ""; lblSW1B_TBB.Text = ""; lblSW2_TBB.Text = ""; lblSW3_TBB.Text = ""; lblSWBST_TBB.Text = ""; } } }
 
+        // Window members that Form1's openers set.
+        public Size Register_SIZE { get; set; }
+        public Point Register_WINDOW { get; set; }
+        public int LB_X { get; set; }
+        public int LB_Y { get; set; }
+        public bool AssignFormLocation { get; set; }
+        public bool TopMost { get; set; }
+        public FormWindowState WindowState { get; set; }
+
         /// <summary>
         /// These styles make the control paint entirely in WM_PAINT into an off-screen buffer, so
         /// the frequent redraws from the setters do not flicker.
