@@ -397,8 +397,9 @@ namespace PF0300_Config
         {
             var comboBox = (ComboBox)sender;
             cbxSW1Bfsw.Text = comboBox.SelectedItem.ToString();
-            // Bit 0x20 of Switcher_Updates_Register is set here for the SW1B frequency.
-            Switcher_Updates_Register |= 0x20;
+            // SW1B shares SW1's frequency, so it is stored and flagged as SW1A's is (bit 0x10).
+            SW.SW1_OTP_strFrequency = cbxSW1Bfsw.Text;
+            Switcher_Updates_Register |= 0x10;
             var eventHandler = Update_SW1B_OTP_Fsw;
             if (eventHandler != null)
             {

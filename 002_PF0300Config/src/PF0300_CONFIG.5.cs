@@ -1,4 +1,3 @@
-using PF0300_API_Class_Library;
 using System;
 using System.Linq;
 using System.Windows.Forms;

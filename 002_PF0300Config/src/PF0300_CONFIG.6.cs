@@ -6,6 +6,8 @@ namespace PF0300_Config
 {
     public partial class PF0300_CONFIG : UserControl
     {
+        private EventHandler aq, ar, at, au, av, aw;
+
         #region VLDO4 Settings
 
         public event EventHandler VLDO4_Name_Changed

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using PF0300_SYS_OTP_Binary;
 
 namespace PF0300_Config
 {
@@ -163,7 +164,7 @@ namespace PF0300_Config
     /// by SW.SW2_OTP_Voltage_Range.
     /// </summary>
     public string[] SW2LRange = new string[] { "1.500", "1.550", "1.600", "1.650", "1.700", "1.750", "1.800", "1.850" };
-    public string[] SW2HRange = new string[] { "2.400", "2.500", "2.750", "2.800", "2.850", "3.000", "3.150", "3.300" };
+    public string[] SW2HRange = new string[] { "2.500", "2.800", "2.850", "3.000", "3.100", "3.150", "3.200", "3.300" };
     #endregion
 
     #region Define SW3 VOUT Range
@@ -572,5 +573,13 @@ namespace PF0300_Config
         else chbxSYSpgood.Checked = false;
       }
     }
+
+    public Size Register_SIZE { get; set; }
+    public Point Register_WINDOW { get; set; }
+    public int LB_X { get; set; }
+    public int LB_Y { get; set; }
+    public bool AssignFormLocation { get; set; }
+    public bool TopMost { get; set; }
+    public FormWindowState WindowState { get; set; }
   }
 }

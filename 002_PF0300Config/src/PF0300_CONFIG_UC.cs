@@ -480,6 +480,48 @@ namespace PF0300_Config
             return Data;
         }
 
+        /// <summary>
+        /// The host calls these around a TBB save or an OTP load: each clears the pending update
+        /// bits of its OTP group and shows the group's registers again from the models.
+        /// </summary>
+        public void init_SW1_SW23()
+        {
+            Switcher_Updates_Register &= unchecked((ushort)~(UPDATE_SW1A_VOUT | UPDATE_SW1A_SEQ | UPDATE_SW1B_VOUT | UPDATE_SW1B_SEQ | UPDATE_SW1_FSW | UPDATE_SW1_SWCFG |
+                UPDATE_SW2_VOUT | UPDATE_SW2_SEQ | UPDATE_SW2_FSW | UPDATE_SW3_VOUT | UPDATE_SW3_SEQ | UPDATE_SW3_FSW));
+            Register_Rewrite(SW1A_OTP_VOUT_REGADDR, SW1A_OTP_SEQ_REGADDR, SW1_OTP_CONFIG_REGADDR, SW1B_OTP_VOUT_REGADDR, SW1B_OTP_SEQ_REGADDR,
+                SW2_OTP_VOUT_REGADDR, SW2_OTP_SEQ_REGADDR, SW2_OTP_CONFIG_REGADDR, SW3_OTP_VOUT_REGADDR, SW3_OTP_SEQ_REGADDR, SW3_OTP_CONFIG_REGADDR);
+        }
+        public void init_SYSTEM_VGENS()
+        {
+            System_Updates_Register &= unchecked((byte)~(UPDATE_PGOOD | UPDATE_I2C_ADDR));
+            Register_Rewrite(PF0300_OTP_PGOOD_REGADDR, PF0300_OTP_I2C_ADDR_REGADDR);
+        }
+        public void init_LIN1_LIN2()
+        {
+            Linear_Updates_Register &= unchecked((ushort)~(UPDATE_VLDO1_VOUT | UPDATE_VLDO1_SEQ | UPDATE_VLDO2_VOUT | UPDATE_VLDO2_SEQ | UPDATE_V33_VOUT | UPDATE_V33_SEQ |
+                UPDATE_VCC_SD_VOUT | UPDATE_VCC_SD_SEQ | UPDATE_VLDO3_VOUT | UPDATE_VLDO3_SEQ | UPDATE_VLDO4_VOUT | UPDATE_VLDO4_SEQ));
+            Register_Rewrite(VLDO1_OTP_VOUT_REGADDR, VLDO1_OTP_SEQ_REGADDR, VLDO2_OTP_VOUT_REGADDR, VLDO2_OTP_SEQ_REGADDR, VCC_SD_OTP_VOUT_REGADDR, VCC_SD_OTP_SEQ_REGADDR,
+                V33_OTP_VOUT_REGADDR, V33_OTP_SEQ_REGADDR, VLDO3_OTP_VOUT_REGADDR, VLDO3_OTP_SEQ_REGADDR, VLDO4_OTP_VOUT_REGADDR, VLDO4_OTP_SEQ_REGADDR);
+        }
+        public void init_SYS_SEQ_CFG()
+        {
+            System_Updates_Register &= unchecked((byte)~(UPDATE_SEQ_CLK | UPDATE_DVS_CLK | UPDATE_PWRON_CFG));
+            Register_Rewrite(PF0300_OTP_PU_CONFIG_REGADDR);
+        }
+        public void init_OTHER1_OTHER2()
+        {
+            Switcher_Updates_Register &= unchecked((ushort)~(UPDATE_SWBST_VOUT | UPDATE_SWBST_SEQ));
+            Linear_Updates_Register &= unchecked((ushort)~UPDATE_VSNVS_VOUT);
+            Register_Rewrite(SWBST_OTP_VOUT_REGADDR, SWBST_OTP_SEQ_REGADDR, VSNVS_OTP_VOUT_REGADDR);
+        }
+        private void Register_Rewrite(params byte[] Registers)
+        {
+            foreach (byte Register in Registers)
+            {
+                Register_Write(Register, Register_Read(Register));
+            }
+        }
+
         private void PF0300_CONFIG_Load(object sender, EventArgs e)
         {
             // Double buffering with all painting in WM_PAINT lets the control redraw for each

@@ -131,6 +131,16 @@ namespace PF0300_Config
             this.label19 = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
             this.btnUpdate = new System.Windows.Forms.Button();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.chbxSW1A_OTP_DONE_CONFIG = new System.Windows.Forms.CheckBox();
+            this.chbxSW1B_OTP_DONE_CONFIG = new System.Windows.Forms.CheckBox();
+            this.chbxSW2_OTP_DONE_CONFIG = new System.Windows.Forms.CheckBox();
+            this.chbxSW3_OTP_DONE_CONFIG = new System.Windows.Forms.CheckBox();
+            this.chbxMEMB_V13CTRL_OTP_DONE_CONFIG = new System.Windows.Forms.CheckBox();
+            this.chbxMEMB_V46CTRL_OTP_DONE_CONFIG = new System.Windows.Forms.CheckBox();
+            this.chbxMEMD_LDO1_OTP_DONE_CONFIG = new System.Windows.Forms.CheckBox();
+            this.chbxMEMC_LDO2OTP_DONE_CONFIG = new System.Windows.Forms.CheckBox();
             this.pnlS1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pboxSW1A)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pboxPLOTS)).BeginInit();
@@ -460,7 +470,7 @@ namespace PF0300_Config
             this.cbxSYSdvsclk.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbxSYSdvsclk.FormattingEnabled = true;
             this.cbxSYSdvsclk.Items.AddRange(new object[] {
-            "12.5",
+            "12.50",
             "6.25"});
             this.cbxSYSdvsclk.Location = new System.Drawing.Point(91, 1);
             this.cbxSYSdvsclk.Name = "cbxSYSdvsclk";
@@ -1534,11 +1544,119 @@ namespace PF0300_Config
             this.btnUpdate.Visible = false;
             this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
             // 
+            // label8
+            // 
+            this.label8.Location = new System.Drawing.Point(352, 130);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(42, 15);
+            this.label8.TabIndex = 8;
+            this.label8.Text = "SW OTP";
+            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(276, 153);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(44, 15);
+            this.label9.TabIndex = 8;
+            this.label9.Text = "LDO OTP";
+            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // chbxSW1A_OTP_DONE_CONFIG
+            // 
+            this.chbxSW1A_OTP_DONE_CONFIG.AutoCheck = false;
+            this.chbxSW1A_OTP_DONE_CONFIG.Location = new System.Drawing.Point(395, 130);
+            this.chbxSW1A_OTP_DONE_CONFIG.Name = "chbxSW1A_OTP_DONE_CONFIG";
+            this.chbxSW1A_OTP_DONE_CONFIG.Size = new System.Drawing.Size(15, 14);
+            this.chbxSW1A_OTP_DONE_CONFIG.TabIndex = 21;
+            this.chbxSW1A_OTP_DONE_CONFIG.TabStop = false;
+            this.chbxSW1A_OTP_DONE_CONFIG.UseVisualStyleBackColor = true;
+            // 
+            // chbxSW1B_OTP_DONE_CONFIG
+            // 
+            this.chbxSW1B_OTP_DONE_CONFIG.AutoCheck = false;
+            this.chbxSW1B_OTP_DONE_CONFIG.Location = new System.Drawing.Point(413, 130);
+            this.chbxSW1B_OTP_DONE_CONFIG.Name = "chbxSW1B_OTP_DONE_CONFIG";
+            this.chbxSW1B_OTP_DONE_CONFIG.Size = new System.Drawing.Size(15, 14);
+            this.chbxSW1B_OTP_DONE_CONFIG.TabIndex = 22;
+            this.chbxSW1B_OTP_DONE_CONFIG.TabStop = false;
+            this.chbxSW1B_OTP_DONE_CONFIG.UseVisualStyleBackColor = true;
+            // 
+            // chbxSW2_OTP_DONE_CONFIG
+            // 
+            this.chbxSW2_OTP_DONE_CONFIG.AutoCheck = false;
+            this.chbxSW2_OTP_DONE_CONFIG.Location = new System.Drawing.Point(431, 130);
+            this.chbxSW2_OTP_DONE_CONFIG.Name = "chbxSW2_OTP_DONE_CONFIG";
+            this.chbxSW2_OTP_DONE_CONFIG.Size = new System.Drawing.Size(15, 14);
+            this.chbxSW2_OTP_DONE_CONFIG.TabIndex = 23;
+            this.chbxSW2_OTP_DONE_CONFIG.TabStop = false;
+            this.chbxSW2_OTP_DONE_CONFIG.UseVisualStyleBackColor = true;
+            // 
+            // chbxSW3_OTP_DONE_CONFIG
+            // 
+            this.chbxSW3_OTP_DONE_CONFIG.AutoCheck = false;
+            this.chbxSW3_OTP_DONE_CONFIG.Location = new System.Drawing.Point(449, 130);
+            this.chbxSW3_OTP_DONE_CONFIG.Name = "chbxSW3_OTP_DONE_CONFIG";
+            this.chbxSW3_OTP_DONE_CONFIG.Size = new System.Drawing.Size(15, 14);
+            this.chbxSW3_OTP_DONE_CONFIG.TabIndex = 24;
+            this.chbxSW3_OTP_DONE_CONFIG.TabStop = false;
+            this.chbxSW3_OTP_DONE_CONFIG.UseVisualStyleBackColor = true;
+            // 
+            // chbxMEMB_V13CTRL_OTP_DONE_CONFIG
+            // 
+            this.chbxMEMB_V13CTRL_OTP_DONE_CONFIG.AutoCheck = false;
+            this.chbxMEMB_V13CTRL_OTP_DONE_CONFIG.Location = new System.Drawing.Point(321, 153);
+            this.chbxMEMB_V13CTRL_OTP_DONE_CONFIG.Name = "chbxMEMB_V13CTRL_OTP_DONE_CONFIG";
+            this.chbxMEMB_V13CTRL_OTP_DONE_CONFIG.Size = new System.Drawing.Size(14, 14);
+            this.chbxMEMB_V13CTRL_OTP_DONE_CONFIG.TabIndex = 25;
+            this.chbxMEMB_V13CTRL_OTP_DONE_CONFIG.TabStop = false;
+            this.chbxMEMB_V13CTRL_OTP_DONE_CONFIG.UseVisualStyleBackColor = true;
+            // 
+            // chbxMEMB_V46CTRL_OTP_DONE_CONFIG
+            // 
+            this.chbxMEMB_V46CTRL_OTP_DONE_CONFIG.AutoCheck = false;
+            this.chbxMEMB_V46CTRL_OTP_DONE_CONFIG.Location = new System.Drawing.Point(335, 153);
+            this.chbxMEMB_V46CTRL_OTP_DONE_CONFIG.Name = "chbxMEMB_V46CTRL_OTP_DONE_CONFIG";
+            this.chbxMEMB_V46CTRL_OTP_DONE_CONFIG.Size = new System.Drawing.Size(14, 14);
+            this.chbxMEMB_V46CTRL_OTP_DONE_CONFIG.TabIndex = 26;
+            this.chbxMEMB_V46CTRL_OTP_DONE_CONFIG.TabStop = false;
+            this.chbxMEMB_V46CTRL_OTP_DONE_CONFIG.UseVisualStyleBackColor = true;
+            // 
+            // chbxMEMD_LDO1_OTP_DONE_CONFIG
+            // 
+            this.chbxMEMD_LDO1_OTP_DONE_CONFIG.AutoCheck = false;
+            this.chbxMEMD_LDO1_OTP_DONE_CONFIG.Location = new System.Drawing.Point(349, 153);
+            this.chbxMEMD_LDO1_OTP_DONE_CONFIG.Name = "chbxMEMD_LDO1_OTP_DONE_CONFIG";
+            this.chbxMEMD_LDO1_OTP_DONE_CONFIG.Size = new System.Drawing.Size(14, 14);
+            this.chbxMEMD_LDO1_OTP_DONE_CONFIG.TabIndex = 27;
+            this.chbxMEMD_LDO1_OTP_DONE_CONFIG.TabStop = false;
+            this.chbxMEMD_LDO1_OTP_DONE_CONFIG.UseVisualStyleBackColor = true;
+            // 
+            // chbxMEMC_LDO2OTP_DONE_CONFIG
+            // 
+            this.chbxMEMC_LDO2OTP_DONE_CONFIG.AutoCheck = false;
+            this.chbxMEMC_LDO2OTP_DONE_CONFIG.Location = new System.Drawing.Point(363, 153);
+            this.chbxMEMC_LDO2OTP_DONE_CONFIG.Name = "chbxMEMC_LDO2OTP_DONE_CONFIG";
+            this.chbxMEMC_LDO2OTP_DONE_CONFIG.Size = new System.Drawing.Size(14, 14);
+            this.chbxMEMC_LDO2OTP_DONE_CONFIG.TabIndex = 28;
+            this.chbxMEMC_LDO2OTP_DONE_CONFIG.TabStop = false;
+            this.chbxMEMC_LDO2OTP_DONE_CONFIG.UseVisualStyleBackColor = true;
+            // 
             // PF0300_CONFIG
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.btnUpdate);
+            this.Controls.Add(this.chbxSW1A_OTP_DONE_CONFIG);
+            this.Controls.Add(this.chbxSW1B_OTP_DONE_CONFIG);
+            this.Controls.Add(this.chbxSW2_OTP_DONE_CONFIG);
+            this.Controls.Add(this.chbxSW3_OTP_DONE_CONFIG);
+            this.Controls.Add(this.chbxMEMB_V13CTRL_OTP_DONE_CONFIG);
+            this.Controls.Add(this.chbxMEMB_V46CTRL_OTP_DONE_CONFIG);
+            this.Controls.Add(this.chbxMEMD_LDO1_OTP_DONE_CONFIG);
+            this.Controls.Add(this.chbxMEMC_LDO2OTP_DONE_CONFIG);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.label9);
             this.Controls.Add(this.pnlS1);
             this.Controls.Add(this.pnlS12);
             this.Controls.Add(this.pnlS11);
@@ -1612,5 +1730,132 @@ namespace PF0300_Config
             this.ResumeLayout(false);
 
         }
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Panel pnlS1;
+        private System.Windows.Forms.PictureBox pboxSW1A;
+        private System.Windows.Forms.ComboBox cbxSW1Asequence;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.ComboBox cbxSW1swconfig;
+        private System.Windows.Forms.ComboBox cbxSW1Afsw;
+        private System.Windows.Forms.ComboBox cbxSW1Avout;
+        private System.Windows.Forms.Label lblS1fsw;
+        private System.Windows.Forms.TextBox tbxSW1Aname;
+        private System.Windows.Forms.CheckBox chbxSW1Ashow;
+        private System.Windows.Forms.PictureBox pboxPLOTS;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label lblPWRONcfg;
+        private System.Windows.Forms.Label lblPGOOD;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Panel pnlSYS;
+        private System.Windows.Forms.CheckBox chbxSYSpgood;
+        private System.Windows.Forms.CheckBox chbxSYSpwroncfg;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.ComboBox cbxSYSi2caddr;
+        private System.Windows.Forms.ComboBox cbxSYSdvsclk;
+        private System.Windows.Forms.ComboBox cbxSYSseqclk;
+        private System.Windows.Forms.Panel pnlS2;
+        private System.Windows.Forms.Label lblSW1Bswconfig;
+        private System.Windows.Forms.PictureBox pboxSW1B;
+        private System.Windows.Forms.ComboBox cbxSW1Bsequence;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.ComboBox cbxSW1Bfsw;
+        private System.Windows.Forms.ComboBox cbxSW1Bvout;
+        private System.Windows.Forms.Label lblS2fsw;
+        private System.Windows.Forms.TextBox tbxSW1Bname;
+        private System.Windows.Forms.CheckBox chbxSW1Bshow;
+        private System.Windows.Forms.Panel pnlS3;
+        private System.Windows.Forms.CheckBox chbxSW2range;
+        private System.Windows.Forms.PictureBox pboxSW2;
+        private System.Windows.Forms.ComboBox cbxSW2sequence;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.ComboBox cbxSW2fsw;
+        private System.Windows.Forms.ComboBox cbxSW2vout;
+        private System.Windows.Forms.Label lblS3fsw;
+        private System.Windows.Forms.TextBox tbxSW2name;
+        private System.Windows.Forms.CheckBox chbxSW2show;
+        private System.Windows.Forms.Panel pnlS4;
+        private System.Windows.Forms.PictureBox pboxSW3;
+        private System.Windows.Forms.ComboBox cbxSW3sequence;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.ComboBox cbxSW3fsw;
+        private System.Windows.Forms.ComboBox cbxSW3vout;
+        private System.Windows.Forms.Label lblS4fsw;
+        private System.Windows.Forms.TextBox tbxSW3name;
+        private System.Windows.Forms.CheckBox chbxSW3show;
+        private System.Windows.Forms.Panel pnlS5;
+        private System.Windows.Forms.PictureBox pboxSWBST;
+        private System.Windows.Forms.ComboBox cbxSWBSTsequence;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.ComboBox cbxSWBSTvout;
+        private System.Windows.Forms.TextBox tbxSWBSTname;
+        private System.Windows.Forms.CheckBox chbxSWBSTshow;
+        private System.Windows.Forms.Panel pnlS6;
+        private System.Windows.Forms.PictureBox pboxVLDO1;
+        private System.Windows.Forms.ComboBox cbxVLDO1sequence;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.ComboBox cbxVLDO1vout;
+        private System.Windows.Forms.TextBox tbxVLDO1name;
+        private System.Windows.Forms.CheckBox chbxVLDO1show;
+        private System.Windows.Forms.Panel pnlS7;
+        private System.Windows.Forms.PictureBox pboxVLDO2;
+        private System.Windows.Forms.ComboBox cbxVLDO2sequence;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.ComboBox cbxVLDO2vout;
+        private System.Windows.Forms.TextBox tbxVLDO2name;
+        private System.Windows.Forms.CheckBox chbxVLDO2show;
+        private System.Windows.Forms.Panel pnlS8;
+        private System.Windows.Forms.PictureBox pboxV33;
+        private System.Windows.Forms.ComboBox cbxV33sequence;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.ComboBox cbxV33vout;
+        private System.Windows.Forms.TextBox tbxV33name;
+        private System.Windows.Forms.CheckBox chbxV33show;
+        private System.Windows.Forms.Panel pnlS9;
+        private System.Windows.Forms.PictureBox pboxVCC_SD;
+        private System.Windows.Forms.ComboBox cbxVCC_SDsequence;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.ComboBox cbxVCC_SDvout;
+        private System.Windows.Forms.TextBox tbxVCC_SDname;
+        private System.Windows.Forms.CheckBox chbxVCC_SDshow;
+        private System.Windows.Forms.Panel pnlS10;
+        private System.Windows.Forms.PictureBox pboxVLDO3;
+        private System.Windows.Forms.ComboBox cbxVLDO3sequence;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.ComboBox cbxVLDO3vout;
+        private System.Windows.Forms.TextBox tbxVLDO3name;
+        private System.Windows.Forms.CheckBox chbxVLDO3show;
+        private System.Windows.Forms.Panel pnlS11;
+        private System.Windows.Forms.PictureBox pboxVLDO4;
+        private System.Windows.Forms.ComboBox cbxVLDO4sequence;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.ComboBox cbxVLDO4vout;
+        private System.Windows.Forms.TextBox tbxVLDO4name;
+        private System.Windows.Forms.CheckBox chbxVLDO4show;
+        private System.Windows.Forms.Panel pnlS12;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.ComboBox cbxVSNVSvout;
+        private System.Windows.Forms.TextBox tbxVSNVSname;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Button btnUpdate;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        public System.Windows.Forms.CheckBox chbxSW1A_OTP_DONE_CONFIG;
+        public System.Windows.Forms.CheckBox chbxSW1B_OTP_DONE_CONFIG;
+        public System.Windows.Forms.CheckBox chbxSW2_OTP_DONE_CONFIG;
+        public System.Windows.Forms.CheckBox chbxSW3_OTP_DONE_CONFIG;
+        public System.Windows.Forms.CheckBox chbxMEMB_V13CTRL_OTP_DONE_CONFIG;
+        public System.Windows.Forms.CheckBox chbxMEMB_V46CTRL_OTP_DONE_CONFIG;
+        public System.Windows.Forms.CheckBox chbxMEMD_LDO1_OTP_DONE_CONFIG;
+        public System.Windows.Forms.CheckBox chbxMEMC_LDO2OTP_DONE_CONFIG;
     }
 }

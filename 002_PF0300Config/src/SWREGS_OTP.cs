@@ -253,11 +253,17 @@ namespace PF0300_Config
         {
             get
             {
+                // Single phase reads the SW1A table, as SW1B_OTP_dblVout does.
+                if (SW1_OTP_Switcher_Config == 1)
+                    return (SW1A_Byte2strVout(SW1B_OTP_Vout_Register));
                 return (SW1B_Byte2strVout(SW1B_OTP_Vout_Register));
             }
             set
             {
-                SW1B_OTP_Vout_Register = SW1B_strVout2Byte(value);
+                if (SW1_OTP_Switcher_Config == 1)
+                    SW1B_OTP_Vout_Register = SW1A_strVout2Byte(value);
+                else
+                    SW1B_OTP_Vout_Register = SW1B_strVout2Byte(value);
             }
         }
 
@@ -358,8 +364,9 @@ namespace PF0300_Config
             }
             set
             {
-                // Only the decoded code changes here. The raw output register keeps its earlier
-                // value until SW2_OTP_Vout or SW2_OTP_Vout_Register is set.
+                // Only the decoded code and, through the conversion, the range flag and bit 3
+                // change here. The code bits of the raw output register keep their earlier value
+                // until SW2_OTP_Vout or SW2_OTP_Vout_Register is set.
                 _SW2_OTP_VOUT = SW2dblVout2Byte(value);
             }
         }
@@ -1023,22 +1030,21 @@ namespace PF0300_Config
 
             // Values above 3.3 V are clamped to 3.3 V, which encodes as 31. Only values exactly
             // equal to 3.3 or 1.8 hit the special codes. Everything else goes through the linear
-            // formula, and the cast to byte truncates, so a voltage between two steps takes the
-            // lower code.
+            // formula, rounded to the nearest code.
             if (volts > 3.3) volts = 3.3;
             if (volts == 3.3) rv = 31;
             else if (volts == 1.8) rv = 30;
-            else rv = (byte)((volts - 0.7) / 0.025);
+            else rv = (byte)Math.Round((volts - 0.7) / 0.025);
             return (rv);
         }
         public byte SW1B_dblVout2Byte(double volts)
         {
             byte rv = 0;
 
-            // Clamp to the SW1B maximum of 1.475 V, which is code 31. The cast then truncates
-            // toward the lower step.
+            // Clamp to the SW1B maximum of 1.475 V, which is code 31, then round to the nearest
+            // step.
             if (volts > 1.475) volts = 1.475;
-            rv = (byte)((volts - 0.7) / 0.025);
+            rv = (byte)Math.Round((volts - 0.7) / 0.025);
             return (rv);
         }
 
@@ -1345,14 +1351,14 @@ namespace PF0300_Config
 
 
         /// <summary>
-        /// The cast truncates the quotient, so a voltage between steps rounds down to the lower
-        /// code.
+        /// Looks the voltage up in the SW2 tables as three-decimal text, so it also sets the range
+        /// flag; a voltage in neither table gives code 0.
         /// </summary>
         public byte SW2dblVout2Byte(double volts)
         {
             byte rv = 0;
 
-            rv = (byte)((volts - 0.7) / 0.025);
+            rv = SW2strVout2Byte(volts.ToString("0.000", CultureInfo.InvariantCulture));
             return (rv);
         }
 
@@ -1495,9 +1501,8 @@ namespace PF0300_Config
         {
             byte rv = 0;
 
-            // The inverse of the SW3 formula. The cast truncates, so a voltage between steps takes
-            // the lower code.
-            rv = (byte)((volts - 0.9) / 0.05);
+            // The inverse of the SW3 formula, rounded to the nearest code.
+            rv = (byte)Math.Round((volts - 0.9) / 0.05);
             return (rv);
         }
 

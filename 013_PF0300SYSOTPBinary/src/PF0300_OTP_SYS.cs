@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace PF0300_SYS_OTP_Binary
 {
     class PF0300_OTP_SYS
@@ -328,9 +330,9 @@ namespace PF0300_SYS_OTP_Binary
         public byte dblSEQClock2Byte(double seqclkDBL)
         {
             byte seqclk = 0;
-            // The value is compared as text with one decimal place, so 0.5 and 2.0 match and
-            // anything else, such as 1.0, falls back to 0 (0.5).
-            switch (seqclkDBL.ToString("0.0"))
+            // The value is compared as invariant text with one decimal place, so 0.5 and 2.0 match
+            // under any locale and anything else, such as 1.0, falls back to 0 (0.5).
+            switch (seqclkDBL.ToString("0.0", CultureInfo.InvariantCulture))
             {
                 case "0.5":
                     seqclk = 0x00;
@@ -407,15 +409,14 @@ namespace PF0300_SYS_OTP_Binary
         public byte dblDVSClock2Byte(double dvsclkDBL)
         {
             byte dvsclk = 0;
-            // Formatting to one decimal place means 6.25 may come out as "6.2" or "6.3" depending
-            // on rounding, so both are accepted; any value other than 12.5 or these maps to 0.
-            switch (dvsclkDBL.ToString("0.0"))
+            // Two invariant decimals keep 6.25 whole under any locale; any value other than 12.5
+            // or 6.25 maps to 0.
+            switch (dvsclkDBL.ToString("0.00", CultureInfo.InvariantCulture))
             {
-                case "12.5":
+                case "12.50":
                     dvsclk = 0x00;
                     break;
-                case "6.2":
-                case "6.3":
+                case "6.25":
                     dvsclk = 0x01;
                     break;
                 default:
