@@ -10,7 +10,7 @@ namespace PF0300_LIN1_Functional_Binary
     public partial class PF0300_LIN1_FUNC_BIN_REGS : UserControl
     {
         /// <summary>
-        /// Configures the VLDO4_EN bit for VLDO4 Regulator and updates the state of the LIN6_Register_Value.
+        /// Configures the VLDO4_SBY bit for VLDO4 Regulator and updates the state of the LIN6_Register_Value.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -39,7 +39,7 @@ namespace PF0300_LIN1_Functional_Binary
         }
 
         /// <summary>
-        /// Configures the VLDO4_SEL[0] bit for VLDO4 Regulator and updates the state of the LIN6_Register_Value.
+        /// Configures the VLDO4_LPR bit for VLDO4 Regulator and updates the state of the LIN6_Register_Value.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
