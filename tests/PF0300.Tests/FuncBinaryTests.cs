@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using PF_REGISTERS;
+using PF0300_MISC_Functional_Binary;
 using PF0300_RAM_Functional_Binary;
 using Xunit;
 
@@ -12,6 +13,11 @@ namespace PF0300.Tests
             return UI.Click(UI.Get<CheckBox>(UI.Get<Register_8>(page, row), "chbxD" + bit));
         }
 
+        private static string Text(UserControl page, string row, int line)
+        {
+            return UI.Get<Label>(UI.Get<Register_8>(page, row), "lblText" + line).Text;
+        }
+
         [Fact]
         public void Ram_rows_keep_MEMA_to_MEMD()
         {
@@ -21,6 +27,22 @@ namespace PF0300.Tests
             Assert.Equal(0x00, p.Register_Read(0x1C));
             Assert.True(ClickBit(p, "regREG_4", 7));
             Assert.Equal(0x80, p.Register_Read(0x1F));
+        }
+
+        [Fact]
+        public void Misc_power_control_decodes_both_ways()
+        {
+            var p = new PF0300_MISC_FUNC_BIN_REGS();
+            p.Register_Write(0x1B, 0xE5);
+            Assert.True(p.AutoRestart_Enable);
+            Assert.False(p.Reset_Enable);
+            Assert.Equal("31.25", p.strPWRON_Debounce);
+            Assert.Equal(2, p.Standby_Delay);
+            Assert.True(p.Standby_Active_Low);
+            Assert.True(p.LDO_SCP_Enable);
+            p.Standby_Delay = 3;
+            Assert.Equal(0xF5, p.Register_Read(0x1B));
+            Assert.Equal("STBY DLY = 0.00 µs", Text(p, "regREG_5", 2));
         }
     }
 }
