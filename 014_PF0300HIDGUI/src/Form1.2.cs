@@ -256,7 +256,8 @@ namespace PF0300_HID_GUI
             this.lblDeviceType.Text = (id == PF3000) ? "PF3000" : "NOT FOUND";
             // The electronic loads are on the EVB (and the combo board).
             this.panelELOAD_A.Visible = this.panelELOAD_B.Visible = (_TARGET_DEVICE != PF3000SOCKET);
-            this.cbxDeviceAddress.SelectedIndex = PF0300_DEVADDR_VALUE;
+            // The working I2C address is the one the address box shows.
+            cbxDeviceAddress_SelectedIndexChanged(this, EventArgs.Empty);
             enableTarget(true);
             LogThis(targetName(_TARGET_DEVICE) + " CONNECTED.", PASS);
         }

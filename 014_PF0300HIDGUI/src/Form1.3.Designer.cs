@@ -312,9 +312,9 @@ namespace PF0300_HID_GUI
             this.tabPage3.Controls.Add(this.rbtnVDDsocketOFF);
             this.tabPage3.Controls.Add(this.pboxSocket_OPEN);
             this.tabPage3.Controls.Add(this.pboxSocket_CLOSED);
-            this.tabPage3.Controls.Add(this.chbxLiveMeters);
             this.tabPage3.Controls.Add(this.lblMetersLED);
             this.tabPage3.Controls.Add(this.btnReadMeters);
+            this.tabPage3.Controls.Add(this.chbxLiveMeters);
             this.tabPage3.Controls.Add(this.register_87);
             this.tabPage3.Controls.Add(this.register_88);
             this.tabPage3.Controls.Add(this.register_89);

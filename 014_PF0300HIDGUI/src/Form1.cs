@@ -644,9 +644,9 @@ namespace PF0300_HID_GUI
 		private void Form1_Resize(object sender, System.EventArgs e)
 		{
 			// Resize the ListBox whenever the form is resized.
+			// All sizes are taken from the active form, so only while this form is the active one.
+			if (Form1.ActiveForm != this) return;
 			this.lbxLog.Top = Form1.ActiveForm.Bottom - (lblDeviceType.Top + lblTarget.Top);
-			// All sizes are taken from the active form. While this form is not the active one,
-			// ActiveForm may refer to another form or be null.
 			this.lbxLog.Width = Form1.ActiveForm.Width - (lbxLog.Left + 10);
 			this.lbxLog.Height = Form1.ActiveForm.Bottom - (lbxLog.Top + 70);
 			this.btnQuit.Left = Form1.ActiveForm.Width - (btnQuit.Left + 25);

@@ -11,7 +11,6 @@ namespace UsbLibrary
     internal class SimulatedBoard
     {
         public const int ReportLength = 65;
-        public static readonly SimulatedBoard Board = new SimulatedBoard();
 
         // USB commands (the codes Form1 sends)
         private const byte GET_CONFIG = 0x01;
@@ -60,6 +59,8 @@ namespace UsbLibrary
         private static readonly double[] SW2_HIGH = { 2.5, 2.8, 2.85, 3.0, 3.1, 3.15, 3.2, 3.3 };
         private static readonly double[] V33_VCC_SD = { 2.85, 3.0, 3.15, 3.3 };
         private static readonly double[] VSNVS = { 1.0, 1.1, 1.2, 1.3, 1.5, 1.8, 3.0, 3.0 };
+        // The one board on the bus (after the tables its power-up reads).
+        public static readonly SimulatedBoard Board = new SimulatedBoard();
 
         public readonly int VendorId = 0x15A2;
         private readonly byte _kind;
