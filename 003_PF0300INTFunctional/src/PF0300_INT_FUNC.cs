@@ -2300,6 +2300,14 @@ namespace PF0300_INT_Functional
         /*---------------Private Functions-------------------*/
         void OnBlinkTimeout(Object source, System.Timers.ElapsedEventArgs e)
         {
+            // The timer ticks on a thread of its own: the indicator is set on the page's thread,
+            // through the marshalling delegate.
+            if (this.InvokeRequired)
+            {
+                if (this.IsHandleCreated)
+                    this.BeginInvoke(new MarshalTo_INT0_LED(Set_INTB_LED), !INTB_LED_State);
+                return;
+            }
             // Each tick inverts the indicator, so its state alternates as long as the timer is
             // enabled.
             if (INTB_LED_State)
@@ -2310,6 +2318,11 @@ namespace PF0300_INT_Functional
             {
                 INTB_LED_State = true;
             }
+        }
+
+        private void Set_INTB_LED(bool state)
+        {
+            INTB_LED_State = state;
         }
 
 

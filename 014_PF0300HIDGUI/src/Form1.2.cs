@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -259,6 +260,7 @@ namespace PF0300_HID_GUI
             // The working I2C address is the one the address box shows.
             cbxDeviceAddress_SelectedIndexChanged(this, EventArgs.Empty);
             enableTarget(true);
+            readChip();
             LogThis(targetName(_TARGET_DEVICE) + " CONNECTED.", PASS);
         }
 
@@ -571,13 +573,21 @@ namespace PF0300_HID_GUI
             return pass;
         }
 
-        // The chosen tab's registers are read from the chip by the host code that fills the pages.
+        // The chosen tab's registers are read from the chip in the background (the linear tabs by
+        // their worker, the other functional tabs by the switchers' one) and fill the pages.
         private void tabFUNC_REGS_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int tab = this.tabFUNC_REGS.SelectedIndex;
+            BackgroundWorker worker = (tab >= 7) ? bkwGetLINFunRegs : bkwGetSWFunRegs;
+            if (tab >= 0 && !worker.IsBusy)
+                worker.RunWorkerAsync(FUNC_TAB_REGISTERS[tab]);
         }
 
         private void tabOTP_REGS_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int tab = this.tabOTP_REGS.SelectedIndex;
+            if (tab >= 0 && !bkwGetOTPRegs.IsBusy)
+                bkwGetOTPRegs.RunWorkerAsync(new byte[,] { { READ_PF0300_OTP_REGS, OTP_TAB_GROUPS[tab], 0 } });
         }
     }
 }

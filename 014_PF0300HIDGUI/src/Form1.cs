@@ -610,6 +610,82 @@ namespace PF0300_HID_GUI
 			this.tabPage5.Enabled = false;
 			this.tabPage6.Enabled = false;
 			this.tabPage7.Enabled = false;
+			// The background readers of the chip: register groups, interrupt groups, the polled
+			// interrupts and the meters.
+			this.bkwGetOTPRegs = new BackgroundWorker();
+			this.bkwGetOTPRegs.DoWork += new DoWorkEventHandler(this.bkwGetRegisters_DoWork);
+			this.bkwGetOTPRegs.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetRegisters_RunWorkerCompleted);
+			this.bkwGetSWFunRegs = new BackgroundWorker();
+			this.bkwGetSWFunRegs.DoWork += new DoWorkEventHandler(this.bkwGetRegisters_DoWork);
+			this.bkwGetSWFunRegs.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetRegisters_RunWorkerCompleted);
+			this.bkwGetLINFunRegs = new BackgroundWorker();
+			this.bkwGetLINFunRegs.DoWork += new DoWorkEventHandler(this.bkwGetRegisters_DoWork);
+			this.bkwGetLINFunRegs.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetRegisters_RunWorkerCompleted);
+			this.bkwGetInt0 = new BackgroundWorker();
+			this.bkwGetInt0.DoWork += new DoWorkEventHandler(this.bkwGetInt_DoWork);
+			this.bkwGetInt0.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetRegisters_RunWorkerCompleted);
+			this.bkwGetInt1 = new BackgroundWorker();
+			this.bkwGetInt1.DoWork += new DoWorkEventHandler(this.bkwGetInt_DoWork);
+			this.bkwGetInt1.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetRegisters_RunWorkerCompleted);
+			this.bkwGetInt3 = new BackgroundWorker();
+			this.bkwGetInt3.DoWork += new DoWorkEventHandler(this.bkwGetInt_DoWork);
+			this.bkwGetInt3.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetRegisters_RunWorkerCompleted);
+			this.bkwGetInt4 = new BackgroundWorker();
+			this.bkwGetInt4.DoWork += new DoWorkEventHandler(this.bkwGetInt_DoWork);
+			this.bkwGetInt4.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetRegisters_RunWorkerCompleted);
+			this.bkwGetInterrupts = new BackgroundWorker();
+			this.bkwGetInterrupts.DoWork += new DoWorkEventHandler(this.bkwGetRegisters_DoWork);
+			this.bkwGetInterrupts.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetRegisters_RunWorkerCompleted);
+			this.bkwGetMeters = new BackgroundWorker();
+			this.bkwGetMeters.DoWork += new DoWorkEventHandler(this.GetVUSB);
+			this.bkwGetMeters.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetMeters_RunWorkerCompleted);
+			this.tmrPolling = new Timer(this.components);
+			this.tmrPolling.Interval = 500;
+			this.tmrPolling.Tick += new EventHandler(this.tmrPolling_Tick);
+			this.tmrPolling.Start();
+			// Form1 hosts the pages: their edits are written on the chip.
+			this.PF0300_SW_FUNC.SW1A_Update_Clicked += new EventHandler(this.PF0300_SW_FUNC_SW1A_Update_Clicked);
+			this.PF0300_SW_FUNC.SW1B_Update_Clicked += new EventHandler(this.PF0300_SW_FUNC_SW1B_Update_Clicked);
+			this.PF0300_SW_FUNC.SW2_Update_Clicked += new EventHandler(this.PF0300_SW_FUNC_SW2_Update_Clicked);
+			this.PF0300_SW_FUNC.SW3_Update_Clicked += new EventHandler(this.PF0300_SW_FUNC_SW3_Update_Clicked);
+			this.PF0300_SW_FUNC.SWBST_Update_Clicked += new EventHandler(this.PF0300_SW_FUNC_SWBST_Update_Clicked);
+			this.PF0300_LIN_FUNC.VLDO1_Update_Clicked += new EventHandler(this.PF0300_LIN_FUNC_VLDO1_Update_Clicked);
+			this.PF0300_LIN_FUNC.VLDO2_Update_Clicked += new EventHandler(this.PF0300_LIN_FUNC_VLDO2_Update_Clicked);
+			this.PF0300_LIN_FUNC.V33_Update_Clicked += new EventHandler(this.PF0300_LIN_FUNC_V33_Update_Clicked);
+			this.PF0300_LIN_FUNC.VCC_SD_Update_Clicked += new EventHandler(this.PF0300_LIN_FUNC_VCC_SD_Update_Clicked);
+			this.PF0300_LIN_FUNC.VLDO3_Update_Clicked += new EventHandler(this.PF0300_LIN_FUNC_VLDO3_Update_Clicked);
+			this.PF0300_LIN_FUNC.VLDO4_Update_Clicked += new EventHandler(this.PF0300_LIN_FUNC_VLDO4_Update_Clicked);
+			this.PF0300_LIN_FUNC.VREFDDR_Update_Clicked += new EventHandler(this.PF0300_LIN_FUNC_VREFDDR_Update_Clicked);
+			this.PF0300_LIN_FUNC.VSNVS_Update_Clicked += new EventHandler(this.PF0300_LIN_FUNC_VSNVS_Update_Clicked);
+			this.PF0300_MISC_FUNC.Update_Clicked += new EventHandler(this.PF0300_MISC_FUNC_Update_Clicked);
+			foreach (System.Reflection.EventInfo update in typeof(PF0300_Config.PF0300_CONFIG).GetEvents())
+			{
+				if (update.Name.StartsWith("Update_"))
+					update.AddEventHandler(this.PF0300_CONFIG, new EventHandler(this.PF0300_CONFIG_Update));
+			}
+			hostInterrupts();
+			hostPage(PF0300_SW1A_FUNC_BIN_REGS, PF0300_SW1A_FUNC_BIN_REGS.Register_Read, false, SW1A_REGS);
+			hostPage(PF0300_SW1B_FUNC_BIN_REGS, PF0300_SW1B_FUNC_BIN_REGS.Register_Read, false, SW1B_REGS);
+			hostPage(PF0300_SW2_FUNC_BIN_REGS, PF0300_SW2_FUNC_BIN_REGS.Register_Read, false, SW2_REGS);
+			hostPage(PF0300_SW3_FUNC_BIN_REGS, PF0300_SW3_FUNC_BIN_REGS.Register_Read, false, SW3_REGS);
+			hostPage(PF0300_LIN1_FUNC_BIN_REGS, PF0300_LIN1_FUNC_BIN_REGS.Register_Read, false, LIN_REGS);
+			hostPage(PF0300_SYS_OTP_BIN_REGS, PF0300_SYS_OTP_BIN_REGS.Register_Read, true, OTP_SYS_BIN_REGS);
+			hostPage(PF0300_SW1_OTP_BIN_REGS, PF0300_SW1_OTP_BIN_REGS.Register_Read, true, OTP_SW1_BIN_REGS);
+			hostPage(PF0300_SW23_OTP_BIN_REGS, PF0300_SW23_OTP_BIN_REGS.Register_Read, true, OTP_SW23_BIN_REGS);
+			hostPage(PF0300_LIN1_OTP_BIN_REGS, PF0300_LIN1_OTP_BIN_REGS.Register_Read, true, OTP_LIN1_BIN_REGS);
+			hostPage(PF0300_LIN2_OTP_BIN_REGS, PF0300_LIN2_OTP_BIN_REGS.Register_Read, true, OTP_LIN2_BIN_REGS);
+			// The RAM and MISC binary pages are rows of register displays, as are the SWBST,
+			// VREFDDR and VSNVS tabs.
+			foreach (PF_REGISTERS.Register_8 row in PF0300_RAM_FUNC_BIN_REGS.Controls)
+				hostRegister_8(row, false);
+			foreach (PF_REGISTERS.Register_8 row in PF0300_MISC_FUNC_BIN_REGS.Controls)
+				hostRegister_8(row, false);
+			hostRegister_8(PF0300_SWBST_FUNC_BIN_REG, false);
+			hostRegister_8(PF0300_VREFDDR_FUNC_BIN_REG, false);
+			hostRegister_8(PF0300_VSNVS_FUNC_BIN_REG, false);
+			hostRegister_8(PF0300_SWBST_OTP_VOUT_BIN_REG, true);
+			hostRegister_8(PF0300_SWBST_OTP_SEQ_BIN_REG, true);
+			hostRegister_8(PF0300_VSNVS_OTP_VOUT_BIN_REG, true);
 			usbHidPort1.CheckDevicePresent();
 		}
 		private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
@@ -2180,9 +2256,9 @@ namespace PF0300_HID_GUI
 		}
 		private void GetVUSB(object sender, DoWorkEventArgs e)
 		{
-			// The background worker drains all pending input reports before logging that a device
-			// was detected.
-			RECEIVE_MULTIPLE_INPUT_REPORTS();
+			// The meters' worker gathers the pending input reports (the READ_ALL_SUPPLIES replies)
+			// for its completion, then logs that a device was detected.
+			e.Result = RECEIVE_MULTIPLE_INPUT_REPORTS();
 			LogThis("DEVICE DETECTED.", OFF);
 		}
     }

@@ -33,6 +33,19 @@ namespace UsbLibrary
         private const byte WRITE_PF0300_REG = 0x81;
         private const byte READ_PF0300_OTP_REG = 0x82;
         private const byte WRITE_PF0300_OTP_REG = 0x83;
+        private const byte READ_PF0300_SW_REGS = 0x84;
+        private const byte READ_PF0300_LIN_REGS = 0x86;
+        private const byte READ_PF0300_MISC_REGS = 0x88;
+        private const byte READ_PF0300_INT_REGS = 0x8A;
+        private const byte READ_PF0300_OTP_REGS = 0x8C;
+        private const byte READ_PF0300_INT0_REGS = 0x30;
+        private const byte READ_PF0300_INT1_REGS = 0x31;
+        private const byte READ_PF0300_INT3_REGS = 0x32;
+        private const byte READ_PF0300_INT4_REGS = 0x33;
+        private const byte READ_PF0300_SW1A_REGS = 0x35;
+        private const byte READ_PF0300_SW1B_REGS = 0x36;
+        private const byte READ_PF0300_SW2_REGS = 0x37;
+        private const byte READ_PF0300_SW3_REGS = 0x38;
         private const byte OTP_BLANK_CHECK = 0x70;
         private const byte GET_DEVICE_TYPE = 0x71;
         private const byte PROGRAM_DEVICE = 0x76;
@@ -52,6 +65,17 @@ namespace UsbLibrary
         // OTP groups (Form1's OTP_SW1 .. OTP_OTHER2): first and last OTP register of each.
         private static readonly byte[,] OTP_GROUPS = { { 0xA0, 0xAB }, { 0xAC, 0xB3 }, { 0xB0, 0xB3 },
             { 0xC8, 0xD3 }, { 0xD4, 0xDF }, { 0xB4, 0xD3 }, { 0xD4, 0xFF } };
+        // Bulk reads of functional registers: command, group (Form1's SUPPLY_* / VGENS .. INT34 ids;
+        // 0 for the commands of one group), first and last register.
+        private static readonly byte[,] GROUPS = {
+            { READ_PF0300_SW_REGS, 0, 0x20, 0x32 }, { READ_PF0300_SW_REGS, 2, 0x35, 0x39 }, { READ_PF0300_SW_REGS, 3, 0x3C, 0x40 },
+            { READ_PF0300_LIN_REGS, 6, 0x6C, 0x71 }, { READ_PF0300_LIN_REGS, 7, 0x6A, 0x6B },
+            { READ_PF0300_MISC_REGS, 8, 0x00, 0x04 }, { READ_PF0300_MISC_REGS, 9, 0x1A, 0x1F },
+            { READ_PF0300_INT_REGS, 10, 0x05, 0x0A }, { READ_PF0300_INT_REGS, 11, 0x0E, 0x13 },
+            { READ_PF0300_INT0_REGS, 0, 0x05, 0x07 }, { READ_PF0300_INT1_REGS, 0, 0x08, 0x0A },
+            { READ_PF0300_INT3_REGS, 0, 0x0E, 0x10 }, { READ_PF0300_INT4_REGS, 0, 0x11, 0x13 },
+            { READ_PF0300_SW1A_REGS, 0, 0x20, 0x24 }, { READ_PF0300_SW1B_REGS, 0, 0x2E, 0x32 },
+            { READ_PF0300_SW2_REGS, 0, 0x35, 0x39 }, { READ_PF0300_SW3_REGS, 0, 0x3C, 0x40 } };
         // Power-up: functional register, OTP VOUT register (its sequence register follows), code mask.
         private static readonly byte[,] POWER_UP = { { 0x20, 0xA0, 0x1F }, { 0x2E, 0xA8, 0x1F }, { 0x35, 0xAC, 0x0F },
             { 0x3C, 0xB0, 0x0F }, { 0x66, 0xBC, 0x03 }, { 0x6B, 0xC0, 0x07 }, { 0x6C, 0xC8, 0x0F }, { 0x6D, 0xCC, 0x0F },
@@ -122,6 +146,11 @@ namespace UsbLibrary
                         Write(a, b);
                         result = Read(a);
                         break;
+                    case READ_PF0300_OTP_REGS:
+                        if (!Powered || a >= OTP_GROUPS.GetLength(0)) break;
+                        Write(PAGE_REG, 1);
+                        replies.Add(Bulk(cmd, OTP_GROUPS[a, 0], OTP_GROUPS[a, 1]));
+                        return replies;
                     case WRITE_BYTE_I2C2:
                         // The register is read back after the write; an address nobody answers gives 0.
                         if (Acks(a))
@@ -214,6 +243,12 @@ namespace UsbLibrary
                     default:
                         if (cmd >= READ_SW1A && cmd <= READ_VCORE_DIG)
                             result = (int)Math.Round(Volts(cmd) * 1000);
+                        for (int g = 0; g < GROUPS.GetLength(0); g++)
+                            if (GROUPS[g, 0] == cmd && GROUPS[g, 1] == a && Powered)
+                            {
+                                replies.Add(Bulk(cmd, GROUPS[g, 2], GROUPS[g, 3]));
+                                return replies;
+                            }
                         break;
                 }
                 replies.Add(Reply(cmd, result));
@@ -230,6 +265,16 @@ namespace UsbLibrary
             report[2] = cmd;
             report[3] = (byte)result;
             report[4] = (byte)(result >> 8);
+            return report;
+        }
+
+        // A bulk read's reply: its first register, the count, then the registers' bytes (an unknown
+        // group or an unpowered chip answers with a count of 0).
+        private byte[] Bulk(byte cmd, int first, int last)
+        {
+            byte[] report = Reply(cmd, first | ((last - first + 1) << 8));
+            for (int r = first; r <= last; r++)
+                report[5 + r - first] = Read((byte)r);
             return report;
         }
 
