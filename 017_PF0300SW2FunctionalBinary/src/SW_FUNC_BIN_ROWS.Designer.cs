@@ -1,6 +1,6 @@
 namespace PF0300_SW2_Functional_Binary
 {
-    partial class PF0300_SW2_FUNC_BIN_REGS
+    partial class SW_FUNC_BIN_ROWS
     {
         /// <summary>
         /// Required designer variable.
@@ -126,7 +126,7 @@ namespace PF0300_SW2_Functional_Binary
             this.regPWRSEG.D6_Changed += new System.EventHandler(this.regPWRSEG_Changed);
             this.regPWRSEG.D7_Changed += new System.EventHandler(this.regPWRSEG_Changed);
             // 
-            // PF0300_SW2_FUNC_BIN_REGS
+            // SW_FUNC_BIN_ROWS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -136,7 +136,7 @@ namespace PF0300_SW2_Functional_Binary
             this.Controls.Add(this.regVOFF);
             this.Controls.Add(this.regVSTBY);
             this.Controls.Add(this.regVOUT);
-            this.Name = "PF0300_SW2_FUNC_BIN_REGS";
+            this.Name = "SW_FUNC_BIN_ROWS";
             this.Size = new System.Drawing.Size(526, 638);
             this.ResumeLayout(false);
 
@@ -144,11 +144,11 @@ namespace PF0300_SW2_Functional_Binary
 
         #endregion
 
-        private PF_REGISTERS.Register_8 regVOUT;
-        private PF_REGISTERS.Register_8 regVSTBY;
-        private PF_REGISTERS.Register_8 regVOFF;
-        private PF_REGISTERS.Register_8 regMODE;
-        private PF_REGISTERS.Register_8 regCONFIG;
-        private PF_REGISTERS.Register_8 regPWRSEG;
+        protected PF_REGISTERS.Register_8 regVOUT;
+        protected PF_REGISTERS.Register_8 regVSTBY;
+        protected PF_REGISTERS.Register_8 regVOFF;
+        protected PF_REGISTERS.Register_8 regMODE;
+        protected PF_REGISTERS.Register_8 regCONFIG;
+        protected PF_REGISTERS.Register_8 regPWRSEG;
     }
 }
