@@ -223,7 +223,7 @@ namespace PF0300_HID_GUI
         private void hostPage(Control page, Func<byte, byte> read, bool otp, params byte[] registers)
         {
             EventHandler changed = delegate { writeChanged(read, otp, registers); };
-            foreach (EventInfo ev in page.GetType().GetEvents(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            foreach (EventInfo ev in page.GetType().GetEvents(BindingFlags.Public | BindingFlags.Instance))
             {
                 if (ev.Name.EndsWith("_Changed"))
                     ev.AddEventHandler(page, changed);

@@ -7,6 +7,7 @@ using PF0300_LIN_Functional;
 using PF0300_SW_Functional;
 using PF0300_SW1_OTP_Binary;
 using PF0300_SW1A_Functional_Binary;
+using PF0300_SW2_Functional_Binary;
 using Xunit;
 
 namespace PF0300.Tests
@@ -61,6 +62,10 @@ namespace PF0300.Tests
                 byte vout = (byte)(sw1a.Register_Read(0x20) ^ 0x01);
                 UI.Click(UI.Get<CheckBox>(sw1a, "chbxVOUT_D0"));
                 Assert.Equal(vout, Read(f, "0x20"));
+                var sw2 = UI.Get<PF0300_SW2_FUNC_BIN_REGS>(f, "PF0300_SW2_FUNC_BIN_REGS");
+                vout = (byte)(sw2.Register_Read(0x35) ^ 0x01);
+                UI.Click(UI.Get<CheckBox>(UI.Get<PF_REGISTERS.Register_8>(sw2, "regVOUT"), "chbxD0"));
+                Assert.Equal(vout, Read(f, "0x35"));
 
                 var otp = UI.Get<PF0300_SW1_OTP_BIN_REGS>(f, "PF0300_SW1_OTP_BIN_REGS");
                 UI.Click(UI.Get<Button>(f, "btnTBBmode_SW1"));
