@@ -90,7 +90,7 @@ namespace PF0300_HID_GUI
         }
 
         // The Commands dialog writes script lines for the board's target; after Done they are
-        // added to the script box.
+        // added to the script box, on a line of their own.
         private void openCommands()
         {
             Commands commands = new Commands();
@@ -98,6 +98,8 @@ namespace PF0300_HID_GUI
             commands.Device_Type = _TARGET_DEVICE;
             if (commands.ShowDialog(this) == DialogResult.OK)
             {
+                if (this.tbxScript.TextLength > 0 && !this.tbxScript.Text.EndsWith("\n"))
+                    this.tbxScript.AppendText(Environment.NewLine);
                 this.tbxScript.AppendText(ScriptCommand);
             }
         }

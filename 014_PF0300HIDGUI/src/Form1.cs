@@ -977,21 +977,12 @@ namespace PF0300_HID_GUI
 		{
 			SaveScript();
 		}
-		// Select a new script.txt file.
+		// Empty the script box and forget a paused run.
 		private void btnScriptClear_Click(object sender, EventArgs e)
 		{	
-			// Despite the button name, this opens a script file and replaces the script text box
-			// contents with the file text. If the dialog is cancelled, the box is left unchanged.
-			this.OpenFileDialog1.Reset();
-			this.OpenFileDialog1.Filter = "Text Files (*.txt)|*.txt";
-       		this.OpenFileDialog1.Title = "OPEN SCRIPT FILE";
-			this.MyForm = this;
-			this.OpenFileDialog1.ShowDialog( this.MyForm );
-			if (File.Exists(OpenFileDialog1.FileName))
-			{
-				_fileName = File.ReadAllText(this.OpenFileDialog1.FileName);
-				this.tbxScript.Text = _fileName;
-			}
+			this.tbxScript.Clear();
+			_SCRIPT_LINE = 0;
+			_SCRIPT_PAUSED = false;
 		}
 		private void btnScriptRun_Click(object sender, EventArgs e)
 		{
@@ -1004,6 +995,9 @@ namespace PF0300_HID_GUI
 			// Based on the number of additional values the command requires, read the additional parameters.
 			// Send the command to PF30XX.
 			// Log to the Script window any activity/errors.
+			// Run starts from the first line; Continue goes on after a PAUSE.
+			if (sender != this.btnScriptContinue)
+				_SCRIPT_LINE = 0;
 			RunScript();	
 			this.ScriptLog.Visible = true;
 		}
@@ -1933,6 +1927,12 @@ namespace PF0300_HID_GUI
 			// All 129 entries start at 0, so an unprobed or unanswered slot reads as zero.
 			i2caddress = new int[129]; 
 			byte device_found, pfaddress;
+			// The scan writes to every candidate address, so it is gated behind an explicit
+			// confirmation. Declining returns before any I2C traffic and keeps the logs.
+			if (showConfirmationBox("THIS WILL WRITE AN INVALID REGISTER ADDRESS TO ALL OF THE SUPPORTED I2C ADDRESS BLOCKS.\nA SAFE BATTERY OR SUPPLY VOLTAGE SHOULD BE USED.\nNOT ALL ADDRESSES WILL RESPOND BECAUSE ONLY DEVICE PF3000 OR DERIVATIVES ARE SUPPORTED.\nPRESS 'YES' TO CONTINUE WITH I2C SCAN.") == DialogResult.No)
+			{
+				return;
+			}
 			// IF the address is detected, then record the address to the address list.
 			lbxLog.Items.Clear();
 			// The sub-window logs are cleared only for the EVB and socket targets. These calls
@@ -1956,13 +1956,6 @@ namespace PF0300_HID_GUI
 					break;
 				default:
 					break;
-			}
-			// The scan writes to every candidate address, so it is gated behind an explicit
-			// confirmation. Declining returns before any I2C traffic, but only after the logs
-			// above have already been cleared.
-			if (showConfirmationBox("THIS WILL WRITE AN INVALID REGISTER ADDRESS TO ALL OF THE SUPPORTED I2C ADDRESS BLOCKS.\nA SAFE BATTERY OR SUPPLY VOLTAGE SHOULD BE USED.\nNOT ALL ADDRESSES WILL RESPOND BECAUSE ONLY DEVICE PF3000 OR DERIVATIVES ARE SUPPORTED.\nPRESS 'YES' TO CONTINUE WITH I2C SCAN.") == DialogResult.No)
-			{
-				return;
 			}
 			//Clear out the i2c address array before any I2C transactions.
 			for (int i = 0; i < 129; i++)
@@ -2244,9 +2237,8 @@ namespace PF0300_HID_GUI
 			i2caddress = _I2C_DEVICE_ADDRESS;
 			send_report(READ_BYTE_I2C2, i2caddress, 0x00, 0, reg);
 			rdataOut = RECEIVE_INPUT_REPORT();
-			// The byte read back is shown as eight binary digits. For example, 0x4C is shown as
-			// 0b01001100.
-			lblI2CRead.Text = "0b" + Convert.ToString(rdataOut, 2).PadLeft(8, '0');
+			// The byte read back is shown in hex, as the write boxes hold it. For example, 0x4C.
+			lblI2CRead.Text = "0x" + rdataOut.ToString("X2");
 			LogThis("READ to register " + this.tbxI2CRReg.Text + " @I2C Address = (0x" + i2caddress.ToString("X2") + ")", PASS);		
 		}
 

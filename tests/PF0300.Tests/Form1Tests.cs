@@ -31,9 +31,9 @@ namespace PF0300.Tests
             {
                 UI.Click(UI.Get<RadioButton>(f, "rbtnPage2"));
                 Write(f, "0x90", "0x5A");
-                Assert.Equal("0b01011010", Read(f, "0x90"));
+                Assert.Equal("0x5A", Read(f, "0x90"));
                 UI.Click(UI.Get<RadioButton>(f, "rbtnPage0"));
-                Assert.Equal("0b00000000", Read(f, "0x90"));
+                Assert.Equal("0x00", Read(f, "0x90"));
             }
         }
 
@@ -52,12 +52,17 @@ namespace PF0300.Tests
         }
 
         [Fact]
-        public void Scan_finds_the_chip_and_logs_the_probed_addresses()
+        public void Scan_finds_the_chip_and_logs_the_probed_addresses_after_Yes_and_No_keeps_the_log()
         {
             using (var f = new Form1())
-            using (Answer("Yes"))
             {
-                UI.Click(UI.Get<Button>(f, "btnI2Cscan"));
+                string[] log = Log(f, "lbxLog");
+                Assert.NotEmpty(log);
+                using (Answer("No"))
+                    UI.Click(UI.Get<Button>(f, "btnI2Cscan"));
+                Assert.Equal(log, Log(f, "lbxLog"));
+                using (Answer("Yes"))
+                    UI.Click(UI.Get<Button>(f, "btnI2Cscan"));
                 Assert.Contains("DEVICE DESIGNATED AS PF30XX (VALUE = 0X30), FOUND AT I2C ADDRESS = 010", Log(f, "lbxLog"));
                 Assert.Contains("DEVICE NOT FOUND AT I2C ADDRESS: 000", Log(f, "lbxLog"));
                 Assert.Contains("I2C ADDRESSES FOUND: 0x08", Log(f, "lbxLog"));
@@ -105,14 +110,33 @@ namespace PF0300.Tests
         }
 
         [Fact]
+        public void Script_Run_after_a_pause_starts_anew_Continue_resumes_and_Clear_empties_the_box()
+        {
+            using (var f = new Form1())
+            {
+                var script = UI.Get<TextBox>(f, "tbxScript");
+                script.Lines = new[] { "PAUSE:", "// first" };
+                UI.Click(UI.Get<Button>(f, "btnScriptRun"));
+                script.Lines = new[] { "// second", "PAUSE:", "// third" };
+                UI.Click(UI.Get<Button>(f, "btnScriptRun"));
+                UI.Click(UI.Get<Button>(f, "btnScriptContinue"));
+                Assert.Equal(new[] { "PAUSE: (PRESS CONTINUE)", "// second", "PAUSE: (PRESS CONTINUE)", "// third" },
+                    Log(f, "ScriptLog"));
+                UI.Click(UI.Get<Button>(f, "btnScriptClear"));
+                Assert.Equal("", script.Text);
+            }
+        }
+
+        [Fact]
         public void Commands_dialog_adds_its_lines_to_the_script()
         {
             using (var f = new Form1())
             {
+                UI.Get<TextBox>(f, "tbxScript").Text = "// typed";
                 UI.Get<TabControl>(f, "tabMain").SelectedIndex = 5;
                 using (Answer("Done", d => UI.Click(UI.Get<Label>(d, "lblCMDtimestamp"))))
                     UI.Click(UI.Get<Button>(f, "btnCommands"));
-                Assert.Equal("TIMESTAMP:", UI.Get<TextBox>(f, "tbxScript").Lines[0]);
+                Assert.Equal("TIMESTAMP:", UI.Get<TextBox>(f, "tbxScript").Lines[1]);
             }
         }
 

@@ -144,7 +144,7 @@ namespace PF0300.Tests
         {
             UI.Get<TextBox>(f, "tbxI2CRReg").Text = register;
             UI.Click(UI.Get<Button>(f, "btnI2CByteRead"));
-            return Convert.ToInt32(UI.Get<Label>(f, "lblI2CRead").Text.Substring(2), 2);
+            return Convert.ToInt32(UI.Get<Label>(f, "lblI2CRead").Text.Substring(2), 16);
         }
     }
 }
