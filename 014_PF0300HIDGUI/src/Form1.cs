@@ -384,7 +384,6 @@ namespace PF0300_HID_GUI
 
 		private string _SourcefileName;
 		private string _DestinationfileName;
-		private string _fileName;
 		public static short TRIM;
 		private static byte _I2C_DEVICE_ADDRESS;
 		private bool _USB_DEVICE_CONNECTED;
