@@ -1910,6 +1910,8 @@ namespace PF0300_LIN_Functional
                 {
                     lblVREFDDRtbb.BackColor = Color.DarkGray;
                 }
+
+                DrawLinearSupplies();
             }
         }
         public bool VREFDDR_Enable

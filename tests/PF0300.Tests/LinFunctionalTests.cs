@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using PF0300_LIN_Functional;
@@ -36,6 +37,8 @@ namespace PF0300.Tests
             Assert.Equal("3.000 V", UI.Get<Label>(p, "lblVSNVSVout").Text);
             p.Register_Write(0x6A, 0x10);
             Assert.True(UI.Get<CheckBox>(p, "chbxVREFDDREnable").Checked);
+            Color c = ((Bitmap)UI.Get<PictureBox>(p, "pboxLINrails").Image).GetPixel(155, 460);
+            Assert.Equal(Color.DarkMagenta.ToArgb(), c.ToArgb());
             Assert.Equal(new byte[] { 0xD7, 0x0F, 0x10, 0x03, 0x07, 0x10 },
                 new[] { p.Register_Read(0x6C), p.Register_Read(0x6D), p.Register_Read(0x6F),
                         p.Register_Read(0x6E), p.Register_Read(0x6B), p.Register_Read(0x6A) });
