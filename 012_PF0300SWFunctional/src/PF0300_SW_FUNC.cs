@@ -350,11 +350,12 @@ namespace PF0300_SW_Functional
             get { return SW1.SW1A_Vout_Register; }
             set
             {
-                // Writing the output register always writes SW1B's output register too, so the two
-                // stay equal whatever the configuration. The other SW1A setters below change only
+                // In configuration 1, writing the output register also writes SW1B's output
+                // register, so the two stay equal. The other SW1A setters below change only
                 // SW1A's fields.
                 SW1.SW1A_Vout_Register = value;
-                SW1.SW1B_Vout_Register = value;
+                if (SW1_Switcher_Configuration == 1)
+                    SW1.SW1B_Vout_Register = value;
 
                 // Configuration 1 runs SW1A and SW1B as one pair. SW1A's value then also goes into
                 // the SW1B labels, but the SW1B scroll bars are left alone. In any other

@@ -102,6 +102,18 @@ namespace PF0300.Tests
         }
 
         [Fact]
+        public void SW1A_output_write_goes_to_SW1B_only_when_joined()
+        {
+            var p = new PF0300_SW_FUNC();
+            p.Register_Write(0x2E, 0x10);
+            p.Register_Write(0x20, 0x04);
+            Assert.Equal(0x10, p.Register_Read(0x2E));
+            p.SW1_Switcher_Configuration = 1;
+            p.Register_Write(0x20, 0x06);
+            Assert.Equal(0x06, p.Register_Read(0x2E));
+        }
+
+        [Fact]
         public void Joined_SW1B_box_is_coloured_by_SW1A_mode()
         {
             var p = new PF0300_SW_FUNC();
