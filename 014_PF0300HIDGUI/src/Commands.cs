@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 
@@ -100,8 +101,8 @@ namespace PF0300_HID_GUI
         private void Commands_Load(object sender, EventArgs e)
         {
            //Get the SW2 Range Setting from the Form1
-           Form1 m1 = new Form1();
-           SW2VR = m1.SW2_VRange;
+           Form1 m1 = Application.OpenForms.OfType<Form1>().FirstOrDefault();
+           if (m1 != null) SW2VR = m1.SW2_VRange;
             
             // Initialize VPGMset items.
             foreach (string name in VPGMset)
@@ -1185,7 +1186,7 @@ namespace PF0300_HID_GUI
                         tl = ":" + tbxTESTlimit.Text;
                     }
                     
-                    Shadow_Script = Shadow_Script + "TEST:" + cbxTESTsource.Text + cbxTESTparam.Text + ":" +
+                    Shadow_Script = Shadow_Script + "TEST:" + cbxTESTsource.Text + ":" +
                                                cbxTEST.Text + tc + tl + ":" + Environment.NewLine;
 
                 }

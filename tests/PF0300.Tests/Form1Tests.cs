@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using PF0300_HID_GUI;
 using PF0300_SW1_OTP_Binary;
@@ -134,9 +135,22 @@ namespace PF0300.Tests
             {
                 UI.Get<TextBox>(f, "tbxScript").Text = "// typed";
                 UI.Get<TabControl>(f, "tabMain").SelectedIndex = 5;
-                using (Answer("Done", d => UI.Click(UI.Get<Label>(d, "lblCMDtimestamp"))))
+                using (Answer("Done", d =>
+                {
+                    UI.Click(UI.Get<Label>(d, "lblCMDtimestamp"));
+                    // An interrupt flag is picked, then a voltage test is built on SW1A instead.
+                    UI.Get<ComboBox>(d, "cbxTESTsource").SelectedItem = "INT";
+                    UI.Get<ComboBox>(d, "cbxTESTparam").SelectedItem = "POWER_ON";
+                    UI.Get<ComboBox>(d, "cbxTESTsource").SelectedItem = "SW1A";
+                    UI.Get<ComboBox>(d, "cbxCondition").SelectedItem = ">";
+                    TextBox limit = UI.Get<TextBox>(d, "tbxTESTlimit");
+                    limit.Text = "1.2";
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(limit, new object[] { new KeyEventArgs(Keys.Return) });
+                }))
                     UI.Click(UI.Get<Button>(f, "btnCommands"));
                 Assert.Equal("TIMESTAMP:", UI.Get<TextBox>(f, "tbxScript").Lines[1]);
+                Assert.Equal("TEST:SW1A:VSENSE:>:1.200:", UI.Get<TextBox>(f, "tbxScript").Lines[2]);
             }
         }
 
