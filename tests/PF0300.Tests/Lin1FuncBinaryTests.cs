@@ -7,7 +7,7 @@ namespace PF0300.Tests
 {
     public class Lin1FuncBinaryTests
     {
-        // The page with the settings Form1.5.cs gives it that these tests rest on.
+        // The page with the settings Form1.BinaryAndOtpTabs.Designer.cs gives it that these tests rest on.
         private static PF0300_LIN1_FUNC_BIN_REGS Page()
         {
             var p = new PF0300_LIN1_FUNC_BIN_REGS();
