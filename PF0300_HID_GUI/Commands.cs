@@ -58,7 +58,7 @@ namespace PF0300_HID_GUI
         public string[] PF0300_SW_Supplies = { "SW1A", "SW1B", "SW2", "SW3", "SWBST" };
         public string[] PF0300_LIN_Supplies = { "VLDO1", "VLDO2", "VCC_SD", "V33", "VLDO3", "VLDO4", "VREFDDR", "VSNVS" };
         public string[] PF0300Sources = { "SW1A", "SW1B", "SW2", "SW3", "SWBST", "VLDO1", "VLDO2", "VCC_SD", "V33", "VLDO3", "VLDO4", "VREFDDR", "VSNVS", "VCORE_DIG", "INT" };
-        public string[] PF0300Sources2 = { "SW1A", "SW1B", "SW2", "SW3", "SWBST", "VLDO1", "VLDO2", "VCC_SD", "V33",
+        public string[] PF0300SocketSources = { "SW1A", "SW1B", "SW2", "SW3", "SWBST", "VLDO1", "VLDO2", "VCC_SD", "V33",
                                             "VLDO3", "VLDO4", "VREFDDR", "VSNVS", "VCORE_DIG", "VPGM", "VBUS", "INT" };
         public string[] SW1params = { "VSENSE", "VOUT", "VSTBY", "VOFF", "MODE_REGISTER", "MODE_NORM", "MODE_STBY", "OMODE",
                                       "CONFIG_REGISTER", "FSW", "PHASE",  "DVS", "ILIMIT", "OTP_VOUT", "OTP_SEQUENCE",
@@ -79,7 +79,7 @@ namespace PF0300_HID_GUI
         public string[] TESTSources = { "SW1A", "SW1B", "SW2", "SW3", "SWBST", "VLDO1", "VLDO2", "VCC_SD", "V33", "VLDO3",
                                           "VLDO4", "VREFDDR", "VSNVS", "VCORE_DIG", "VPGM", "INT" };
         public string[] ADCparams = { "CHAN0", "CHAN1", "CHAN2", "CHAN3", "CHAN4" };
-        public string[] TESTparams = { "!=", "=", ">", "<", ">=", "<=" };
+        public string[] TESTconditions = { "!=", "=", ">", "<", ">=", "<=" };
 
         //-------------------------------------------
         //          ELOADS 
@@ -101,8 +101,8 @@ namespace PF0300_HID_GUI
         private void Commands_Load(object sender, EventArgs e)
         {
            //Get the SW2 Range Setting from the Form1
-           Form1 m1 = Application.OpenForms.OfType<Form1>().FirstOrDefault();
-           if (m1 != null) SW2VR = m1.SW2_VRange;
+           Form1 mainForm = Application.OpenForms.OfType<Form1>().FirstOrDefault();
+           if (mainForm != null) SW2VR = mainForm.SW2_VRange;
             
             // Initialize VPGMset items.
             foreach (string name in VPGMset)
@@ -176,7 +176,7 @@ namespace PF0300_HID_GUI
                    // VPGM and VBUS as log sources.
                    case PF3000SOCKET:
                         //Fill Log Source with Target-Specific Values
-                        foreach (string name in PF0300Sources2)
+                        foreach (string name in PF0300SocketSources)
                         {
                             cbxLOG.Items.Add(name);
                         }
@@ -189,7 +189,7 @@ namespace PF0300_HID_GUI
                    // The combo target shows both panels and both extract labels.
                    case PF3000COMBO:
                         //Fill Log Source with Target-Specific Values
-                        foreach (string name in PF0300Sources2)
+                        foreach (string name in PF0300SocketSources)
                         {
                             cbxLOG.Items.Add(name);
                         }
@@ -253,8 +253,7 @@ namespace PF0300_HID_GUI
             cbxSWvstby.Items.Clear();
             cbxSWvoff.Items.Clear();
 
-            var myVar = cbxSWSupplies.Text;
-            switch (myVar)
+            switch (cbxSWSupplies.Text)
             {
                 case "SW1A":
                     //panels to visible
@@ -1110,7 +1109,7 @@ namespace PF0300_HID_GUI
             cbxCondition.Items.Clear();
             if (cbxTESTsource.Text != "INT")
             {
-                foreach (string name in TESTparams)
+                foreach (string name in TESTconditions)
                 {
                     cbxCondition.Items.Add(name);
                 }

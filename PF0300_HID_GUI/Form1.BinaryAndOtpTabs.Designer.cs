@@ -10,7 +10,7 @@ namespace PF0300_HID_GUI
         /// Configures regulator and OTP register panels; OTP panels start disabled, with only Edit
         /// visible.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeBinaryAndOtpTabs()
         {
             this.PF0300_SW3_FUNC_BIN_REGS.Mode_Register_Mask = ((byte)(208));
             this.PF0300_SW3_FUNC_BIN_REGS.Mode_Register_Value = ((byte)(0));

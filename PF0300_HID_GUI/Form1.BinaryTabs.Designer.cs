@@ -23,12 +23,12 @@ namespace PF0300_HID_GUI
 {
     partial class Form1
     {
-        #region InitializeComponentPart3
+        #region InitializeBinaryTabs
         /// <summary>
         /// Sets page, register address and mask for each panel; in this part only the power-segment
         /// registers use page 2, at addresses 129 to 132.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeBinaryTabs()
         {
             this.PF0300_MISC_FUNC_BIN_REGS.REG_5_GroupValue_Color = System.Drawing.Color.LemonChiffon;
             this.PF0300_MISC_FUNC_BIN_REGS.REG_5_Label_Text_Color = System.Drawing.Color.DimGray;

@@ -139,7 +139,7 @@ namespace PF0300_HID_GUI
         // The board's VUSB switch powers the target.
         private void chbxEnableTarget_Click(object sender, EventArgs e)
         {
-            send_report(WRITE_VUSB_SWITCH, (byte)(chbxEnableTarget.Checked ? 1 : 0), 0);
+            send_report(WRITE_VUSB_SWITCH, chbxEnableTarget.Checked ? ENABLE : DISABLE, 0);
             LogThis(chbxEnableTarget.Checked ? "TARGET ENABLED." : "TARGET DISABLED.", PASS);
         }
 
@@ -387,14 +387,14 @@ namespace PF0300_HID_GUI
             dialog.Title = "SAVE LOG FILE";
             if (dialog.ShowDialog(this) != DialogResult.OK)
                 return;
-            _DestinationfileName = dialog.FileName;
+            _LogFileName = dialog.FileName;
             string[] lines = new string[log.Items.Count];
             for (int i = 0; i < lines.Length; i++)
             {
                 lines[i] = log.Items[i].ToString();
             }
-            File.WriteAllLines(_DestinationfileName, lines);
-            this.lblLogFileName.Text = _DestinationfileName;
+            File.WriteAllLines(_LogFileName, lines);
+            this.lblLogFileName.Text = _LogFileName;
         }
 
         // *****************************************************************
@@ -563,10 +563,10 @@ namespace PF0300_HID_GUI
         {
             bool pass;
             send_report(SET_DATA_DESTINATION, _DATA_DESTINATION, 0);
-            send_report(VPGM_REG_ENABLE, 1, 0);
+            send_report(VPGM_REG_ENABLE, ENABLE, 0);
             send_report(PROGRAM_DEVICE, 0, 0);
             pass = (RECEIVE_INPUT_REPORT() == 1);
-            send_report(VPGM_REG_ENABLE, 0, 0);
+            send_report(VPGM_REG_ENABLE, DISABLE, 0);
             send_report(VERIFY, 0, 0);
             pass = pass && (RECEIVE_INPUT_REPORT() == 1);
             addLog(log, pass ? "PROGRAM PASS." : "PROGRAM FAIL.", pass);

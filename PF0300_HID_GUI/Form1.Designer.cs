@@ -988,11 +988,11 @@ namespace PF0300_HID_GUI
 			// 
 			this.cbxELOAD_B_iset.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.cbxELOAD_B_iset.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
+			this.InitializeMainTabs();
+			this.InitializeBinaryTabs();
+			this.InitializeBinaryAndOtpTabs();
+			this.InitializeOtpRailTabs();
+			this.InitializeVsnvsOtpTab();
 		}
 
 		#endregion

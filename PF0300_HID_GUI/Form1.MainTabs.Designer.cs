@@ -12,7 +12,7 @@ namespace PF0300_HID_GUI
         /// <summary>
         /// Every control must already exist; ISET choices run 0–1000 mA in 50 mA steps.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeMainTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.cbxELOAD_B_iset.FormattingEnabled = true;

@@ -2,7 +2,7 @@ namespace PF0300_HID_GUI
 {
     partial class Form1
     {
-        private void InitializeComponentPart5()
+        private void InitializeOtpRailTabs()
         {
             this.PF0300_SW1_OTP_BIN_REGS.SEQ1_GroupValue_Color = System.Drawing.Color.LemonChiffon;
             this.PF0300_SW1_OTP_BIN_REGS.SEQ1_Label_Text_Color = System.Drawing.Color.DimGray;

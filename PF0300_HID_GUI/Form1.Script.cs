@@ -65,9 +65,9 @@ namespace PF0300_HID_GUI
             this.OpenFileDialog1.Title = "LOAD SCRIPT FILE";
             if (this.OpenFileDialog1.ShowDialog(this) == DialogResult.OK)
             {
-                _SourcefileName = this.OpenFileDialog1.FileName;
-                this.tbxScript.Text = File.ReadAllText(_SourcefileName);
-                this.lblScriptFileName.Text = _SourcefileName;
+                _ScriptFileName = this.OpenFileDialog1.FileName;
+                this.tbxScript.Text = File.ReadAllText(_ScriptFileName);
+                this.lblScriptFileName.Text = _ScriptFileName;
             }
         }
 
@@ -78,9 +78,9 @@ namespace PF0300_HID_GUI
             dialog.Title = "SAVE SCRIPT FILE";
             if (dialog.ShowDialog(this) == DialogResult.OK)
             {
-                _SourcefileName = dialog.FileName;
-                File.WriteAllText(_SourcefileName, this.tbxScript.Text);
-                this.lblScriptFileName.Text = _SourcefileName;
+                _ScriptFileName = dialog.FileName;
+                File.WriteAllText(_ScriptFileName, this.tbxScript.Text);
+                this.lblScriptFileName.Text = _ScriptFileName;
             }
         }
 
@@ -131,7 +131,7 @@ namespace PF0300_HID_GUI
             }
             if (!_SCRIPT_PAUSED)
                 _SCRIPT_LINE = 0;
-            this.MyForm.Enabled = true;
+            this.Enabled = true;
         }
 
         private string runScriptLine(string line, out bool pass)
@@ -217,7 +217,7 @@ namespace PF0300_HID_GUI
                     if (arg == "VSET")
                         send_report(SET_VPGM, (byte)Math.Round(10 * double.Parse(f[2], CultureInfo.InvariantCulture)), 0);
                     else
-                        send_report(VPGM_REG_ENABLE, (byte)((arg == "ON") ? 1 : 0), 0);
+                        send_report(VPGM_REG_ENABLE, (arg == "ON") ? ENABLE : DISABLE, 0);
                     return "";
                 case "PWRON":
                     // 0: a pulse, 1: held low, 2: released high.

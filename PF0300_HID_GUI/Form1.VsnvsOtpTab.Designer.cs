@@ -21,7 +21,7 @@ namespace PF0300_HID_GUI
             base.Dispose(disposing);
         }
 
-        private void InitializeComponentPart6()
+        private void InitializeVsnvsOtpTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.OpenFileDialog1 = new System.Windows.Forms.OpenFileDialog();

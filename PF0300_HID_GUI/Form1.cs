@@ -382,8 +382,8 @@ namespace PF0300_HID_GUI
 		private readonly BackgroundWorker bkwGetInterrupts;
 		private readonly BackgroundWorker bkwGetMeters;
 
-		private string _SourcefileName;
-		private string _DestinationfileName;
+		private string _ScriptFileName;
+		private string _LogFileName;
 		public static short TRIM;
 		private static byte _I2C_DEVICE_ADDRESS;
 		private bool _USB_DEVICE_CONNECTED;
@@ -413,7 +413,6 @@ namespace PF0300_HID_GUI
 		private byte[] _INPUT_REPORT = new byte[65];
 		private int _SCRIPT_LINE;
 		private bool _SCRIPT_PAUSED;
-		private Form MyForm;
 
 		private UsbLibrary.UsbHidPort usbHidPort1;
 		private Label lblVersion;
@@ -636,7 +635,7 @@ namespace PF0300_HID_GUI
 			this.bkwGetInterrupts.DoWork += new DoWorkEventHandler(this.bkwGetRegisters_DoWork);
 			this.bkwGetInterrupts.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetRegisters_RunWorkerCompleted);
 			this.bkwGetMeters = new BackgroundWorker();
-			this.bkwGetMeters.DoWork += new DoWorkEventHandler(this.GetVUSB);
+			this.bkwGetMeters.DoWork += new DoWorkEventHandler(this.bkwGetMeters_DoWork);
 			this.bkwGetMeters.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bkwGetMeters_RunWorkerCompleted);
 			this.tmrPolling = new Timer(this.components);
 			this.tmrPolling.Interval = 500;
@@ -985,10 +984,9 @@ namespace PF0300_HID_GUI
 		}
 		private void btnScriptRun_Click(object sender, EventArgs e)
 		{
-			this.MyForm = this;
 			// The form is disabled while the script runs, and the script log is shown only after
 			// RunScript returns.
-			this.MyForm.Enabled = false;
+			this.Enabled = false;
 			// Load the file as a text file with no carriage returns, space and commas delimit values.
 			// Read value #1 and check the list of commands, to see if it's supported
 			// Based on the number of additional values the command requires, read the additional parameters.
@@ -1745,16 +1743,16 @@ namespace PF0300_HID_GUI
 					// The socket supply is turned on in a fixed order. First the VLDO3 control
 					// register is written, then the discharge switch is released, and only then is
 					// the 3.3 V LDO enabled.
-					send_report(WRITE_PF0300_REG, VLDO3_CONTROL_REGADDR, (byte)(0x4C));
+					send_report(WRITE_PF0300_REG, VLDO3_CONTROL_REGADDR, 0x4C);
 					send_report(WRITE_MAX686, MAX686_VDD_EN_DISCHARGE, 0);
-					send_report(VLDO_3V3_ENABLE, 1, 0);
+					send_report(VLDO_3V3_ENABLE, ENABLE, 0);
 					pboxSocket_CLOSED.Visible = true;
 					pboxSocket_OPEN.Visible = false;
 				}
 			}
 			else
 			{
-				LogThis("PF3000 SOCKET 'VDD' SUPPLY IS ALREADY ENABLED!",OFF);
+				LogThis("PF3000 SOCKET 'VDD' SUPPLY IS ALREADY ENABLED!",FAIL);
 			}
 			this.btnUpdateSocket.Focus();
 		}
@@ -1769,7 +1767,7 @@ namespace PF0300_HID_GUI
 				{
 					// Power-off runs in the reverse order. The LDO is disabled first, and then the
 					// discharge switch is closed so the socket VDD is drained.
-					send_report(VLDO_3V3_ENABLE, 0, 0);
+					send_report(VLDO_3V3_ENABLE, DISABLE, 0);
 					// Just short the SWAB3AB2AB1 discharge switch to discharge the external VDD socket power.
 					// This is also done automatically by pulsing the system PMIC PWRON -> non-SD_VSEL_LOW_V -> POR.
 					send_report(WRITE_MAX686, MAX686_VDD_EN_DISCHARGE, 1);
@@ -1779,7 +1777,7 @@ namespace PF0300_HID_GUI
 			}
 			else
 			{
-				LogThis("PF3000 SOCKET 'VDD' SUPPLY IS ALREADY DISABLED!",OFF);
+				LogThis("PF3000 SOCKET 'VDD' SUPPLY IS ALREADY DISABLED!",FAIL);
 			}
 			this.btnUpdateSocket.Focus();
 		}
@@ -1816,7 +1814,7 @@ namespace PF0300_HID_GUI
 				}				
 				// Polling interrupts and polling live meters both need the debug-mode bit in the
 				// coin-cell control register. Each checkbox turns the bit on when it is checked.
-				send_report(WRITE_PF0300_REG, PF0300_COINCELL_CONTROL_REGADDR, (byte)(0x40 | ENABLE_DEBUG_MODE));
+				send_report(WRITE_PF0300_REG, PF0300_COINCELL_CONTROL_REGADDR, 0x40 | ENABLE_DEBUG_MODE);
 			}
 			else
 			{
@@ -1837,7 +1835,7 @@ namespace PF0300_HID_GUI
 			
 			if (_POLL_METERS_ENABLE)
 			{
-				send_report(WRITE_PF0300_REG, PF0300_COINCELL_CONTROL_REGADDR, (byte)(0x40 | ENABLE_DEBUG_MODE));
+				send_report(WRITE_PF0300_REG, PF0300_COINCELL_CONTROL_REGADDR, 0x40 | ENABLE_DEBUG_MODE);
 				switch (_TARGET_DEVICE)
 				{
 					case PF3000EVK :	
@@ -2245,12 +2243,12 @@ namespace PF0300_HID_GUI
 		{
 			send_report(WRITE_PWRON, 0, 0);
 		}
-		private void GetVUSB(object sender, DoWorkEventArgs e)
+		private void bkwGetMeters_DoWork(object sender, DoWorkEventArgs e)
 		{
 			// The meters' worker gathers the pending input reports (the READ_ALL_SUPPLIES replies)
 			// for its completion, then logs that a device was detected.
 			e.Result = RECEIVE_MULTIPLE_INPUT_REPORTS();
-			LogThis("DEVICE DETECTED.", OFF);
+			LogThis("DEVICE DETECTED.", FAIL);
 		}
     }
 }

@@ -111,12 +111,12 @@ namespace UsbLibrary
             PowerUp();
         }
 
-        public List<byte[]> Answer(byte[] o)
+        public List<byte[]> Answer(byte[] report)
         {
             lock (this)
             {
                 List<byte[]> replies = new List<byte[]>();
-                byte cmd = o[1], a = o[2], b = o[3], c = o[4], d = o[5];
+                byte cmd = report[1], a = report[2], b = report[3], c = report[4], d = report[5];
                 int result = 0;
                 switch (cmd)
                 {
