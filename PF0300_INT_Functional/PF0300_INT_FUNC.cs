@@ -2305,7 +2305,7 @@ namespace PF0300_INT_Functional
             if (this.InvokeRequired)
             {
                 if (this.IsHandleCreated)
-                    this.BeginInvoke(new MarshalTo_INT0_LED(Set_INTB_LED), !INTB_LED_State);
+                    this.BeginInvoke(new MarshalTo_INTB_LED(Set_INTB_LED), !INTB_LED_State);
                 return;
             }
             // Each tick inverts the indicator, so its state alternates as long as the timer is
@@ -2973,7 +2973,7 @@ namespace PF0300_INT_Functional
 
 
         /*-------------Delegates-------------*/
-        public delegate void MarshalTo_INT0_LED(bool state);
+        public delegate void MarshalTo_INTB_LED(bool state);
         public delegate void MarshalTo_INT1_LED(bool state);
         public delegate void MarshalTo_INT3_LED(bool state);
         public delegate void MarshalTo_INT4_LED(bool state);

@@ -7,7 +7,7 @@ namespace PF0300_LIN1_Functional_Binary
     {
         #region Events
 
-        private EventHandler a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s, t, u, v, w, x, y, z, aa, ab, ac, ad;
+        private EventHandler lin1VoutChanged, lin1EnChanged, lin1OmodeChanged, lin1LprChanged, lin1SbyChanged, lin2VoutChanged, lin2EnChanged, lin2OmodeChanged, lin2LprChanged, lin2SbyChanged, lin3VoutChanged, lin3EnChanged, lin3OmodeChanged, lin3LprChanged, lin3SbyChanged, lin4VoutChanged, lin4EnChanged, lin4OmodeChanged, lin4LprChanged, lin4SbyChanged, lin5VoutChanged, lin5EnChanged, lin5OmodeChanged, lin5LprChanged, lin5SbyChanged, lin6VoutChanged, lin6EnChanged, lin6OmodeChanged, lin6LprChanged, lin6SbyChanged;
 
         #region LIN1 Register Events
 
@@ -16,8 +16,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN1_VOUT_Changed
         {
-            add { a += value; }
-            remove { a -= value; }
+            add { lin1VoutChanged += value; }
+            remove { lin1VoutChanged -= value; }
         }
 
         /// <summary>
@@ -25,8 +25,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN1_EN_Changed
         {
-            add { b += value; }
-            remove { b -= value; }
+            add { lin1EnChanged += value; }
+            remove { lin1EnChanged -= value; }
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN1_OMODE_Changed
         {
-            add { c += value; }
-            remove { c -= value; }
+            add { lin1OmodeChanged += value; }
+            remove { lin1OmodeChanged -= value; }
         }
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN1_LPR_Changed
         {
-            add { d += value; }
-            remove { d -= value; }
+            add { lin1LprChanged += value; }
+            remove { lin1LprChanged -= value; }
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN1_SBY_Changed
         {
-            add { e += value; }
-            remove { e -= value; }
+            add { lin1SbyChanged += value; }
+            remove { lin1SbyChanged -= value; }
         }
 
         /// <summary>
@@ -70,9 +70,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN1_Register_Value &= 0xFE;
             }
             VLDO1.VLDO1_Control_Register = LIN1_Register_Value;
-            if (a != null)
+            if (lin1VoutChanged != null)
             {
-                a(sender, e);
+                lin1VoutChanged(sender, e);
             }
         }
 
@@ -90,9 +90,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN1_Register_Value &= 0xFD;
             }
             VLDO1.VLDO1_Control_Register = LIN1_Register_Value;
-            if (a != null)
+            if (lin1VoutChanged != null)
             {
-                a(sender, e);
+                lin1VoutChanged(sender, e);
             }
         }
 
@@ -110,9 +110,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN1_Register_Value &= 0xFB;
             }
             VLDO1.VLDO1_Control_Register = LIN1_Register_Value;
-            if (a != null)
+            if (lin1VoutChanged != null)
             {
-                a(sender, e);
+                lin1VoutChanged(sender, e);
             }
         }
 
@@ -130,9 +130,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN1_Register_Value &= 0xF7;
             }
             VLDO1.VLDO1_Control_Register = LIN1_Register_Value;
-            if (a != null)
+            if (lin1VoutChanged != null)
             {
-                a(sender, e);
+                lin1VoutChanged(sender, e);
             }
         }
 
@@ -150,9 +150,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN1_Register_Value &= 0xEF;
             }
             VLDO1.VLDO1_Control_Register = LIN1_Register_Value;
-            if (b != null)
+            if (lin1EnChanged != null)
             {
-                b(sender, e);
+                lin1EnChanged(sender, e);
             }
         }
 
@@ -170,9 +170,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN1_Register_Value &= 0xDF;
             }
             VLDO1.VLDO1_Control_Register = LIN1_Register_Value;
-            if (this.e != null)
+            if (lin1SbyChanged != null)
             {
-                this.e(sender, e);
+                lin1SbyChanged(sender, e);
             }
         }
 
@@ -190,9 +190,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN1_Register_Value &= 0xBF;
             }
             VLDO1.VLDO1_Control_Register = LIN1_Register_Value;
-            if (d != null)
+            if (lin1LprChanged != null)
             {
-                d(sender, e);
+                lin1LprChanged(sender, e);
             }
         }
 
@@ -210,9 +210,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN1_Register_Value &= 0x7F;
             }
             VLDO1.VLDO1_Control_Register = LIN1_Register_Value;
-            if (c != null)
+            if (lin1OmodeChanged != null)
             {
-                c(sender, e);
+                lin1OmodeChanged(sender, e);
             }
         }
 
@@ -225,8 +225,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN2_VOUT_Changed
         {
-            add { f += value; }
-            remove { f -= value; }
+            add { lin2VoutChanged += value; }
+            remove { lin2VoutChanged -= value; }
         }
 
         /// <summary>
@@ -234,8 +234,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN2_EN_Changed
         {
-            add { g += value; }
-            remove { g -= value; }
+            add { lin2EnChanged += value; }
+            remove { lin2EnChanged -= value; }
         }
 
         /// <summary>
@@ -243,8 +243,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN2_OMODE_Changed
         {
-            add { h += value; }
-            remove { h -= value; }
+            add { lin2OmodeChanged += value; }
+            remove { lin2OmodeChanged -= value; }
         }
 
         /// <summary>
@@ -252,8 +252,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN2_LPR_Changed
         {
-            add { i += value; }
-            remove { i -= value; }
+            add { lin2LprChanged += value; }
+            remove { lin2LprChanged -= value; }
         }
 
         /// <summary>
@@ -261,8 +261,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN2_SBY_Changed
         {
-            add { j += value; }
-            remove { j -= value; }
+            add { lin2SbyChanged += value; }
+            remove { lin2SbyChanged -= value; }
         }
 
         /// <summary>
@@ -279,9 +279,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN2_Register_Value &= 0xFE;
             }
             VLDO2.VLDO2_Control_Register = LIN2_Register_Value;
-            if (f != null)
+            if (lin2VoutChanged != null)
             {
-                f(sender, e);
+                lin2VoutChanged(sender, e);
             }
         }
 
@@ -299,9 +299,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN2_Register_Value &= 0xFD;
             }
             VLDO2.VLDO2_Control_Register = LIN2_Register_Value;
-            if (f != null)
+            if (lin2VoutChanged != null)
             {
-                f(sender, e);
+                lin2VoutChanged(sender, e);
             }
         }
 
@@ -319,9 +319,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN2_Register_Value &= 0xFB;
             }
             VLDO2.VLDO2_Control_Register = LIN2_Register_Value;
-            if (f != null)
+            if (lin2VoutChanged != null)
             {
-                f(sender, e);
+                lin2VoutChanged(sender, e);
             }
         }
 
@@ -339,9 +339,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN2_Register_Value &= 0xF7;
             }
             VLDO2.VLDO2_Control_Register = LIN2_Register_Value;
-            if (f != null)
+            if (lin2VoutChanged != null)
             {
-                f(sender, e);
+                lin2VoutChanged(sender, e);
             }
         }
 
@@ -359,9 +359,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN2_Register_Value &= 0xEF;
             }
             VLDO2.VLDO2_Control_Register = LIN2_Register_Value;
-            if (g != null)
+            if (lin2EnChanged != null)
             {
-                g(sender, e);
+                lin2EnChanged(sender, e);
             }
         }
 
@@ -379,9 +379,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN2_Register_Value &= 0xDF;
             }
             VLDO2.VLDO2_Control_Register = LIN2_Register_Value;
-            if (j != null)
+            if (lin2SbyChanged != null)
             {
-                j(sender, e);
+                lin2SbyChanged(sender, e);
             }
         }
 
@@ -399,9 +399,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN2_Register_Value &= 0xBF;
             }
             VLDO2.VLDO2_Control_Register = LIN2_Register_Value;
-            if (i != null)
+            if (lin2LprChanged != null)
             {
-                i(sender, e);
+                lin2LprChanged(sender, e);
             }
         }
 
@@ -419,9 +419,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN2_Register_Value &= 0x7F;
             }
             VLDO2.VLDO2_Control_Register = LIN2_Register_Value;
-            if (h != null)
+            if (lin2OmodeChanged != null)
             {
-                h(sender, e);
+                lin2OmodeChanged(sender, e);
             }
         }
 
@@ -434,8 +434,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN3_VOUT_Changed
         {
-            add { k += value; }
-            remove { k -= value; }
+            add { lin3VoutChanged += value; }
+            remove { lin3VoutChanged -= value; }
         }
 
         /// <summary>
@@ -443,8 +443,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN3_EN_Changed
         {
-            add { l += value; }
-            remove { l -= value; }
+            add { lin3EnChanged += value; }
+            remove { lin3EnChanged -= value; }
         }
 
         /// <summary>
@@ -452,8 +452,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN3_OMODE_Changed
         {
-            add { m += value; }
-            remove { m -= value; }
+            add { lin3OmodeChanged += value; }
+            remove { lin3OmodeChanged -= value; }
         }
 
         /// <summary>
@@ -461,8 +461,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN3_LPR_Changed
         {
-            add { n += value; }
-            remove { n -= value; }
+            add { lin3LprChanged += value; }
+            remove { lin3LprChanged -= value; }
         }
 
         /// <summary>
@@ -470,8 +470,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN3_SBY_Changed
         {
-            add { o += value; }
-            remove { o -= value; }
+            add { lin3SbyChanged += value; }
+            remove { lin3SbyChanged -= value; }
         }
 
         /// <summary>
@@ -488,9 +488,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN3_Register_Value &= 0xFE;
             }
             VCC_SD.VCC_SD_Control_Register = LIN3_Register_Value;
-            if (k != null)
+            if (lin3VoutChanged != null)
             {
-                k(sender, e);
+                lin3VoutChanged(sender, e);
             }
         }
 
@@ -508,9 +508,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN3_Register_Value &= 0xFD;
             }
             VCC_SD.VCC_SD_Control_Register = LIN3_Register_Value;
-            if (k != null)
+            if (lin3VoutChanged != null)
             {
-                k(sender, e);
+                lin3VoutChanged(sender, e);
             }
         }
 
@@ -528,9 +528,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN3_Register_Value &= 0xFB;
             }
             VCC_SD.VCC_SD_Control_Register = LIN3_Register_Value;
-            if (k != null)
+            if (lin3VoutChanged != null)
             {
-                k(sender, e);
+                lin3VoutChanged(sender, e);
             }
         }
 
@@ -548,9 +548,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN3_Register_Value &= 0xF7;
             }
             VCC_SD.VCC_SD_Control_Register = LIN3_Register_Value;
-            if (k != null)
+            if (lin3VoutChanged != null)
             {
-                k(sender, e);
+                lin3VoutChanged(sender, e);
             }
         }
 
@@ -568,9 +568,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN3_Register_Value &= 0xEF;
             }
             VCC_SD.VCC_SD_Control_Register = LIN3_Register_Value;
-            if (l != null)
+            if (lin3EnChanged != null)
             {
-                l(sender, e);
+                lin3EnChanged(sender, e);
             }
         }
 
@@ -588,9 +588,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN3_Register_Value &= 0xDF;
             }
             VCC_SD.VCC_SD_Control_Register = LIN3_Register_Value;
-            if (o != null)
+            if (lin3SbyChanged != null)
             {
-                o(sender, e);
+                lin3SbyChanged(sender, e);
             }
         }
 
@@ -608,9 +608,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN3_Register_Value &= 0xBF;
             }
             VCC_SD.VCC_SD_Control_Register = LIN3_Register_Value;
-            if (n != null)
+            if (lin3LprChanged != null)
             {
-                n(sender, e);
+                lin3LprChanged(sender, e);
             }
         }
 
@@ -628,9 +628,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN3_Register_Value &= 0x7F;
             }
             VCC_SD.VCC_SD_Control_Register = LIN3_Register_Value;
-            if (m != null)
+            if (lin3OmodeChanged != null)
             {
-                m(sender, e);
+                lin3OmodeChanged(sender, e);
             }
         }
 
@@ -643,8 +643,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN4_VOUT_Changed
         {
-            add { p += value; }
-            remove { p -= value; }
+            add { lin4VoutChanged += value; }
+            remove { lin4VoutChanged -= value; }
         }
 
         /// <summary>
@@ -652,8 +652,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN4_EN_Changed
         {
-            add { q += value; }
-            remove { q -= value; }
+            add { lin4EnChanged += value; }
+            remove { lin4EnChanged -= value; }
         }
 
         /// <summary>
@@ -661,8 +661,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN4_OMODE_Changed
         {
-            add { r += value; }
-            remove { r -= value; }
+            add { lin4OmodeChanged += value; }
+            remove { lin4OmodeChanged -= value; }
         }
 
         /// <summary>
@@ -670,8 +670,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN4_LPR_Changed
         {
-            add { s += value; }
-            remove { s -= value; }
+            add { lin4LprChanged += value; }
+            remove { lin4LprChanged -= value; }
         }
 
         /// <summary>
@@ -679,8 +679,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN4_SBY_Changed
         {
-            add { t += value; }
-            remove { t -= value; }
+            add { lin4SbyChanged += value; }
+            remove { lin4SbyChanged -= value; }
         }
 
         /// <summary>
@@ -697,9 +697,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN4_Register_Value &= 0xFE;
             }
             V33.V33_Control_Register = LIN4_Register_Value;
-            if (p != null)
+            if (lin4VoutChanged != null)
             {
-                p(sender, e);
+                lin4VoutChanged(sender, e);
             }
         }
 
@@ -717,9 +717,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN4_Register_Value &= 0xFD;
             }
             V33.V33_Control_Register = LIN4_Register_Value;
-            if (p != null)
+            if (lin4VoutChanged != null)
             {
-                p(sender, e);
+                lin4VoutChanged(sender, e);
             }
         }
 
@@ -737,9 +737,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN4_Register_Value &= 0xFB;
             }
             V33.V33_Control_Register = LIN4_Register_Value;
-            if (p != null)
+            if (lin4VoutChanged != null)
             {
-                p(sender, e);
+                lin4VoutChanged(sender, e);
             }
         }
 
@@ -757,9 +757,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN4_Register_Value &= 0xF7;
             }
             V33.V33_Control_Register = LIN4_Register_Value;
-            if (p != null)
+            if (lin4VoutChanged != null)
             {
-                p(sender, e);
+                lin4VoutChanged(sender, e);
             }
         }
 
@@ -777,9 +777,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN4_Register_Value &= 0xEF;
             }
             V33.V33_Control_Register = LIN4_Register_Value;
-            if (q != null)
+            if (lin4EnChanged != null)
             {
-                q(sender, e);
+                lin4EnChanged(sender, e);
             }
         }
 
@@ -797,9 +797,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN4_Register_Value &= 0xDF;
             }
             V33.V33_Control_Register = LIN4_Register_Value;
-            if (t != null)
+            if (lin4SbyChanged != null)
             {
-                t(sender, e);
+                lin4SbyChanged(sender, e);
             }
         }
 
@@ -817,9 +817,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN4_Register_Value &= 0xBF;
             }
             V33.V33_Control_Register = LIN4_Register_Value;
-            if (s != null)
+            if (lin4LprChanged != null)
             {
-                s(sender, e);
+                lin4LprChanged(sender, e);
             }
         }
 
@@ -837,9 +837,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN4_Register_Value &= 0x7F;
             }
             V33.V33_Control_Register = LIN4_Register_Value;
-            if (r != null)
+            if (lin4OmodeChanged != null)
             {
-                r(sender, e);
+                lin4OmodeChanged(sender, e);
             }
         }
 
@@ -852,8 +852,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN5_VOUT_Changed
         {
-            add { u += value; }
-            remove { u -= value; }
+            add { lin5VoutChanged += value; }
+            remove { lin5VoutChanged -= value; }
         }
 
         /// <summary>
@@ -861,8 +861,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN5_EN_Changed
         {
-            add { v += value; }
-            remove { v -= value; }
+            add { lin5EnChanged += value; }
+            remove { lin5EnChanged -= value; }
         }
 
         /// <summary>
@@ -870,8 +870,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN5_OMODE_Changed
         {
-            add { w += value; }
-            remove { w -= value; }
+            add { lin5OmodeChanged += value; }
+            remove { lin5OmodeChanged -= value; }
         }
 
         /// <summary>
@@ -879,8 +879,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN5_LPR_Changed
         {
-            add { x += value; }
-            remove { x -= value; }
+            add { lin5LprChanged += value; }
+            remove { lin5LprChanged -= value; }
         }
 
         /// <summary>
@@ -888,8 +888,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN5_SBY_Changed
         {
-            add { y += value; }
-            remove { y -= value; }
+            add { lin5SbyChanged += value; }
+            remove { lin5SbyChanged -= value; }
         }
 
         /// <summary>
@@ -906,9 +906,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN5_Register_Value &= 0xFE;
             }
             VLDO3.VLDO3_Control_Register = LIN5_Register_Value;
-            if (u != null)
+            if (lin5VoutChanged != null)
             {
-                u(sender, e);
+                lin5VoutChanged(sender, e);
             }
         }
 
@@ -926,9 +926,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN5_Register_Value &= 0xFD;
             }
             VLDO3.VLDO3_Control_Register = LIN5_Register_Value;
-            if (u != null)
+            if (lin5VoutChanged != null)
             {
-                u(sender, e);
+                lin5VoutChanged(sender, e);
             }
         }
 
@@ -946,9 +946,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN5_Register_Value &= 0xFB;
             }
             VLDO3.VLDO3_Control_Register = LIN5_Register_Value;
-            if (u != null)
+            if (lin5VoutChanged != null)
             {
-                u(sender, e);
+                lin5VoutChanged(sender, e);
             }
         }
 
@@ -966,9 +966,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN5_Register_Value &= 0xF7;
             }
             VLDO3.VLDO3_Control_Register = LIN5_Register_Value;
-            if (u != null)
+            if (lin5VoutChanged != null)
             {
-                u(sender, e);
+                lin5VoutChanged(sender, e);
             }
         }
 
@@ -986,9 +986,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN5_Register_Value &= 0xEF;
             }
             VLDO3.VLDO3_Control_Register = LIN5_Register_Value;
-            if (v != null)
+            if (lin5EnChanged != null)
             {
-                v(sender, e);
+                lin5EnChanged(sender, e);
             }
         }
 
@@ -1006,9 +1006,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN5_Register_Value &= 0xDF;
             }
             VLDO3.VLDO3_Control_Register = LIN5_Register_Value;
-            if (y != null)
+            if (lin5SbyChanged != null)
             {
-                y(sender, e);
+                lin5SbyChanged(sender, e);
             }
         }
 
@@ -1026,9 +1026,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN5_Register_Value &= 0xBF;
             }
             VLDO3.VLDO3_Control_Register = LIN5_Register_Value;
-            if (x != null)
+            if (lin5LprChanged != null)
             {
-                x(sender, e);
+                lin5LprChanged(sender, e);
             }
         }
 
@@ -1046,9 +1046,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN5_Register_Value &= 0x7F;
             }
             VLDO3.VLDO3_Control_Register = LIN5_Register_Value;
-            if (w != null)
+            if (lin5OmodeChanged != null)
             {
-                w(sender, e);
+                lin5OmodeChanged(sender, e);
             }
         }
 
@@ -1061,8 +1061,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN6_VOUT_Changed
         {
-            add { z += value; }
-            remove { z -= value; }
+            add { lin6VoutChanged += value; }
+            remove { lin6VoutChanged -= value; }
         }
 
         /// <summary>
@@ -1070,8 +1070,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN6_EN_Changed
         {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { lin6EnChanged += value; }
+            remove { lin6EnChanged -= value; }
         }
 
         /// <summary>
@@ -1079,8 +1079,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN6_OMODE_Changed
         {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { lin6OmodeChanged += value; }
+            remove { lin6OmodeChanged -= value; }
         }
 
         /// <summary>
@@ -1088,8 +1088,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN6_LPR_Changed
         {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { lin6LprChanged += value; }
+            remove { lin6LprChanged -= value; }
         }
 
         /// <summary>
@@ -1097,8 +1097,8 @@ namespace PF0300_LIN1_Functional_Binary
         /// </summary>
         public event EventHandler LIN6_SBY_Changed
         {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { lin6SbyChanged += value; }
+            remove { lin6SbyChanged -= value; }
         }
 
         /// <summary>
@@ -1115,9 +1115,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN6_Register_Value &= 0xFE;
             }
             VLDO4.VLDO4_Control_Register = LIN6_Register_Value;
-            if (z != null)
+            if (lin6VoutChanged != null)
             {
-                z(sender, e);
+                lin6VoutChanged(sender, e);
             }
         }
 
@@ -1135,9 +1135,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN6_Register_Value &= 0xFD;
             }
             VLDO4.VLDO4_Control_Register = LIN6_Register_Value;
-            if (z != null)
+            if (lin6VoutChanged != null)
             {
-                z(sender, e);
+                lin6VoutChanged(sender, e);
             }
         }
 
@@ -1155,9 +1155,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN6_Register_Value &= 0xFB;
             }
             VLDO4.VLDO4_Control_Register = LIN6_Register_Value;
-            if (z != null)
+            if (lin6VoutChanged != null)
             {
-                z(sender, e);
+                lin6VoutChanged(sender, e);
             }
         }
 
@@ -1175,9 +1175,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN6_Register_Value &= 0xF7;
             }
             VLDO4.VLDO4_Control_Register = LIN6_Register_Value;
-            if (z != null)
+            if (lin6VoutChanged != null)
             {
-                z(sender, e);
+                lin6VoutChanged(sender, e);
             }
         }
 
@@ -1195,9 +1195,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN6_Register_Value &= 0xEF;
             }
             VLDO4.VLDO4_Control_Register = LIN6_Register_Value;
-            if (aa != null)
+            if (lin6EnChanged != null)
             {
-                aa(sender, e);
+                lin6EnChanged(sender, e);
             }
         }
 

@@ -32,9 +32,9 @@ namespace PF0300_LIN1_Functional_Binary
             // receivers read the updated setting.
             VLDO4.VLDO4_Control_Register = LIN6_Register_Value;
             // This is skipped when nothing is attached.
-            if (ad != null)
+            if (lin6SbyChanged != null)
             {
-                ad(sender, e);
+                lin6SbyChanged(sender, e);
             }
         }
 
@@ -56,9 +56,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN6_Register_Value &= 0xBF;
             }
             VLDO4.VLDO4_Control_Register = LIN6_Register_Value;
-            if (ac != null)
+            if (lin6LprChanged != null)
             {
-                ac(sender, e);
+                lin6LprChanged(sender, e);
             }
         }
 
@@ -76,9 +76,9 @@ namespace PF0300_LIN1_Functional_Binary
                 LIN6_Register_Value &= 0x7F;
             }
             VLDO4.VLDO4_Control_Register = LIN6_Register_Value;
-            if (ab != null)
+            if (lin6OmodeChanged != null)
             {
-                ab(sender, e);
+                lin6OmodeChanged(sender, e);
             }
         }
 

@@ -12,7 +12,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xFE;
             VLDO1.VLDO1_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         private void chbxSEQ1_D1_Click(object sender, EventArgs e)
@@ -22,7 +22,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xFD;
             VLDO1.VLDO1_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         private void chbxSEQ1_D2_Click(object sender, EventArgs e)
@@ -32,7 +32,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xFB;
             VLDO1.VLDO1_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         private void chbxSEQ1_D3_Click(object sender, EventArgs e)
@@ -42,7 +42,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xF7;
             VLDO1.VLDO1_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         private void chbxSEQ1_D4_Click(object sender, EventArgs e)
@@ -52,7 +52,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xEF;
             VLDO1.VLDO1_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         private void chbxSEQ1_D5_Click(object sender, EventArgs e)
@@ -62,7 +62,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xDF;
             VLDO1.VLDO1_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         private void chbxSEQ1_D6_Click(object sender, EventArgs e)
@@ -72,7 +72,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xBF;
             VLDO1.VLDO1_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         private void chbxSEQ1_D7_Click(object sender, EventArgs e)
@@ -82,7 +82,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ1_Register_Value &= 0x7F;
             VLDO1.VLDO1_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace PF0300_LIN1_OTP_Binary
            else
                VOUT2_Register_Value &= 0xFE; 
            VLDO2.VLDO2_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D1_Click(object sender, EventArgs e)
@@ -112,7 +112,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xFD;
             VLDO2.VLDO2_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D2_Click(object sender, EventArgs e)
@@ -122,7 +122,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xFB;
             VLDO2.VLDO2_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D3_Click(object sender, EventArgs e)
@@ -132,7 +132,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xF7;
             VLDO2.VLDO2_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D4_Click(object sender, EventArgs e)
@@ -142,7 +142,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xEF;
             VLDO2.VLDO2_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D5_Click(object sender, EventArgs e)
@@ -152,7 +152,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xDF;
             VLDO2.VLDO2_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D6_Click(object sender, EventArgs e)
@@ -162,7 +162,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xBF;
             VLDO2.VLDO2_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D7_Click(object sender, EventArgs e)
@@ -172,7 +172,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT2_Register_Value &= 0x7F;
             VLDO2.VLDO2_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xFE;
             VLDO2.VLDO2_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D1_Click(object sender, EventArgs e)
@@ -201,7 +201,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xFD;
             VLDO2.VLDO2_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D2_Click(object sender, EventArgs e)
@@ -211,7 +211,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xFB;
             VLDO2.VLDO2_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D3_Click(object sender, EventArgs e)
@@ -221,7 +221,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xF7;
             VLDO2.VLDO2_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D4_Click(object sender, EventArgs e)
@@ -231,7 +231,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xEF;
             VLDO2.VLDO2_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D5_Click(object sender, EventArgs e)
@@ -241,7 +241,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xDF;
             VLDO2.VLDO2_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D6_Click(object sender, EventArgs e)
@@ -251,7 +251,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xBF;
             VLDO2.VLDO2_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D7_Click(object sender, EventArgs e)
@@ -261,7 +261,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ2_Register_Value &= 0x7F;
             VLDO2.VLDO2_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xFE;
             VCC_SD.VCC_SD_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D1_Click(object sender, EventArgs e)
@@ -290,7 +290,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xFD;
             VCC_SD.VCC_SD_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D2_Click(object sender, EventArgs e)
@@ -300,7 +300,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xFB;
             VCC_SD.VCC_SD_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D3_Click(object sender, EventArgs e)
@@ -310,7 +310,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xF7;
             VCC_SD.VCC_SD_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D4_Click(object sender, EventArgs e)
@@ -320,7 +320,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xEF;
             VCC_SD.VCC_SD_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D5_Click(object sender, EventArgs e)
@@ -330,7 +330,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xDF;
             VCC_SD.VCC_SD_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D6_Click(object sender, EventArgs e)
@@ -340,7 +340,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xBF;
             VCC_SD.VCC_SD_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D7_Click(object sender, EventArgs e)
@@ -350,7 +350,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 VOUT3_Register_Value &= 0x7F;
             VCC_SD.VCC_SD_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xFE;
             VCC_SD.VCC_SD_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D1_Click(object sender, EventArgs e)
@@ -379,7 +379,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xFD;
             VCC_SD.VCC_SD_OTP_Sequence_Register =  SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D2_Click(object sender, EventArgs e)
@@ -389,7 +389,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xFB;
             VCC_SD.VCC_SD_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D3_Click(object sender, EventArgs e)
@@ -399,7 +399,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xF7;
             VCC_SD.VCC_SD_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D4_Click(object sender, EventArgs e)
@@ -409,7 +409,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xEF;
             VCC_SD.VCC_SD_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D5_Click(object sender, EventArgs e)
@@ -419,7 +419,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xDF;
             VCC_SD.VCC_SD_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D6_Click(object sender, EventArgs e)
@@ -429,7 +429,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xBF;
             VCC_SD.VCC_SD_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D7_Click(object sender, EventArgs e)
@@ -439,7 +439,7 @@ namespace PF0300_LIN1_OTP_Binary
             else
                 SEQ3_Register_Value &= 0x7F;
             VCC_SD.VCC_SD_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
     }
 }

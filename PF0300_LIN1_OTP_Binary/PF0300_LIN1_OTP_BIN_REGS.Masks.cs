@@ -15,8 +15,8 @@ namespace PF0300_LIN1_OTP_Binary
         /// </summary>
         private void Draw_VOUT1_Mask()
         {
-            float pboxWidth = (float)this.pboxVOUT1_Labels.Width;
-            float pboxHeight = (float)this.pboxVOUT1_Labels.Height;
+            float pboxWidth = this.pboxVOUT1_Labels.Width;
+            float pboxHeight = this.pboxVOUT1_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
@@ -155,8 +155,8 @@ namespace PF0300_LIN1_OTP_Binary
         /// </summary>
         private void Draw_SEQ1_Mask()
         {
-            float pboxWidth = (float)this.pboxSEQ1_Labels.Width;
-            float pboxHeight = (float)this.pboxSEQ1_Labels.Height;
+            float pboxWidth = this.pboxSEQ1_Labels.Width;
+            float pboxHeight = this.pboxSEQ1_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
@@ -296,8 +296,8 @@ namespace PF0300_LIN1_OTP_Binary
         /// </summary>
         private void Draw_VOUT2_Mask()
         {
-            float pboxWidth = (float)this.pboxVOUT2_Labels.Width;
-            float pboxHeight = (float)this.pboxVOUT2_Labels.Height;
+            float pboxWidth = this.pboxVOUT2_Labels.Width;
+            float pboxHeight = this.pboxVOUT2_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
@@ -436,8 +436,8 @@ namespace PF0300_LIN1_OTP_Binary
         /// </summary>
         private void Draw_SEQ2_Mask()
         {
-            float pboxWidth = (float)this.pboxSEQ2_Labels.Width;
-            float pboxHeight = (float)this.pboxSEQ2_Labels.Height;
+            float pboxWidth = this.pboxSEQ2_Labels.Width;
+            float pboxHeight = this.pboxSEQ2_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
@@ -576,8 +576,8 @@ namespace PF0300_LIN1_OTP_Binary
         /// </summary>
         private void Draw_VOUT3_Mask()
         {
-            float pboxWidth = (float)this.pboxVOUT3_Labels.Width;
-            float pboxHeight = (float)this.pboxVOUT3_Labels.Height;
+            float pboxWidth = this.pboxVOUT3_Labels.Width;
+            float pboxHeight = this.pboxVOUT3_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
@@ -716,8 +716,8 @@ namespace PF0300_LIN1_OTP_Binary
         /// </summary>
         private void Draw_SEQ3_Mask()
         {
-            float pboxWidth = (float)this.pboxSEQ3_Labels.Width;
-            float pboxHeight = (float)this.pboxSEQ3_Labels.Height;
+            float pboxWidth = this.pboxSEQ3_Labels.Width;
+            float pboxHeight = this.pboxSEQ3_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);

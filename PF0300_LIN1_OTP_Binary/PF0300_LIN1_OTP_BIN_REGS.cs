@@ -32,7 +32,7 @@ namespace PF0300_LIN1_OTP_Binary
       VOUT1_GroupValue_Color = System.Drawing.Color.LemonChiffon;
       VOUT1_Mask_Color = System.Drawing.Color.Moccasin;
       VOUT1_Label_Text_Color = System.Drawing.Color.DimGray;
-      VOUT1_Register_Address = 200;
+      VOUT1_Register_Address = VLDO1_OTP_VOUT_REGADDR;
       // Assigning 0 runs the value setter. It clears every checkbox, shows 0x00 and fills the VOUT
       // line from the VLDO1 object's string for a zero register.
       VOUT1_Register_Value = 0;
@@ -56,7 +56,7 @@ namespace PF0300_LIN1_OTP_Binary
       SEQ1_GroupValue_Color = System.Drawing.Color.LemonChiffon;
       SEQ1_Mask_Color = System.Drawing.Color.Moccasin;
       SEQ1_Label_Text_Color = System.Drawing.Color.DimGray;
-      SEQ1_Register_Address = 201;
+      SEQ1_Register_Address = VLDO1_OTP_SEQ_REGADDR;
       SEQ1_Register_Value = 0;
       // 248 is 0xF8, which marks DB7 to DB3 as unused. This leaves the three sequence bits that
       // the setter keeps.
@@ -79,7 +79,7 @@ namespace PF0300_LIN1_OTP_Binary
       VOUT2_GroupValue_Color = System.Drawing.Color.LemonChiffon;
       VOUT2_Mask_Color = System.Drawing.Color.Moccasin;
       VOUT2_Label_Text_Color = System.Drawing.Color.DimGray;
-      VOUT2_Register_Address = 204;
+      VOUT2_Register_Address = VLDO2_OTP_VOUT_REGADDR;
       VOUT2_Register_Value = 0;
       // 240 is 0xF0, the same four-bit layout as VOUT1.
       VOUT2_Register_Mask = 240;
@@ -100,7 +100,7 @@ namespace PF0300_LIN1_OTP_Binary
       SEQ2_GroupValue_Color = System.Drawing.Color.LemonChiffon;
       SEQ2_Mask_Color = System.Drawing.Color.Moccasin;
       SEQ2_Label_Text_Color = System.Drawing.Color.DimGray;
-      SEQ2_Register_Address = 205;
+      SEQ2_Register_Address = VLDO2_OTP_SEQ_REGADDR;
       SEQ2_Register_Value = 0;
       // 248 is 0xF8, the same three-bit sequence layout as SEQ1.
       SEQ2_Register_Mask = 248;
@@ -122,7 +122,7 @@ namespace PF0300_LIN1_OTP_Binary
       VOUT3_GroupValue_Color = System.Drawing.Color.LemonChiffon;
       VOUT3_Mask_Color = System.Drawing.Color.Moccasin;
       VOUT3_Label_Text_Color = System.Drawing.Color.DimGray;
-      VOUT3_Register_Address = 208;
+      VOUT3_Register_Address = VCC_SD_OTP_VOUT_REGADDR;
       VOUT3_Register_Value = 0;
       // 252 is 0xFC, so only DB1 and DB0 are left unmasked for this register.
       VOUT3_Register_Mask = 252;
@@ -143,7 +143,7 @@ namespace PF0300_LIN1_OTP_Binary
       SEQ3_GroupValue_Color = System.Drawing.Color.LemonChiffon;
       SEQ3_Mask_Color = System.Drawing.Color.Moccasin;
       SEQ3_Label_Text_Color = System.Drawing.Color.DimGray;
-      SEQ3_Register_Address = 209;
+      SEQ3_Register_Address = VCC_SD_OTP_SEQ_REGADDR;
       SEQ3_Register_Value = 0;
       // 248 is 0xF8, matching the other sequence registers.
       SEQ3_Register_Mask = 248;

@@ -23,7 +23,7 @@ namespace PF0300_LIN2_OTP_Binary
             V33.V33_OTP_Sequence_Register = SEQ1_Register_Value;
             // Listeners are called only after the stored value is updated, so a handler that reads
             // the register sees the new bit.
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xFD;
             V33.V33_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xFB;
             V33.V33_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xF7;
             V33.V33_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xEF;
             V33.V33_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         private void chbxSEQ1_D5_Click(object sender, EventArgs e)
@@ -86,7 +86,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xDF;
             V33.V33_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         private void chbxSEQ1_D6_Click(object sender, EventArgs e)
@@ -96,7 +96,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ1_Register_Value &= 0xBF;
             V33.V33_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ1_Register_Value &= 0x7F;
             V33.V33_OTP_Sequence_Register = SEQ1_Register_Value;
-            if (seq1Changed != (EventHandler)null) { seq1Changed(sender, e); }
+            if (seq1Changed != null) { seq1Changed(sender, e); }
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace PF0300_LIN2_OTP_Binary
            VLDO3.VLDO3_OTP_Vout_Register = VOUT2_Register_Value;
             // Raised after the VLDO3 register is written, so listeners can read VLDO3_OTP_dblVout
             // or strVout and get the new voltage.
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D1_Click(object sender, EventArgs e)
@@ -149,7 +149,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xFD;
             VLDO3.VLDO3_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D2_Click(object sender, EventArgs e)
@@ -159,7 +159,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xFB;
             VLDO3.VLDO3_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D3_Click(object sender, EventArgs e)
@@ -169,7 +169,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xF7;
             VLDO3.VLDO3_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xEF;
             VLDO3.VLDO3_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D5_Click(object sender, EventArgs e)
@@ -193,7 +193,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xDF;
             VLDO3.VLDO3_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D6_Click(object sender, EventArgs e)
@@ -203,7 +203,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT2_Register_Value &= 0xBF;
             VLDO3.VLDO3_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         private void chbxVOUT2_D7_Click(object sender, EventArgs e)
@@ -213,7 +213,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT2_Register_Value &= 0x7F;
             VLDO3.VLDO3_OTP_Vout_Register = VOUT2_Register_Value;
-            if (vout2Changed != (EventHandler)null) { vout2Changed(sender, e); }
+            if (vout2Changed != null) { vout2Changed(sender, e); }
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace PF0300_LIN2_OTP_Binary
                 SEQ2_Register_Value &= 0xFE;
             // Example: SEQ2_Register_Value 0x95 is stored in VLDO3 as 0x05.
             VLDO3.VLDO3_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D1_Click(object sender, EventArgs e)
@@ -247,7 +247,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xFD;
             VLDO3.VLDO3_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D2_Click(object sender, EventArgs e)
@@ -257,7 +257,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xFB;
             VLDO3.VLDO3_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D3_Click(object sender, EventArgs e)
@@ -267,7 +267,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xF7;
             VLDO3.VLDO3_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xEF;
             VLDO3.VLDO3_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D5_Click(object sender, EventArgs e)
@@ -291,7 +291,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xDF;
             VLDO3.VLDO3_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D6_Click(object sender, EventArgs e)
@@ -301,7 +301,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ2_Register_Value &= 0xBF;
             VLDO3.VLDO3_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         private void chbxSEQ2_D7_Click(object sender, EventArgs e)
@@ -311,7 +311,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ2_Register_Value &= 0x7F;
             VLDO3.VLDO3_OTP_Sequence_Register = SEQ2_Register_Value;
-            if (seq2Changed != (EventHandler)null) { seq2Changed(sender, e); }
+            if (seq2Changed != null) { seq2Changed(sender, e); }
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xFE;
             VLDO4.VLDO4_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D1_Click(object sender, EventArgs e)
@@ -344,7 +344,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xFD;
             VLDO4.VLDO4_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D2_Click(object sender, EventArgs e)
@@ -354,7 +354,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xFB;
             VLDO4.VLDO4_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D3_Click(object sender, EventArgs e)
@@ -364,7 +364,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xF7;
             VLDO4.VLDO4_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D4_Click(object sender, EventArgs e)
@@ -374,7 +374,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xEF;
             VLDO4.VLDO4_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D5_Click(object sender, EventArgs e)
@@ -384,7 +384,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xDF;
             VLDO4.VLDO4_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D6_Click(object sender, EventArgs e)
@@ -394,7 +394,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT3_Register_Value &= 0xBF;
             VLDO4.VLDO4_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         private void chbxVOUT3_D7_Click(object sender, EventArgs e)
@@ -404,7 +404,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 VOUT3_Register_Value &= 0x7F;
             VLDO4.VLDO4_OTP_Vout_Register = VOUT3_Register_Value;
-            if (vout3Changed != (EventHandler)null) { vout3Changed(sender, e); }
+            if (vout3Changed != null) { vout3Changed(sender, e); }
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xFE;
             VLDO4.VLDO4_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D1_Click(object sender, EventArgs e)
@@ -437,7 +437,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xFD;
             VLDO4.VLDO4_OTP_Sequence_Register =  SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D2_Click(object sender, EventArgs e)
@@ -447,7 +447,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xFB;
             VLDO4.VLDO4_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D3_Click(object sender, EventArgs e)
@@ -457,7 +457,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xF7;
             VLDO4.VLDO4_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D4_Click(object sender, EventArgs e)
@@ -467,7 +467,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xEF;
             VLDO4.VLDO4_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D5_Click(object sender, EventArgs e)
@@ -477,7 +477,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xDF;
             VLDO4.VLDO4_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D6_Click(object sender, EventArgs e)
@@ -487,7 +487,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ3_Register_Value &= 0xBF;
             VLDO4.VLDO4_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
 
         private void chbxSEQ3_D7_Click(object sender, EventArgs e)
@@ -497,7 +497,7 @@ namespace PF0300_LIN2_OTP_Binary
             else
                 SEQ3_Register_Value &= 0x7F;
             VLDO4.VLDO4_OTP_Sequence_Register = SEQ3_Register_Value;
-            if (seq3Changed != (EventHandler)null) { seq3Changed(sender, e); }
+            if (seq3Changed != null) { seq3Changed(sender, e); }
         }
     }
 }

@@ -21,9 +21,9 @@ namespace PF0300_LIN2_OTP_Binary
 			VOUT1_Mask_Color 		= Color.Moccasin;
 			VOUT1_Label_Text_Color 	= Color.DimGray;
 
-			VOUT1_Register_Address 	= 0xD4;
-			VOUT1_Register_Value 	= (byte)0x00;
-			VOUT1_Register_Mask 	= (byte)0xFC;
+			VOUT1_Register_Address 	= V33_OTP_VOUT_REGADDR;
+			VOUT1_Register_Value 	= 0x00;
+			VOUT1_Register_Mask 	= 0xFC;
 			VOUT1_Mask_Character 	= "X";
 
 			VOUT1_D7_Bit_Label = "DB7";
@@ -45,9 +45,9 @@ namespace PF0300_LIN2_OTP_Binary
 			SEQ1_Mask_Color 		= Color.Moccasin;
 			SEQ1_Label_Text_Color 	= Color.DimGray;
 
-			SEQ1_Register_Address 	= 0xD5;
-			SEQ1_Register_Value 	= (byte)0x00;
-			SEQ1_Register_Mask 		= (byte)0xF8;
+			SEQ1_Register_Address 	= V33_OTP_SEQ_REGADDR;
+			SEQ1_Register_Value 	= 0x00;
+			SEQ1_Register_Mask 		= 0xF8;
 			SEQ1_Mask_Character 	= "X";
 
 			SEQ1_D7_Bit_Label = "DB7";
@@ -69,9 +69,9 @@ namespace PF0300_LIN2_OTP_Binary
 			VOUT2_Mask_Color 		= Color.Moccasin;
 			VOUT2_Label_Text_Color 	= Color.DimGray;
 
-			VOUT2_Register_Address 	= 0xD8;
-			VOUT2_Register_Value 	= (byte)0x00;
-			VOUT2_Register_Mask 	= (byte)0xF0;
+			VOUT2_Register_Address 	= VLDO3_OTP_VOUT_REGADDR;
+			VOUT2_Register_Value 	= 0x00;
+			VOUT2_Register_Mask 	= 0xF0;
 			VOUT2_Mask_Character 	= "X";
 
 			VOUT2_D7_Bit_Label = "DB7";
@@ -93,9 +93,9 @@ namespace PF0300_LIN2_OTP_Binary
 			SEQ2_Mask_Color 		= Color.Moccasin;
 			SEQ2_Label_Text_Color 	= Color.DimGray;
 
-			SEQ2_Register_Address 	= 0xD9;
-			SEQ2_Register_Value 	= (byte)0x00;
-			SEQ2_Register_Mask 		= (byte)0xF8;
+			SEQ2_Register_Address 	= VLDO3_OTP_SEQ_REGADDR;
+			SEQ2_Register_Value 	= 0x00;
+			SEQ2_Register_Mask 		= 0xF8;
 			SEQ2_Mask_Character 	= "X";
 
 			SEQ2_D7_Bit_Label = "DB7";
@@ -117,9 +117,9 @@ namespace PF0300_LIN2_OTP_Binary
 			VOUT3_Mask_Color 		= Color.Moccasin;
 			VOUT3_Label_Text_Color 	= Color.DimGray;
 
-			VOUT3_Register_Address 	= 0xDC;
-			VOUT3_Register_Value 	= (byte)0x00;
-			VOUT3_Register_Mask 	= (byte)0xF0;
+			VOUT3_Register_Address 	= VLDO4_OTP_VOUT_REGADDR;
+			VOUT3_Register_Value 	= 0x00;
+			VOUT3_Register_Mask 	= 0xF0;
 			VOUT3_Mask_Character 	= "X";
 
 			VOUT3_D7_Bit_Label = "DB7";
@@ -141,9 +141,9 @@ namespace PF0300_LIN2_OTP_Binary
 			SEQ3_Mask_Color 		= Color.Moccasin;
 			SEQ3_Label_Text_Color 	= Color.DimGray;
 
-			SEQ3_Register_Address 	= 0xDD;
-			SEQ3_Register_Value 	= (byte)0x00;
-			SEQ3_Register_Mask 		= (byte)0xF8;
+			SEQ3_Register_Address 	= VLDO4_OTP_SEQ_REGADDR;
+			SEQ3_Register_Value 	= 0x00;
+			SEQ3_Register_Mask 		= 0xF8;
 			SEQ3_Mask_Character 	= "X";
 
 			SEQ3_D7_Bit_Label = "DB7";
@@ -159,7 +159,7 @@ namespace PF0300_LIN2_OTP_Binary
         // -------------------------------------------------------------------------------
 		// VOUT1 - V33_OTP_VOUT - V33
 		// -------------------------------------------------------------------------------
-		private byte _VOUT1_REG_ADDRESS = 0xD4;
+		private byte _VOUT1_REG_ADDRESS = V33_OTP_VOUT_REGADDR;
 		public byte VOUT1_Register_Address
 		{
 			get { return _VOUT1_REG_ADDRESS; }
@@ -443,7 +443,7 @@ namespace PF0300_LIN2_OTP_Binary
 		// -------------------------------------------------------------------------------
 		// SEQ1 - V33_OTP_SEQUENCE - V33
 		// -------------------------------------------------------------------------------
-		private byte _SEQ1_REG_ADDRESS = 0xD5;
+		private byte _SEQ1_REG_ADDRESS = V33_OTP_SEQ_REGADDR;
 		public byte SEQ1_Register_Address
 		{
 			get { return _SEQ1_REG_ADDRESS; }
@@ -718,7 +718,7 @@ namespace PF0300_LIN2_OTP_Binary
 		// -------------------------------------------------------------------------------
 		// VOUT2 - VLDO3_OTP_VOUT - VLDO3
 		// -------------------------------------------------------------------------------
-		private byte _VOUT2_REG_ADDRESS = 0xD8;
+		private byte _VOUT2_REG_ADDRESS = VLDO3_OTP_VOUT_REGADDR;
 		public byte VOUT2_Register_Address
 		{
 			get { return _VOUT2_REG_ADDRESS; }
@@ -1002,7 +1002,7 @@ namespace PF0300_LIN2_OTP_Binary
 		// -------------------------------------------------------------------------------
 		// SEQ2 - VLDO3_OTP_SEQUENCE - VLDO3
 		// -------------------------------------------------------------------------------
-		private byte _SEQ2_REG_ADDRESS = 0xD9;
+		private byte _SEQ2_REG_ADDRESS = VLDO3_OTP_SEQ_REGADDR;
 		public byte SEQ2_Register_Address
 		{
 			get { return _SEQ2_REG_ADDRESS; }
@@ -1771,12 +1771,12 @@ namespace PF0300_LIN2_OTP_Binary
 		// -------------------------------------------------------------------------------
 		public void init()
 		{
-			VOUT1_Register_Value 	= (byte)0x00;
-			SEQ1_Register_Value 	= (byte)0x00;
-			VOUT2_Register_Value 	= (byte)0x00;
-			SEQ2_Register_Value 	= (byte)0x00;
-			VOUT3_Register_Value 	= (byte)0x00;
-			SEQ3_Register_Value 	= (byte)0x00;
+			VOUT1_Register_Value 	= 0x00;
+			SEQ1_Register_Value 	= 0x00;
+			VOUT2_Register_Value 	= 0x00;
+			SEQ2_Register_Value 	= 0x00;
+			VOUT3_Register_Value 	= 0x00;
+			SEQ3_Register_Value 	= 0x00;
 		}
 
 		// -------------------------------------------------------------------------------

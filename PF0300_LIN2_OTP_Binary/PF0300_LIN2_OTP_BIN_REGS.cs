@@ -23,8 +23,8 @@ namespace PF0300_LIN2_OTP_Binary
         {
             // Same layout and rules as Draw_SEQ1_Mask, driven by VOUT1_Register_Mask and the VOUT1
             // labels, colours and checkboxes.
-            float pboxWidth = (float)this.pboxVOUT1_Labels.Width;
-            float pboxHeight = (float)this.pboxVOUT1_Labels.Height;
+            float pboxWidth = this.pboxVOUT1_Labels.Width;
+            float pboxHeight = this.pboxVOUT1_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
@@ -170,10 +170,10 @@ namespace PF0300_LIN2_OTP_Binary
             // Rebuilds the SEQ1 label strip from SEQ1_Register_Mask and enables or disables each
             // SEQ1 checkbox to match it. Checkbox enablement follows the mask only when this runs,
             // so call it again whenever the mask changes.
-            float pboxWidth = (float)this.pboxSEQ1_Labels.Width;
+            float pboxWidth = this.pboxSEQ1_Labels.Width;
             // Every column fill spans the full picture-box height as read here, so the coloured
             // strips follow the height the box has at this call.
-            float pboxHeight = (float)this.pboxSEQ1_Labels.Height;
+            float pboxHeight = this.pboxSEQ1_Labels.Height;
 
             // Locked bits show the mask character at 12 pt bold. Editable bits show their own
             // label at 7 pt bold.
@@ -341,8 +341,8 @@ namespace PF0300_LIN2_OTP_Binary
         {
             // Same layout and rules as Draw_SEQ1_Mask, driven by VOUT2_Register_Mask and the VOUT2
             // labels, colours and checkboxes. A set mask bit disables the matching checkbox.
-            float pboxWidth = (float)this.pboxVOUT2_Labels.Width;
-            float pboxHeight = (float)this.pboxVOUT2_Labels.Height;
+            float pboxWidth = this.pboxVOUT2_Labels.Width;
+            float pboxHeight = this.pboxVOUT2_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
@@ -490,8 +490,8 @@ namespace PF0300_LIN2_OTP_Binary
         {
             // Same layout and rules as Draw_SEQ1_Mask. SEQ2_Register_Mask decides which SEQ2
             // checkboxes are enabled, and SEQ2_Base_Color is the background of locked columns.
-            float pboxWidth = (float)this.pboxSEQ2_Labels.Width;
-            float pboxHeight = (float)this.pboxSEQ2_Labels.Height;
+            float pboxWidth = this.pboxSEQ2_Labels.Width;
+            float pboxHeight = this.pboxSEQ2_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
@@ -636,8 +636,8 @@ namespace PF0300_LIN2_OTP_Binary
         {
             // Same layout and rules as Draw_SEQ1_Mask, driven by VOUT3_Register_Mask and the VOUT3
             // labels, colours and checkboxes.
-            float pboxWidth = (float)this.pboxVOUT3_Labels.Width;
-            float pboxHeight = (float)this.pboxVOUT3_Labels.Height;
+            float pboxWidth = this.pboxVOUT3_Labels.Width;
+            float pboxHeight = this.pboxVOUT3_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
@@ -782,8 +782,8 @@ namespace PF0300_LIN2_OTP_Binary
         {
             // Same layout and rules as Draw_SEQ1_Mask, driven by SEQ3_Register_Mask and the SEQ3
             // labels, colours and checkboxes.
-            float pboxWidth = (float)this.pboxSEQ3_Labels.Width;
-            float pboxHeight = (float)this.pboxSEQ3_Labels.Height;
+            float pboxWidth = this.pboxSEQ3_Labels.Width;
+            float pboxHeight = this.pboxSEQ3_Labels.Height;
 
             System.Drawing.Font fntMaskCharFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             System.Drawing.Font fntBitLabel = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);

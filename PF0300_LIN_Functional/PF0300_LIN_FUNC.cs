@@ -2396,59 +2396,31 @@ namespace PF0300_LIN_Functional
         /// </summary>
         private int VLDO1strVolts2Index(string volts)
         {
-            int index = 0;
-
-            index = Array.IndexOf(VLDO1VRange, volts);
-
-            return index;
+            return Array.IndexOf(VLDO1VRange, volts);
         }
         private int VLDO2strVolts2Index(string volts)
         {
-            int index = 0;
-
-            index = Array.IndexOf(VLDO2VRange, volts);
-
-            return index;
+            return Array.IndexOf(VLDO2VRange, volts);
         }
         private int V33strVolts2Index(string volts)
         {
-            int index = 0;
-
-            index = Array.IndexOf(V33VRange, volts);
-
-            return index;
+            return Array.IndexOf(V33VRange, volts);
         }
         private int VCC_SDstrVolts2Index(string volts)
         {
-            int index = 0;
-
-            index = Array.IndexOf(VCC_SDVRange, volts);
-
-            return index;
+            return Array.IndexOf(VCC_SDVRange, volts);
         }
         private int VLDO3strVolts2Index(string volts)
         {
-            int index = 0;
-
-            index = Array.IndexOf(VLDO3VRange, volts);
-
-            return index;
+            return Array.IndexOf(VLDO3VRange, volts);
         }
         private int VLDO4strVolts2Index(string volts)
         {
-            int index = 0;
-
-            index = Array.IndexOf(VLDO4VRange, volts);
-
-            return index;
+            return Array.IndexOf(VLDO4VRange, volts);
         }
         private int VSNVSstrVolts2Index(string volts)
         {
-            int index = 0;
-
-            index = Array.IndexOf(VSNVSVRange, volts);
-
-            return index;
+            return Array.IndexOf(VSNVSVRange, volts);
         }
 
         /// <summary>
@@ -2475,7 +2447,7 @@ namespace PF0300_LIN_Functional
             Brush fbrushB = new SolidBrush(Color.Black);
             Brush fbrushR = new SolidBrush(Color.DodgerBlue);
             Brush fbrushRT = new SolidBrush(Color.Crimson);
-            Brush fbrushGay = new SolidBrush(Color.DarkGray);
+            Brush fbrushGray = new SolidBrush(Color.DarkGray);
 
 
             // The bitmap is created once at the picture box's size when the Image is empty and
@@ -2533,40 +2505,40 @@ namespace PF0300_LIN_Functional
                 g.DrawLine(blackpen, new PointF(0, baseY), new PointF(210, baseY));
                 g.DrawLine(blackarrow, new PointF(210, baseY), new PointF(pboxLINrails.Width, baseY));
 
-                float Base, TryString;                      //starting x and y position of box
+                float boxX, boxY;                           //starting x and y position of box
                 float xdim, ydim;                           //width and height of box.
-                float XdimT, YdimT;                         //texts
+                float textX, textY;                         //texts
                 float offset = 0;                           //y offset of current rail
-                Base = 0 + 40;
-                TryString = 5;
+                boxX = 0 + 40;
+                boxY = 5;
                 xdim = 120;
                 ydim = 55;
-                // The text anchors come from the box size: XdimT = (120 - 40) / 2 = 40 and YdimT =
+                // The text anchors come from the box size: textX = (120 - 40) / 2 = 40 and textY =
                 // (55 - 5) / 2 = 25, so the name is drawn at y = 20 + offset and the state strings
                 // at 7 and 43 + offset.
-                XdimT = (xdim - Base) / 2;
-                YdimT = (ydim - TryString) / 2;
+                textX = (xdim - boxX) / 2;
+                textY = (ydim - boxY) / 2;
 
                 //RAIL 1
                 if (VLDO1.VLDO1_Enable) //enable
                 {
                     //box
-                    g.DrawRectangle(whitepenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(_VLDO1_COLOR), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(whitepenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(_VLDO1_COLOR), boxX, boxY + offset, xdim, ydim);
 
                     //texts
-                    g.DrawString(_VLDO1_NAME, RtitleFont, fbrushW, XdimT + 32, YdimT - 5 + offset);
-                    g.DrawString(VLDO1_strOMODE, RstateFont, fbrushW, XdimT + 5, YdimT - 18 + offset);
-                    g.DrawString(VLDO1_strState, RstateFont, fbrushW, XdimT + 5, YdimT + 18 + offset);
-                    g.DrawString("V: " + VLDO1_strVout + " V", RstateFont, fbrushW, XdimT + 55, YdimT + 18 + offset);
+                    g.DrawString(_VLDO1_NAME, RtitleFont, fbrushW, textX + 32, textY - 5 + offset);
+                    g.DrawString(VLDO1_strOMODE, RstateFont, fbrushW, textX + 5, textY - 18 + offset);
+                    g.DrawString(VLDO1_strState, RstateFont, fbrushW, textX + 5, textY + 18 + offset);
+                    g.DrawString("V: " + VLDO1_strVout + " V", RstateFont, fbrushW, textX + 55, textY + 18 + offset);
                 }
                 else //disable
                 {
-                    g.DrawRectangle(graypenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(graypenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), boxX, boxY + offset, xdim, ydim);
                     //texts
-                    g.DrawString(_VLDO1_NAME, RtitleFont, fbrushGay, XdimT + 32, YdimT - 5 + offset);
-                    g.DrawString(VLDO1_strState, RstateFont, fbrushGay, XdimT + 5, YdimT + 18 + offset);
+                    g.DrawString(_VLDO1_NAME, RtitleFont, fbrushGray, textX + 32, textY - 5 + offset);
+                    g.DrawString(VLDO1_strState, RstateFont, fbrushGray, textX + 5, textY + 18 + offset);
                 }
 
                 //display measured voltage
@@ -2579,22 +2551,22 @@ namespace PF0300_LIN_Functional
                 offset = offset + inc;
                 if (VLDO2.VLDO2_Enable)
                 {
-                    g.DrawRectangle(whitepenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(_VLDO2_COLOR), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(whitepenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(_VLDO2_COLOR), boxX, boxY + offset, xdim, ydim);
 
                     //texts
-                    g.DrawString(_VLDO2_NAME, RtitleFont, fbrushW, XdimT + 32, YdimT - 5 + offset);
-                    g.DrawString(VLDO2_strOMODE, RstateFont, fbrushW, XdimT + 5, YdimT - 18 + offset);
-                    g.DrawString(VLDO2_strState, RstateFont, fbrushW, XdimT + 5, YdimT + 18 + offset);
-                    g.DrawString("V: " + VLDO2_strVout + " V", RstateFont, fbrushW, XdimT + 55, YdimT + 18 + offset);
+                    g.DrawString(_VLDO2_NAME, RtitleFont, fbrushW, textX + 32, textY - 5 + offset);
+                    g.DrawString(VLDO2_strOMODE, RstateFont, fbrushW, textX + 5, textY - 18 + offset);
+                    g.DrawString(VLDO2_strState, RstateFont, fbrushW, textX + 5, textY + 18 + offset);
+                    g.DrawString("V: " + VLDO2_strVout + " V", RstateFont, fbrushW, textX + 55, textY + 18 + offset);
                 }
                 else
                 {
-                    g.DrawRectangle(graypenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(graypenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), boxX, boxY + offset, xdim, ydim);
                     //texts
-                    g.DrawString(_VLDO2_NAME, RtitleFont, fbrushGay, XdimT + 32, YdimT - 5 + offset);
-                    g.DrawString(VLDO2_strState, RstateFont, fbrushGay, XdimT + 5, YdimT + 18 + offset);
+                    g.DrawString(_VLDO2_NAME, RtitleFont, fbrushGray, textX + 32, textY - 5 + offset);
+                    g.DrawString(VLDO2_strState, RstateFont, fbrushGray, textX + 5, textY + 18 + offset);
                 }
                 //display measured voltage
                 g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, offset + 42, 60, 18);
@@ -2604,22 +2576,22 @@ namespace PF0300_LIN_Functional
                 offset = offset + inc;
                 if (VCC_SD.VCC_SD_Enable)
                 {
-                    g.DrawRectangle(whitepenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(_VCC_SD_COLOR), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(whitepenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(_VCC_SD_COLOR), boxX, boxY + offset, xdim, ydim);
 
                     //texts
-                    g.DrawString(_VCC_SD_NAME, RtitleFont, fbrushW, XdimT + 28, YdimT - 5 + offset);
-                    g.DrawString(VCC_SD_strOMODE, RstateFont, fbrushW, XdimT + 5, YdimT - 18 + offset);
-                    g.DrawString(VCC_SD_strState, RstateFont, fbrushW, XdimT + 5, YdimT + 18 + offset);
-                    g.DrawString("V: " + VCC_SD_strVout + " V", RstateFont, fbrushW, XdimT + 55, YdimT + 18 + offset);
+                    g.DrawString(_VCC_SD_NAME, RtitleFont, fbrushW, textX + 28, textY - 5 + offset);
+                    g.DrawString(VCC_SD_strOMODE, RstateFont, fbrushW, textX + 5, textY - 18 + offset);
+                    g.DrawString(VCC_SD_strState, RstateFont, fbrushW, textX + 5, textY + 18 + offset);
+                    g.DrawString("V: " + VCC_SD_strVout + " V", RstateFont, fbrushW, textX + 55, textY + 18 + offset);
                 }
                 else
                 {
-                    g.DrawRectangle(graypenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(graypenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), boxX, boxY + offset, xdim, ydim);
                     //texts
-                    g.DrawString(_VCC_SD_NAME, RtitleFont, fbrushGay, XdimT + 28, YdimT - 5 + offset);
-                    g.DrawString(VCC_SD_strState, RstateFont, fbrushGay, XdimT + 5, YdimT + 18 + offset);
+                    g.DrawString(_VCC_SD_NAME, RtitleFont, fbrushGray, textX + 28, textY - 5 + offset);
+                    g.DrawString(VCC_SD_strState, RstateFont, fbrushGray, textX + 5, textY + 18 + offset);
                 }
 
                 //display measured voltage
@@ -2630,22 +2602,22 @@ namespace PF0300_LIN_Functional
                 offset = offset + inc;
                 if (V33.V33_Enable)
                 {
-                    g.DrawRectangle(whitepenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(_V33_COLOR), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(whitepenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(_V33_COLOR), boxX, boxY + offset, xdim, ydim);
 
                     //texts
-                    g.DrawString(_V33_NAME, RtitleFont, fbrushW, XdimT + 42, YdimT - 5 + offset);
-                    g.DrawString(V33_strOMODE, RstateFont, fbrushW, XdimT + 5, YdimT - 18 + offset);
-                    g.DrawString(V33_strState, RstateFont, fbrushW, XdimT + 5, YdimT + 18 + offset);
-                    g.DrawString("V: " + V33_strVout + " V", RstateFont, fbrushW, XdimT + 55, YdimT + 18 + offset);
+                    g.DrawString(_V33_NAME, RtitleFont, fbrushW, textX + 42, textY - 5 + offset);
+                    g.DrawString(V33_strOMODE, RstateFont, fbrushW, textX + 5, textY - 18 + offset);
+                    g.DrawString(V33_strState, RstateFont, fbrushW, textX + 5, textY + 18 + offset);
+                    g.DrawString("V: " + V33_strVout + " V", RstateFont, fbrushW, textX + 55, textY + 18 + offset);
                 }
                 else
                 {
-                    g.DrawRectangle(graypenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(graypenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), boxX, boxY + offset, xdim, ydim);
                     //texts
-                    g.DrawString(_V33_NAME, RtitleFont, fbrushGay, XdimT + 42, YdimT - 5 + offset);
-                    g.DrawString(V33_strState, RstateFont, fbrushGay, XdimT + 5, YdimT + 18 + offset);
+                    g.DrawString(_V33_NAME, RtitleFont, fbrushGray, textX + 42, textY - 5 + offset);
+                    g.DrawString(V33_strState, RstateFont, fbrushGray, textX + 5, textY + 18 + offset);
                 }
 
                 //display measured voltage
@@ -2657,22 +2629,22 @@ namespace PF0300_LIN_Functional
                 if (VLDO3.VLDO3_Enable) //enable
                 {
                     //box
-                    g.DrawRectangle(whitepenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(_VLDO3_COLOR), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(whitepenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(_VLDO3_COLOR), boxX, boxY + offset, xdim, ydim);
 
                     //texts
-                    g.DrawString(_VLDO3_NAME, RtitleFont, fbrushW, XdimT + 32, YdimT - 5 + offset);
-                    g.DrawString(VLDO3_strOMODE, RstateFont, fbrushW, XdimT + 5, YdimT - 18 + offset);
-                    g.DrawString(VLDO3_strState, RstateFont, fbrushW, XdimT + 5, YdimT + 18 + offset);
-                    g.DrawString("V: " + VLDO3_strVout + " V", RstateFont, fbrushW, XdimT + 55, YdimT + 18 + offset);
+                    g.DrawString(_VLDO3_NAME, RtitleFont, fbrushW, textX + 32, textY - 5 + offset);
+                    g.DrawString(VLDO3_strOMODE, RstateFont, fbrushW, textX + 5, textY - 18 + offset);
+                    g.DrawString(VLDO3_strState, RstateFont, fbrushW, textX + 5, textY + 18 + offset);
+                    g.DrawString("V: " + VLDO3_strVout + " V", RstateFont, fbrushW, textX + 55, textY + 18 + offset);
                 }
                 else //disable
                 {
-                    g.DrawRectangle(graypenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(graypenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), boxX, boxY + offset, xdim, ydim);
                     //texts
-                    g.DrawString(_VLDO3_NAME, RtitleFont, fbrushGay, XdimT + 32, YdimT - 5 + offset);
-                    g.DrawString(VLDO3_strState, RstateFont, fbrushGay, XdimT + 5, YdimT + 18 + offset);
+                    g.DrawString(_VLDO3_NAME, RtitleFont, fbrushGray, textX + 32, textY - 5 + offset);
+                    g.DrawString(VLDO3_strState, RstateFont, fbrushGray, textX + 5, textY + 18 + offset);
                 }
 
                 //display measured voltage
@@ -2684,22 +2656,22 @@ namespace PF0300_LIN_Functional
                 if (VLDO4.VLDO4_Enable) //enable
                 {
                     //box
-                    g.DrawRectangle(whitepenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(_VLDO4_COLOR), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(whitepenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(_VLDO4_COLOR), boxX, boxY + offset, xdim, ydim);
 
                     //texts
-                    g.DrawString(_VLDO4_NAME, RtitleFont, fbrushW, XdimT + 32, YdimT - 5 + offset);
-                    g.DrawString(VLDO4_strOMODE, RstateFont, fbrushW, XdimT + 5, YdimT - 18 + offset);
-                    g.DrawString(VLDO4_strState, RstateFont, fbrushW, XdimT + 5, YdimT + 18 + offset);
-                    g.DrawString("V: " + VLDO4_strVout + " V", RstateFont, fbrushW, XdimT + 55, YdimT + 18 + offset);
+                    g.DrawString(_VLDO4_NAME, RtitleFont, fbrushW, textX + 32, textY - 5 + offset);
+                    g.DrawString(VLDO4_strOMODE, RstateFont, fbrushW, textX + 5, textY - 18 + offset);
+                    g.DrawString(VLDO4_strState, RstateFont, fbrushW, textX + 5, textY + 18 + offset);
+                    g.DrawString("V: " + VLDO4_strVout + " V", RstateFont, fbrushW, textX + 55, textY + 18 + offset);
                 }
                 else //disable
                 {
-                    g.DrawRectangle(graypenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(graypenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), boxX, boxY + offset, xdim, ydim);
                     //texts
-                    g.DrawString(_VLDO4_NAME, RtitleFont, fbrushGay, XdimT + 32, YdimT - 5 + offset);
-                    g.DrawString(VLDO4_strState, RstateFont, fbrushGay, XdimT + 5, YdimT + 18 + offset);
+                    g.DrawString(_VLDO4_NAME, RtitleFont, fbrushGray, textX + 32, textY - 5 + offset);
+                    g.DrawString(VLDO4_strState, RstateFont, fbrushGray, textX + 5, textY + 18 + offset);
                 }
 
                 //display measured voltage
@@ -2711,21 +2683,21 @@ namespace PF0300_LIN_Functional
                 if (VREFDDR.VREFDDR_Enable) //enable
                 {
                     //box
-                    g.DrawRectangle(whitepenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(_VREFDDR_COLOR), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(whitepenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(_VREFDDR_COLOR), boxX, boxY + offset, xdim, ydim);
 
                     //texts
-                    g.DrawString("VREFDDR", RtitleFont, fbrushW, XdimT + 22, YdimT - 5 + offset);
-                    g.DrawString(VREFDDR_strState, RstateFont, fbrushW, XdimT + 5, YdimT + 18 + offset);
-                    g.DrawString("Vin/2", RstateFont, fbrushW, XdimT + 55, YdimT + 18 + offset);
+                    g.DrawString("VREFDDR", RtitleFont, fbrushW, textX + 22, textY - 5 + offset);
+                    g.DrawString(VREFDDR_strState, RstateFont, fbrushW, textX + 5, textY + 18 + offset);
+                    g.DrawString("Vin/2", RstateFont, fbrushW, textX + 55, textY + 18 + offset);
                 }
                 else //disable
                 {
-                    g.DrawRectangle(graypenT, Base, TryString + offset, xdim, ydim);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), Base, TryString + offset, xdim, ydim);
+                    g.DrawRectangle(graypenT, boxX, boxY + offset, xdim, ydim);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), boxX, boxY + offset, xdim, ydim);
                     //texts
-                    g.DrawString("VREFDDR", RtitleFont, fbrushGay, XdimT + 22, YdimT - 5 + offset);
-                    g.DrawString(VREFDDR_strState, RstateFont, fbrushGay, XdimT + 5, YdimT + 18 + offset);
+                    g.DrawString("VREFDDR", RtitleFont, fbrushGray, textX + 22, textY - 5 + offset);
+                    g.DrawString(VREFDDR_strState, RstateFont, fbrushGray, textX + 5, textY + 18 + offset);
                 }
 
                 //display measured voltage
@@ -2734,11 +2706,11 @@ namespace PF0300_LIN_Functional
 
                 //RAIL 8
                 offset = offset + inc;
-                g.DrawRectangle(whitepenT, Base, TryString + offset, xdim, ydim);
-                g.FillRectangle(new SolidBrush(_VSNVS_COLOR), Base, TryString + offset, xdim, ydim);
+                g.DrawRectangle(whitepenT, boxX, boxY + offset, xdim, ydim);
+                g.FillRectangle(new SolidBrush(_VSNVS_COLOR), boxX, boxY + offset, xdim, ydim);
 
                 //texts
-                g.DrawString(_VSNVS_NAME, RtitleFont, fbrushW, XdimT + 32, YdimT - 5 + offset);
+                g.DrawString(_VSNVS_NAME, RtitleFont, fbrushW, textX + 32, textY - 5 + offset);
 
                 //display measured voltage
                 g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, offset + 42, 60, 18);
