@@ -41,7 +41,7 @@ namespace PF0300_SW1A_Functional_Binary
 					chbxMODE_D0.Enabled = false;
 					// The mask character sits 6 px into its column (230 + 6) and 11 px down,
 					// because it uses the larger 12 pt font.
-					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, (float)236, (float)11);
+					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, 236, 11);
 				}
 				else
 				{
@@ -51,98 +51,98 @@ namespace PF0300_SW1A_Functional_Binary
 					RectangleF theRect = new RectangleF(230, 0, 42, H);
 					gMODE.FillRectangle(FillBrsh, theRect);
 					// Labels sit 4 px into the column and 15 px down in the 7 pt font.
-					gMODE.DrawString(_MODE_D0_BIT_LABEL, Fnt07, TextBrsh, (float)234, (float)15);
+					gMODE.DrawString(_MODE_D0_BIT_LABEL, Fnt07, TextBrsh, 234, 15);
 				}
 
 				// BIT  1
 				if ((Mode_Register_Mask & 0x02) > 0)
 				{
 					chbxMODE_D1.Enabled = false;
-					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, (float)206, (float)11);
+					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, 206, 11);
 				}
 				else
 				{
 					chbxMODE_D1.Enabled = true;
 					RectangleF theRect = new RectangleF(200, 0, 30, H);
 					gMODE.FillRectangle(FillBrsh, theRect);
-					gMODE.DrawString(_MODE_D1_BIT_LABEL, Fnt07, TextBrsh, (float)204, (float)15);
+					gMODE.DrawString(_MODE_D1_BIT_LABEL, Fnt07, TextBrsh, 204, 15);
 				}
 
 				// BIT  2
 				if ((Mode_Register_Mask & 0x04) > 0)
 				{
 					chbxMODE_D2.Enabled = false;
-					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, (float)176, (float)11);
+					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, 176, 11);
 				}
 				else
 				{
 					chbxMODE_D2.Enabled = true;
 					RectangleF theRect = new RectangleF(170, 0, 30, H);
 					gMODE.FillRectangle(FillBrsh, theRect);
-					gMODE.DrawString(_MODE_D2_BIT_LABEL, Fnt07, TextBrsh, (float)174, (float)15);
+					gMODE.DrawString(_MODE_D2_BIT_LABEL, Fnt07, TextBrsh, 174, 15);
 				}
 
 				// BIT  3
 				if ((Mode_Register_Mask & 0x08) > 0)
 				{
 					chbxMODE_D3.Enabled = false;
-					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, (float)146, (float)11);
+					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, 146, 11);
 				}
 				else
 				{
 					chbxMODE_D3.Enabled = true;
 					RectangleF theRect = new RectangleF(140, 0, 30, H);
 					gMODE.FillRectangle(FillBrsh, theRect);
-					gMODE.DrawString(_MODE_D3_BIT_LABEL, Fnt07, TextBrsh, (float)144, (float)15);
+					gMODE.DrawString(_MODE_D3_BIT_LABEL, Fnt07, TextBrsh, 144, 15);
 				}
 
 				// BIT  4
 				if ((Mode_Register_Mask & 0x10) > 0)
 				{
 					chbxMODE_D4.Enabled = false;
-					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, (float)116, (float)11);
+					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, 116, 11);
 				}
 				else
 				{
 					chbxMODE_D4.Enabled = true;
 					RectangleF theRect = new RectangleF(110, 0, 30, H);
 					gMODE.FillRectangle(FillBrsh, theRect);
-					gMODE.DrawString(_MODE_D4_BIT_LABEL, Fnt07, TextBrsh, (float)114, (float)15);
+					gMODE.DrawString(_MODE_D4_BIT_LABEL, Fnt07, TextBrsh, 114, 15);
 				}
 
 				// BIT  5
 				if ((Mode_Register_Mask & 0x20) > 0)
 				{
 					chbxMODE_D5.Enabled = false;
-					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, (float)86, (float)11);
+					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, 86, 11);
 				}
 				else
 				{
 					chbxMODE_D5.Enabled = true;
 					RectangleF theRect = new RectangleF(80, 0, 30, H);
 					gMODE.FillRectangle(FillBrsh, theRect);
-					gMODE.DrawString(_MODE_D5_BIT_LABEL, Fnt07, TextBrsh, (float)84, (float)15);
+					gMODE.DrawString(_MODE_D5_BIT_LABEL, Fnt07, TextBrsh, 84, 15);
 				}
 
 				// BIT  6
 				if ((Mode_Register_Mask & 0x40) > 0)
 				{
 					chbxMODE_D6.Enabled = false;
-					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, (float)56, (float)11);
+					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, 56, 11);
 				}
 				else
 				{
 					chbxMODE_D6.Enabled = true;
 					RectangleF theRect = new RectangleF(50, 0, 30, H);
 					gMODE.FillRectangle(FillBrsh, theRect);
-					gMODE.DrawString(_MODE_D6_BIT_LABEL, Fnt07, TextBrsh, (float)54, (float)15);
+					gMODE.DrawString(_MODE_D6_BIT_LABEL, Fnt07, TextBrsh, 54, 15);
 				}
 
 				// BIT  7
 				if ((Mode_Register_Mask & 0x80) > 0)
 				{
 					chbxMODE_D7.Enabled = false;
-					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, (float)26, (float)11);
+					gMODE.DrawString(_MODE_MASK_CHAR, Fnt12, TextBrsh, 26, 11);
 				}
 				else
 				{
@@ -151,7 +151,7 @@ namespace PF0300_SW1A_Functional_Binary
 					// label (24) sit further in than the 6 and 4 px used by the other columns.
 					RectangleF theRect = new RectangleF(0, 0, 50, H);
 					gMODE.FillRectangle(FillBrsh, theRect);
-					gMODE.DrawString(_MODE_D7_BIT_LABEL, Fnt07, TextBrsh, (float)24, (float)15);
+					gMODE.DrawString(_MODE_D7_BIT_LABEL, Fnt07, TextBrsh, 24, 15);
 				}
 			}
 
@@ -185,112 +185,112 @@ namespace PF0300_SW1A_Functional_Binary
 				if ((Configuration_Register_Mask & 0x01) > 0)
 				{
 					chbxCONFIG_D0.Enabled = false;
-					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, (float)236, (float)11);
+					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, 236, 11);
 				}
 				else
 				{
 					chbxCONFIG_D0.Enabled = true;
 					RectangleF theRect = new RectangleF(230, 0, 42, H);
 					gCONFIG.FillRectangle(FillBrsh, theRect);
-					gCONFIG.DrawString(_CONFIG_D0_BIT_LABEL, Fnt07, TextBrsh, (float)234, (float)15);
+					gCONFIG.DrawString(_CONFIG_D0_BIT_LABEL, Fnt07, TextBrsh, 234, 15);
 				}
 
 				// BIT  1
 				if ((Configuration_Register_Mask & 0x02) > 0)
 				{
 					chbxCONFIG_D1.Enabled = false;
-					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, (float)206, (float)11);
+					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, 206, 11);
 				}
 				else
 				{
 					chbxCONFIG_D1.Enabled = true;
 					RectangleF theRect = new RectangleF(200, 0, 30, H);
 					gCONFIG.FillRectangle(FillBrsh, theRect);
-					gCONFIG.DrawString(_CONFIG_D1_BIT_LABEL, Fnt07, TextBrsh, (float)204, (float)15);
+					gCONFIG.DrawString(_CONFIG_D1_BIT_LABEL, Fnt07, TextBrsh, 204, 15);
 				}
 
 				// BIT  2
 				if ((Configuration_Register_Mask & 0x04) > 0)
 				{
 					chbxCONFIG_D2.Enabled = false;
-					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, (float)176, (float)11);
+					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, 176, 11);
 				}
 				else
 				{
 					chbxCONFIG_D2.Enabled = true;
 					RectangleF theRect = new RectangleF(170, 0, 30, H);
 					gCONFIG.FillRectangle(FillBrsh, theRect);
-					gCONFIG.DrawString(_CONFIG_D2_BIT_LABEL, Fnt07, TextBrsh, (float)174, (float)15);
+					gCONFIG.DrawString(_CONFIG_D2_BIT_LABEL, Fnt07, TextBrsh, 174, 15);
 				}
 
 				// BIT  3
 				if ((Configuration_Register_Mask & 0x08) > 0)
 				{
 					chbxCONFIG_D3.Enabled = false;
-					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, (float)146, (float)11);
+					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, 146, 11);
 				}
 				else
 				{
 					chbxCONFIG_D3.Enabled = true;
 					RectangleF theRect = new RectangleF(140, 0, 30, H);
 					gCONFIG.FillRectangle(FillBrsh, theRect);
-					gCONFIG.DrawString(_CONFIG_D3_BIT_LABEL, Fnt07, TextBrsh, (float)144, (float)15);
+					gCONFIG.DrawString(_CONFIG_D3_BIT_LABEL, Fnt07, TextBrsh, 144, 15);
 				}
 
 				// BIT  4
 				if ((Configuration_Register_Mask & 0x10) > 0)
 				{
 					chbxCONFIG_D4.Enabled = false;
-					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, (float)116, (float)11);
+					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, 116, 11);
 				}
 				else
 				{
 					chbxCONFIG_D4.Enabled = true;
 					RectangleF theRect = new RectangleF(110, 0, 30, H);
 					gCONFIG.FillRectangle(FillBrsh, theRect);
-					gCONFIG.DrawString(_CONFIG_D4_BIT_LABEL, Fnt07, TextBrsh, (float)114, (float)15);
+					gCONFIG.DrawString(_CONFIG_D4_BIT_LABEL, Fnt07, TextBrsh, 114, 15);
 				}
 
 				// BIT  5
 				if ((Configuration_Register_Mask & 0x20) > 0)
 				{
 					chbxCONFIG_D5.Enabled = false;
-					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, (float)86, (float)11);
+					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, 86, 11);
 				}
 				else
 				{
 					chbxCONFIG_D5.Enabled = true;
 					RectangleF theRect = new RectangleF(80, 0, 30, H);
 					gCONFIG.FillRectangle(FillBrsh, theRect);
-					gCONFIG.DrawString(_CONFIG_D5_BIT_LABEL, Fnt07, TextBrsh, (float)84, (float)15);
+					gCONFIG.DrawString(_CONFIG_D5_BIT_LABEL, Fnt07, TextBrsh, 84, 15);
 				}
 
 				// BIT  6
 				if ((Configuration_Register_Mask & 0x40) > 0)
 				{
 					chbxCONFIG_D6.Enabled = false;
-					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, (float)56, (float)11);
+					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, 56, 11);
 				}
 				else
 				{
 					chbxCONFIG_D6.Enabled = true;
 					RectangleF theRect = new RectangleF(50, 0, 30, H);
 					gCONFIG.FillRectangle(FillBrsh, theRect);
-					gCONFIG.DrawString(_CONFIG_D6_BIT_LABEL, Fnt07, TextBrsh, (float)54, (float)15);
+					gCONFIG.DrawString(_CONFIG_D6_BIT_LABEL, Fnt07, TextBrsh, 54, 15);
 				}
 
 				// BIT  7
 				if ((Configuration_Register_Mask & 0x80) > 0)
 				{
 					chbxCONFIG_D7.Enabled = false;
-					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, (float)26, (float)11);
+					gCONFIG.DrawString(_CONFIG_MASK_CHAR, Fnt12, TextBrsh, 26, 11);
 				}
 				else
 				{
 					chbxCONFIG_D7.Enabled = true;
 					RectangleF theRect = new RectangleF(0, 0, 50, H);
 					gCONFIG.FillRectangle(FillBrsh, theRect);
-					gCONFIG.DrawString(_CONFIG_D7_BIT_LABEL, Fnt07, TextBrsh, (float)24, (float)15);
+					gCONFIG.DrawString(_CONFIG_D7_BIT_LABEL, Fnt07, TextBrsh, 24, 15);
 				}
 			}
 
@@ -323,112 +323,112 @@ namespace PF0300_SW1A_Functional_Binary
 				if ((Power_Segments_Register_Mask & 0x01) > 0)
 				{
 					chbxPWRSEG_D0.Enabled = false;
-					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, (float)236, (float)11);
+					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, 236, 11);
 				}
 				else
 				{
 					chbxPWRSEG_D0.Enabled = true;
 					RectangleF theRect = new RectangleF(230, 0, 42, H);
 					gPWRSEG.FillRectangle(FillBrsh, theRect);
-					gPWRSEG.DrawString(_PWRSEG_D0_BIT_LABEL, Fnt07, TextBrsh, (float)234, (float)15);
+					gPWRSEG.DrawString(_PWRSEG_D0_BIT_LABEL, Fnt07, TextBrsh, 234, 15);
 				}
 
 				// BIT  1
 				if ((Power_Segments_Register_Mask & 0x02) > 0)
 				{
 					chbxPWRSEG_D1.Enabled = false;
-					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, (float)206, (float)11);
+					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, 206, 11);
 				}
 				else
 				{
 					chbxPWRSEG_D1.Enabled = true;
 					RectangleF theRect = new RectangleF(200, 0, 30, H);
 					gPWRSEG.FillRectangle(FillBrsh, theRect);
-					gPWRSEG.DrawString(_PWRSEG_D1_BIT_LABEL, Fnt07, TextBrsh, (float)204, (float)15);
+					gPWRSEG.DrawString(_PWRSEG_D1_BIT_LABEL, Fnt07, TextBrsh, 204, 15);
 				}
 
 				// BIT  2
 				if ((Power_Segments_Register_Mask & 0x04) > 0)
 				{
 					chbxPWRSEG_D2.Enabled = false;
-					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, (float)176, (float)11);
+					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, 176, 11);
 				}
 				else
 				{
 					chbxPWRSEG_D2.Enabled = true;
 					RectangleF theRect = new RectangleF(170, 0, 30, H);
 					gPWRSEG.FillRectangle(FillBrsh, theRect);
-					gPWRSEG.DrawString(_PWRSEG_D2_BIT_LABEL, Fnt07, TextBrsh, (float)174, (float)15);
+					gPWRSEG.DrawString(_PWRSEG_D2_BIT_LABEL, Fnt07, TextBrsh, 174, 15);
 				}
 
 				// BIT  3
 				if ((Power_Segments_Register_Mask & 0x08) > 0)
 				{
 					chbxPWRSEG_D3.Enabled = false;
-					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, (float)146, (float)11);
+					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, 146, 11);
 				}
 				else
 				{
 					chbxPWRSEG_D3.Enabled = true;
 					RectangleF theRect = new RectangleF(140, 0, 30, H);
 					gPWRSEG.FillRectangle(FillBrsh, theRect);
-					gPWRSEG.DrawString(_PWRSEG_D3_BIT_LABEL, Fnt07, TextBrsh, (float)144, (float)15);
+					gPWRSEG.DrawString(_PWRSEG_D3_BIT_LABEL, Fnt07, TextBrsh, 144, 15);
 				}
 
 				// BIT  4
 				if ((Power_Segments_Register_Mask & 0x10) > 0)
 				{
 					chbxPWRSEG_D4.Enabled = false;
-					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, (float)116, (float)11);
+					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, 116, 11);
 				}
 				else
 				{
 					chbxPWRSEG_D4.Enabled = true;
 					RectangleF theRect = new RectangleF(110, 0, 30, H);
 					gPWRSEG.FillRectangle(FillBrsh, theRect);
-					gPWRSEG.DrawString(_PWRSEG_D4_BIT_LABEL, Fnt07, TextBrsh, (float)114, (float)15);
+					gPWRSEG.DrawString(_PWRSEG_D4_BIT_LABEL, Fnt07, TextBrsh, 114, 15);
 				}
 
 				// BIT  5
 				if ((Power_Segments_Register_Mask & 0x20) > 0)
 				{
 					chbxPWRSEG_D5.Enabled = false;
-					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, (float)86, (float)11);
+					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, 86, 11);
 				}
 				else
 				{
 					chbxPWRSEG_D5.Enabled = true;
 					RectangleF theRect = new RectangleF(80, 0, 30, H);
 					gPWRSEG.FillRectangle(FillBrsh, theRect);
-					gPWRSEG.DrawString(_PWRSEG_D5_BIT_LABEL, Fnt07, TextBrsh, (float)84, (float)15);
+					gPWRSEG.DrawString(_PWRSEG_D5_BIT_LABEL, Fnt07, TextBrsh, 84, 15);
 				}
 
 				// BIT  6
 				if ((Power_Segments_Register_Mask & 0x40) > 0)
 				{
 					chbxPWRSEG_D6.Enabled = false;
-					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, (float)56, (float)11);
+					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, 56, 11);
 				}
 				else
 				{
 					chbxPWRSEG_D6.Enabled = true;
 					RectangleF theRect = new RectangleF(50, 0, 30, H);
 					gPWRSEG.FillRectangle(FillBrsh, theRect);
-					gPWRSEG.DrawString(_PWRSEG_D6_BIT_LABEL, Fnt07, TextBrsh, (float)54, (float)15);
+					gPWRSEG.DrawString(_PWRSEG_D6_BIT_LABEL, Fnt07, TextBrsh, 54, 15);
 				}
 
 				// BIT  7
 				if ((Power_Segments_Register_Mask & 0x80) > 0)
 				{
 					chbxPWRSEG_D7.Enabled = false;
-					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, (float)26, (float)11);
+					gPWRSEG.DrawString(_PWRSEG_MASK_CHAR, Fnt12, TextBrsh, 26, 11);
 				}
 				else
 				{
 					chbxPWRSEG_D7.Enabled = true;
 					RectangleF theRect = new RectangleF(0, 0, 50, H);
 					gPWRSEG.FillRectangle(FillBrsh, theRect);
-					gPWRSEG.DrawString(_PWRSEG_D7_BIT_LABEL, Fnt07, TextBrsh, (float)24, (float)15);
+					gPWRSEG.DrawString(_PWRSEG_D7_BIT_LABEL, Fnt07, TextBrsh, 24, 15);
 				}
 			}
 

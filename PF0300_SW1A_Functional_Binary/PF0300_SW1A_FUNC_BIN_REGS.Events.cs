@@ -10,7 +10,7 @@ namespace PF0300_SW1A_Functional_Binary
 	{
 		#region Events
 
-		private EventHandler h, i, j, k, l, m;
+		private EventHandler configChanged, dvsChanged, phaseChanged, fswChanged, ilimitChanged, pwrsegChanged;
 
 		#region Configuration Register Events
 
@@ -21,8 +21,8 @@ namespace PF0300_SW1A_Functional_Binary
 		{
 			// CONFIG_Changed is raised by bits 1 and 7 of the configuration register. Bits 0 and 2
 			// to 6 raise their own setting events instead.
-			add { h += value; }
-			remove { h -= value; }
+			add { configChanged += value; }
+			remove { configChanged -= value; }
 		}
 
 		/// <summary>
@@ -31,8 +31,8 @@ namespace PF0300_SW1A_Functional_Binary
 		public event EventHandler DVS_Changed
 		{
 			// DVS_Changed is raised only by bit 6 of the configuration register.
-			add { i += value; }
-			remove { i -= value; }
+			add { dvsChanged += value; }
+			remove { dvsChanged -= value; }
 		}
 
 		/// <summary>
@@ -41,8 +41,8 @@ namespace PF0300_SW1A_Functional_Binary
 		public event EventHandler PHASE_Changed
 		{
 			// PHASE_Changed is raised by bits 4 and 5 of the configuration register.
-			add { j += value; }
-			remove { j -= value; }
+			add { phaseChanged += value; }
+			remove { phaseChanged -= value; }
 		}
 
 
@@ -52,8 +52,8 @@ namespace PF0300_SW1A_Functional_Binary
 		public event EventHandler FSW_Changed
 		{
 			// FSW_Changed is raised by bits 2 and 3 of the configuration register.
-			add { k += value; }
-			remove { k -= value; }
+			add { fswChanged += value; }
+			remove { fswChanged -= value; }
 		}
 
 
@@ -63,8 +63,8 @@ namespace PF0300_SW1A_Functional_Binary
 		public event EventHandler ILIMIT_Changed
 		{
 			// ILIMIT_Changed is raised only by bit 0 of the configuration register.
-			add { l += value; }
-			remove { l -= value; }
+			add { ilimitChanged += value; }
+			remove { ilimitChanged -= value; }
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace PF0300_SW1A_Functional_Binary
 				// The mask has every bit set except bit 0, so only that bit is cleared. For
 				// example, 0x0F & 0xFE gives 0x0E. The result always fits back into a byte, so the
 				// cast cannot lose set bits.
-				Configuration_Register_Value = (byte)(Convert.ToUInt32(Configuration_Register_Value) & 0xfe);
+				Configuration_Register_Value &= 0xfe;
 			}
 
 			// The register is stored before the event is raised, so handlers that read SW1A see
@@ -92,7 +92,7 @@ namespace PF0300_SW1A_Functional_Binary
 			SW1A.SW1A_Configuration_Register = Configuration_Register_Value;
 			// Bit 0 of the configuration register raises ILIMIT_Changed, so only ILIMIT
 			// subscribers are told about this bit.
-			l?.Invoke(sender, e);
+			ilimitChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -106,12 +106,12 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Configuration_Register_Value = (byte)(Convert.ToUInt32(Configuration_Register_Value) & 0xfd);
+				Configuration_Register_Value &= 0xfd;
 			}
 
 			SW1A.SW1A_Configuration_Register = Configuration_Register_Value;
 			// Bit 1 is grouped with bit 7 under CONFIG_Changed.
-			h?.Invoke(sender, e);
+			configChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -125,12 +125,12 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Configuration_Register_Value = (byte)(Convert.ToUInt32(Configuration_Register_Value) & 0xfb);
+				Configuration_Register_Value &= 0xfb;
 			}
 
 			SW1A.SW1A_Configuration_Register = Configuration_Register_Value;
 			// Bits 2 and 3 both raise FSW_Changed, so a handler should read both bits together.
-			k?.Invoke(sender, e);
+			fswChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -144,11 +144,11 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Configuration_Register_Value = (byte)(Convert.ToUInt32(Configuration_Register_Value) & 0xf7);
+				Configuration_Register_Value &= 0xf7;
 			}
 
 			SW1A.SW1A_Configuration_Register = Configuration_Register_Value;
-			k?.Invoke(sender, e);
+			fswChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -162,12 +162,12 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Configuration_Register_Value = (byte)(Convert.ToUInt32(Configuration_Register_Value) & 0xef);
+				Configuration_Register_Value &= 0xef;
 			}
 
 			SW1A.SW1A_Configuration_Register = Configuration_Register_Value;
 			// Bits 4 and 5 both raise PHASE_Changed.
-			j?.Invoke(sender, e);
+			phaseChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -181,11 +181,11 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Configuration_Register_Value = (byte)(Convert.ToUInt32(Configuration_Register_Value) & 0xdf);
+				Configuration_Register_Value &= 0xdf;
 			}
 
 			SW1A.SW1A_Configuration_Register = Configuration_Register_Value;
-			j?.Invoke(sender, e);
+			phaseChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -199,12 +199,12 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Configuration_Register_Value = (byte)(Convert.ToUInt32(Configuration_Register_Value) & 0xbf);
+				Configuration_Register_Value &= 0xbf;
 			}
 
 			SW1A.SW1A_Configuration_Register = Configuration_Register_Value;
 			// Bit 6 alone raises DVS_Changed.
-			i?.Invoke(sender, e);
+			dvsChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -220,11 +220,11 @@ namespace PF0300_SW1A_Functional_Binary
 			{
 				// 0x7F keeps bits 0 to 6 and clears only the top bit. For example, 0xFF becomes
 				// 0x7F.
-				Configuration_Register_Value = (byte)(Convert.ToUInt32(Configuration_Register_Value) & 0x7f);
+				Configuration_Register_Value &= 0x7f;
 			}
 			SW1A.SW1A_Configuration_Register = Configuration_Register_Value;
 			// Bit 7 raises CONFIG_Changed, the same as bit 1.
-			h?.Invoke(sender, e);
+			configChanged?.Invoke(sender, e);
 		}
 		#endregion
 
@@ -237,8 +237,8 @@ namespace PF0300_SW1A_Functional_Binary
 		{
 			// PWRSEG_Changed is raised by every power segment bit, so a handler cannot tell from
 			// the event which segment changed and should read the whole register.
-			add { m += value; }
-			remove { m -= value; }
+			add { pwrsegChanged += value; }
+			remove { pwrsegChanged -= value; }
 		}
 
 		/// <summary>
@@ -254,13 +254,13 @@ namespace PF0300_SW1A_Functional_Binary
 			{
 				// The power segment bits use the same masks as the configuration bits: the mask is
 				// the complement of the bit being cleared.
-				Power_Segments_Register_Value = (byte)(Convert.ToUInt32(Power_Segments_Register_Value) & 0xfe);
+				Power_Segments_Register_Value &= 0xfe;
 			}
 
 			// The full segment byte is written each time, not only the bit that changed, so SW1A
 			// always holds every segment's state.
 			SW1A.SW1A_Power_Segment_Register = Power_Segments_Register_Value;
-			m?.Invoke(sender, e);
+			pwrsegChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -274,11 +274,11 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Power_Segments_Register_Value = (byte)(Convert.ToUInt32(Power_Segments_Register_Value) & 0xfd);
+				Power_Segments_Register_Value &= 0xfd;
 			}
 
 			SW1A.SW1A_Power_Segment_Register = Power_Segments_Register_Value;
-			m?.Invoke(sender, e);
+			pwrsegChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -292,11 +292,11 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Power_Segments_Register_Value = (byte)(Convert.ToUInt32(Power_Segments_Register_Value) & 0xfb);
+				Power_Segments_Register_Value &= 0xfb;
 			}
 
 			SW1A.SW1A_Power_Segment_Register = Power_Segments_Register_Value;
-			m?.Invoke(sender, e);
+			pwrsegChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -310,11 +310,11 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Power_Segments_Register_Value = (byte)(Convert.ToUInt32(Power_Segments_Register_Value) & 0xf7);
+				Power_Segments_Register_Value &= 0xf7;
 			}
 
 			SW1A.SW1A_Power_Segment_Register = Power_Segments_Register_Value;
-			m?.Invoke(sender, e);
+			pwrsegChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -328,10 +328,10 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Power_Segments_Register_Value = (byte)(Convert.ToUInt32(Power_Segments_Register_Value) & 0xef);
+				Power_Segments_Register_Value &= 0xef;
 			}
 			SW1A.SW1A_Power_Segment_Register = Power_Segments_Register_Value;
-			m?.Invoke(sender, e);
+			pwrsegChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -345,11 +345,11 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Power_Segments_Register_Value = (byte)(Convert.ToUInt32(Power_Segments_Register_Value) & 0xdf);
+				Power_Segments_Register_Value &= 0xdf;
 			}
 
 			SW1A.SW1A_Power_Segment_Register = Power_Segments_Register_Value;
-			m?.Invoke(sender, e);
+			pwrsegChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -363,11 +363,11 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Power_Segments_Register_Value = (byte)(Convert.ToUInt32(Power_Segments_Register_Value) & 0xbf);
+				Power_Segments_Register_Value &= 0xbf;
 			}
 
 			SW1A.SW1A_Power_Segment_Register = Power_Segments_Register_Value;
-			m?.Invoke(sender, e);
+			pwrsegChanged?.Invoke(sender, e);
 		}
 
 		/// <summary>
@@ -381,11 +381,11 @@ namespace PF0300_SW1A_Functional_Binary
 			}
 			else
 			{
-				Power_Segments_Register_Value = (byte)(Convert.ToUInt32(Power_Segments_Register_Value) & 0x7f);
+				Power_Segments_Register_Value &= 0x7f;
 			}
 
 			SW1A.SW1A_Power_Segment_Register = Power_Segments_Register_Value;
-			m?.Invoke(sender, e);
+			pwrsegChanged?.Invoke(sender, e);
 		}
 
 		#endregion

@@ -498,24 +498,24 @@ namespace PF0300_SW1B_Functional_Binary
             // addresses do nothing.
             switch (Register)
             {
-                case (0x2E):
+                case SW1B_VOUT_REGADDR:
                     VOUT_Register_Value = Data;
                     break;
-                case (0x2F):
+                case SW1B_VSTBY_REGADDR:
                     VSTBY_Register_Value = Data;
                     break;
-                case (0x30):
+                case SW1B_VOFF_REGADDR:
                     VOFF_Register_Value = Data;
                     break;
-                case (0x31):
+                case SW1B_MODE_REGADDR:
                     Mode_Register_Value = Data;
                     break;
-                case (0x32):
+                case SW1B_CONFIG_REGADDR:
                     Configuration_Register_Value = Data;
                     break;
                 // The power segment register sits at 0x83, apart from the 0x2E-0x32 block, and it
                 // gets the 3-bit masking of its setter.
-                case (0x83):
+                case SW1B_PWRSEG_REGADDR:
                     Power_Segments_Register_Value = Data;
                     break;
                 default:
@@ -532,24 +532,24 @@ namespace PF0300_SW1B_Functional_Binary
             byte rtn_byte = 0x00;
             switch (Register)
             {
-                case (0x2E):
+                case SW1B_VOUT_REGADDR:
                     rtn_byte = VOUT_Register_Value;
                     break;
-                case (0x2F):
+                case SW1B_VSTBY_REGADDR:
                     rtn_byte = VSTBY_Register_Value;
                     break;
-                case (0x30):
+                case SW1B_VOFF_REGADDR:
                     rtn_byte = VOFF_Register_Value;
                     break;
-                case (0x31):
+                case SW1B_MODE_REGADDR:
                     rtn_byte = Mode_Register_Value;
                     break;
-                case (0x32):
+                case SW1B_CONFIG_REGADDR:
                     rtn_byte = Configuration_Register_Value;
                     break;
                 // A read here returns the masked value, so a write of 0xFF to 0x83 reads back as
                 // 0x07.
-                case (0x83):
+                case SW1B_PWRSEG_REGADDR:
                     rtn_byte = Power_Segments_Register_Value;
                     break;
                 default:
@@ -603,8 +603,8 @@ namespace PF0300_SW1B_Functional_Binary
                     chbxVOUT_D0.Enabled = true;
                     // The D0 column runs from x=230 to x=272, 12 pixels wider than the inner
                     // columns, to cover the right edge of the strip.
-                    RectangleF vstby_lbl_D0_Rect = new RectangleF(230, 0, 42, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D0_Rect);
+                    RectangleF vout_lbl_D0_Rect = new RectangleF(230, 0, 42, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, vout_lbl_D0_Rect);
                     flagGraphics.DrawString(_VOUT_D0_BIT_LABEL, fnt_small, SB_Text, 234, 15);
                 }
 
@@ -616,8 +616,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOUT_D1.Enabled = true;
-                    RectangleF vstby_lbl_D1_Rect = new RectangleF(200, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D1_Rect);
+                    RectangleF vout_lbl_D1_Rect = new RectangleF(200, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, vout_lbl_D1_Rect);
                     flagGraphics.DrawString(_VOUT_D1_BIT_LABEL, fnt_small, SB_Text, 204, 15);
                 }
 
@@ -629,8 +629,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOUT_D2.Enabled = true;
-                    RectangleF vstby_lbl_D2_Rect = new RectangleF(170, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D2_Rect);
+                    RectangleF vout_lbl_D2_Rect = new RectangleF(170, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, vout_lbl_D2_Rect);
                     flagGraphics.DrawString(_VOUT_D2_BIT_LABEL, fnt_small, SB_Text, 174, 15);
                 }
 
@@ -642,8 +642,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOUT_D3.Enabled = true;
-                    RectangleF vstby_lbl_D3_Rect = new RectangleF(140, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D3_Rect);
+                    RectangleF vout_lbl_D3_Rect = new RectangleF(140, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, vout_lbl_D3_Rect);
                     flagGraphics.DrawString(_VOUT_D3_BIT_LABEL, fnt_small, SB_Text, 144, 15);
                 }
 
@@ -655,8 +655,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOUT_D4.Enabled = true;
-                    RectangleF vstby_lbl_D4_Rect = new RectangleF(110, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D4_Rect);
+                    RectangleF vout_lbl_D4_Rect = new RectangleF(110, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, vout_lbl_D4_Rect);
                     flagGraphics.DrawString(_VOUT_D4_BIT_LABEL, fnt_small, SB_Text, 114, 15);
                 }
 
@@ -668,8 +668,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOUT_D5.Enabled = true;
-                    RectangleF vstby_lbl_D5_Rect = new RectangleF(80, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D5_Rect);
+                    RectangleF vout_lbl_D5_Rect = new RectangleF(80, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, vout_lbl_D5_Rect);
                     flagGraphics.DrawString(_VOUT_D5_BIT_LABEL, fnt_small, SB_Text, 84, 15);
                 }
 
@@ -681,8 +681,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOUT_D6.Enabled = true;
-                    RectangleF vstby_lbl_D6_Rect = new RectangleF(50, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D6_Rect);
+                    RectangleF vout_lbl_D6_Rect = new RectangleF(50, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, vout_lbl_D6_Rect);
                     flagGraphics.DrawString(_VOUT_D6_BIT_LABEL, fnt_small, SB_Text, 54, 15);
                 }
 
@@ -696,8 +696,8 @@ namespace PF0300_SW1B_Functional_Binary
                     chbxVOUT_D7.Enabled = true;
                     // The D7 column starts at x=0 and is 50 pixels wide, so it reaches x=50, where
                     // the D6 column begins, and covers the left edge.
-                    RectangleF vstby_lbl_D7_Rect = new RectangleF(0, 0, 50, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D7_Rect);
+                    RectangleF vout_lbl_D7_Rect = new RectangleF(0, 0, 50, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, vout_lbl_D7_Rect);
                     flagGraphics.DrawString(_VOUT_D7_BIT_LABEL, fnt_small, SB_Text, 24, 15);
                 }
             }
@@ -890,8 +890,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOFF_D0.Enabled = true;
-                    RectangleF vstby_lbl_D0_Rect = new RectangleF(230, 0, 42, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D0_Rect);
+                    RectangleF voff_lbl_D0_Rect = new RectangleF(230, 0, 42, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, voff_lbl_D0_Rect);
                     flagGraphics.DrawString(_VOFF_D0_BIT_LABEL, fnt_small, SB_Text, 234, 15);
                 }
 
@@ -903,8 +903,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOFF_D1.Enabled = true;
-                    RectangleF vstby_lbl_D1_Rect = new RectangleF(200, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D1_Rect);
+                    RectangleF voff_lbl_D1_Rect = new RectangleF(200, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, voff_lbl_D1_Rect);
                     flagGraphics.DrawString(_VOFF_D1_BIT_LABEL, fnt_small, SB_Text, 204, 15);
                 }
 
@@ -916,8 +916,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOFF_D2.Enabled = true;
-                    RectangleF vstby_lbl_D2_Rect = new RectangleF(170, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D2_Rect);
+                    RectangleF voff_lbl_D2_Rect = new RectangleF(170, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, voff_lbl_D2_Rect);
                     flagGraphics.DrawString(_VOFF_D2_BIT_LABEL, fnt_small, SB_Text, 174, 15);
                 }
 
@@ -929,8 +929,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOFF_D3.Enabled = true;
-                    RectangleF vstby_lbl_D3_Rect = new RectangleF(140, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D3_Rect);
+                    RectangleF voff_lbl_D3_Rect = new RectangleF(140, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, voff_lbl_D3_Rect);
                     flagGraphics.DrawString(_VOFF_D3_BIT_LABEL, fnt_small, SB_Text, 144, 15);
                 }
 
@@ -942,8 +942,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOFF_D4.Enabled = true;
-                    RectangleF vstby_lbl_D4_Rect = new RectangleF(110, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D4_Rect);
+                    RectangleF voff_lbl_D4_Rect = new RectangleF(110, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, voff_lbl_D4_Rect);
                     flagGraphics.DrawString(_VOFF_D4_BIT_LABEL, fnt_small, SB_Text, 114, 15);
                 }
 
@@ -955,8 +955,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOFF_D5.Enabled = true;
-                    RectangleF vstby_lbl_D5_Rect = new RectangleF(80, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D5_Rect);
+                    RectangleF voff_lbl_D5_Rect = new RectangleF(80, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, voff_lbl_D5_Rect);
                     flagGraphics.DrawString(_VOFF_D5_BIT_LABEL, fnt_small, SB_Text, 84, 15);
                 }
 
@@ -968,8 +968,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOFF_D6.Enabled = true;
-                    RectangleF vstby_lbl_D6_Rect = new RectangleF(50, 0, 30, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D6_Rect);
+                    RectangleF voff_lbl_D6_Rect = new RectangleF(50, 0, 30, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, voff_lbl_D6_Rect);
                     flagGraphics.DrawString(_VOFF_D6_BIT_LABEL, fnt_small, SB_Text, 54, 15);
                 }
 
@@ -981,8 +981,8 @@ namespace PF0300_SW1B_Functional_Binary
                 else
                 {
                     chbxVOFF_D7.Enabled = true;
-                    RectangleF vstby_lbl_D7_Rect = new RectangleF(0, 0, 50, iHeight);
-                    flagGraphics.FillRectangle(SB_Mask, vstby_lbl_D7_Rect);
+                    RectangleF voff_lbl_D7_Rect = new RectangleF(0, 0, 50, iHeight);
+                    flagGraphics.FillRectangle(SB_Mask, voff_lbl_D7_Rect);
                     flagGraphics.DrawString(_VOFF_D7_BIT_LABEL, fnt_small, SB_Text, 24, 15);
                 }
             }

@@ -628,7 +628,7 @@ namespace PF0300_SW1B_Functional_Binary
 
                 // This overwrites Text1. Setting VOUT_Text_1 after this replaces the decoded
                 // voltage until the value is set again.
-                lblVOUT_Text1.Text = "VOUT = " + SW1B.SW1B_Byte2strVout((byte)(_VOUT_REG_VALUE)) + " Volts";
+                lblVOUT_Text1.Text = "VOUT = " + SW1B.SW1B_Byte2strVout(_VOUT_REG_VALUE) + " Volts";
             }
         }
 

@@ -98,7 +98,7 @@ namespace PF0300_SW1B_Functional_Binary
 
         bool _SW1B_ILIMIT = false;
 
-        byte _SW_SW_CONFIG = 0x00;
+        byte _SW1_SWITCHER_CONFIG = 0x00;
 
 
 
@@ -117,11 +117,11 @@ namespace PF0300_SW1B_Functional_Binary
         {
             get
             {
-                return _SW_SW_CONFIG;
+                return _SW1_SWITCHER_CONFIG;
             }
             set
             {
-                _SW_SW_CONFIG = value;
+                _SW1_SWITCHER_CONFIG = value;
             }
         }
 

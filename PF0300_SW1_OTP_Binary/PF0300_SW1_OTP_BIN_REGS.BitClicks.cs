@@ -33,8 +33,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1A_OTP_Sequence_Register = SEQ1_Register_Value;
 
             // forward event
-            if (c != null)
-                c(sender, e);
+            if (seq1Changed != null)
+                seq1Changed(sender, e);
 
         }
 
@@ -52,8 +52,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1A_OTP_Sequence_Register = SEQ1_Register_Value;
 
             // forward event
-            if (c != null)
-                c(sender, e);
+            if (seq1Changed != null)
+                seq1Changed(sender, e);
         }
 
         private void chbxSEQ1_D2_Click(object sender, EventArgs e)
@@ -70,8 +70,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1A_OTP_Sequence_Register = SEQ1_Register_Value;
 
             // forward event
-            if (c != null)
-                c(sender, e);
+            if (seq1Changed != null)
+                seq1Changed(sender, e);
         }
 
         private void chbxSEQ1_D3_Click(object sender, EventArgs e)
@@ -88,8 +88,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1A_OTP_Sequence_Register = SEQ1_Register_Value;
 
             // forward event
-            if (c != null)
-                c(sender, e);
+            if (seq1Changed != null)
+                seq1Changed(sender, e);
         }
 
         private void chbxSEQ1_D4_Click(object sender, EventArgs e)
@@ -106,8 +106,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1A_OTP_Sequence_Register = SEQ1_Register_Value;
 
             // forward event
-            if (c != null)
-                c(sender, e);
+            if (seq1Changed != null)
+                seq1Changed(sender, e);
         }
 
         private void chbxSEQ1_D5_Click(object sender, EventArgs e)
@@ -124,8 +124,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1A_OTP_Sequence_Register = SEQ1_Register_Value;
 
             // forward event
-            if (c != null)
-                c(sender, e);
+            if (seq1Changed != null)
+                seq1Changed(sender, e);
         }
 
         private void chbxSEQ1_D6_Click(object sender, EventArgs e)
@@ -142,8 +142,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1A_OTP_Sequence_Register = SEQ1_Register_Value;
 
             // forward event
-            if (c != null)
-                c(sender, e);
+            if (seq1Changed != null)
+                seq1Changed(sender, e);
         }
 
         private void chbxSEQ1_D7_Click(object sender, EventArgs e)
@@ -161,38 +161,38 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1A_OTP_Sequence_Register = SEQ1_Register_Value;
 
             // forward event
-            if (c != null)
-                c(sender, e);
+            if (seq1Changed != null)
+                seq1Changed(sender, e);
         }
 
 
 
-        private EventHandler d;
+        private EventHandler config1Changed;
         /// <summary>
         /// Raised only by CONFIG1 bits 4 to 7.
         /// </summary>
         public event EventHandler CONFIG1_Changed
         {
-            add { d += value; }
-            remove { d -= value; }
+            add { config1Changed += value; }
+            remove { config1Changed -= value; }
         }
-        private EventHandler f;
+        private EventHandler swconfigChanged;
         /// <summary>
         /// Raised only by CONFIG1 bits 2 and 3.
         /// </summary>
         public event EventHandler SWCONFIG_Changed
         {
-            add { f += value; }
-            remove { f -= value; }
+            add { swconfigChanged += value; }
+            remove { swconfigChanged -= value; }
         }
-        private EventHandler g;
+        private EventHandler fsw1Changed;
         /// <summary>
         /// Raised only by CONFIG1 bits 0 and 1.
         /// </summary>
         public event EventHandler FSW1_Changed
         {
-            add { g += value; }
-            remove { g -= value; }
+            add { fsw1Changed += value; }
+            remove { fsw1Changed -= value; }
         }
 
         /// <summary>
@@ -215,8 +215,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1_OTP_Configuration_Register = CONFIG1_Register_Value;
 
             // forward event
-            if (g != null)
-                g(sender, e);
+            if (fsw1Changed != null)
+                fsw1Changed(sender, e);
 
         }
 
@@ -234,8 +234,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1_OTP_Configuration_Register = CONFIG1_Register_Value;
 
             // forward event
-            if (g != null)
-                g(sender, e);
+            if (fsw1Changed != null)
+                fsw1Changed(sender, e);
         }
 
         /// <summary>
@@ -255,8 +255,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1_OTP_Configuration_Register = CONFIG1_Register_Value;
 
             // forward event
-            if (f != null)
-                f(sender, e);
+            if (swconfigChanged != null)
+                swconfigChanged(sender, e);
         }
 
         private void chbxCONFIG1_D3_Click(object sender, EventArgs e)
@@ -273,8 +273,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1_OTP_Configuration_Register = CONFIG1_Register_Value;
 
             // forward event
-            if (f != null)
-                f(sender, e);
+            if (swconfigChanged != null)
+                swconfigChanged(sender, e);
         }
 
         /// <summary>
@@ -294,8 +294,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1_OTP_Configuration_Register = CONFIG1_Register_Value;
 
             // forward event
-            if (d != null)
-                d(sender, e);
+            if (config1Changed != null)
+                config1Changed(sender, e);
         }
 
         private void chbxCONFIG1_D5_Click(object sender, EventArgs e)
@@ -312,8 +312,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1_OTP_Configuration_Register = CONFIG1_Register_Value;
 
             // forward event
-            if (d != null)
-                d(sender, e);
+            if (config1Changed != null)
+                config1Changed(sender, e);
         }
 
         private void chbxCONFIG1_D6_Click(object sender, EventArgs e)
@@ -330,8 +330,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1_OTP_Configuration_Register = CONFIG1_Register_Value;
 
             // forward event
-            if (d != null)
-                d(sender, e);
+            if (config1Changed != null)
+                config1Changed(sender, e);
         }
 
         private void chbxCONFIG1_D7_Click(object sender, EventArgs e)
@@ -348,19 +348,19 @@ namespace PF0300_SW1_OTP_Binary
             SW1A.SW1_OTP_Configuration_Register = CONFIG1_Register_Value;
 
             // forward event
-            if (d != null)
-                d(sender, e);
+            if (config1Changed != null)
+                config1Changed(sender, e);
         }
 
 
-        private EventHandler h;
+        private EventHandler vout2Changed;
         /// <summary>
         /// Raised by all eight VOUT2 bits.
         /// </summary>
         public event EventHandler VOUT2_Changed
         {
-            add { h += value; }
-            remove { h -= value; }
+            add { vout2Changed += value; }
+            remove { vout2Changed -= value; }
         }
 
         private void chbxVOUT2_D0_Click(object sender, EventArgs e)
@@ -378,8 +378,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Vout_Register = VOUT2_Register_Value;
 
             // forward event
-            if (h != null)
-                h(sender, e);
+            if (vout2Changed != null)
+                vout2Changed(sender, e);
 
         }
 
@@ -397,8 +397,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Vout_Register = VOUT2_Register_Value;
 
             // forward event
-            if (h != null)
-                h(sender, e);
+            if (vout2Changed != null)
+                vout2Changed(sender, e);
         }
 
         private void chbxVOUT2_D2_Click(object sender, EventArgs e)
@@ -415,8 +415,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Vout_Register = VOUT2_Register_Value;
 
             // forward event
-            if (h != null)
-                h(sender, e);
+            if (vout2Changed != null)
+                vout2Changed(sender, e);
         }
 
         private void chbxVOUT2_D3_Click(object sender, EventArgs e)
@@ -433,8 +433,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Vout_Register = VOUT2_Register_Value;
 
             // forward event
-            if (h != null)
-                h(sender, e);
+            if (vout2Changed != null)
+                vout2Changed(sender, e);
         }
 
         private void chbxVOUT2_D4_Click(object sender, EventArgs e)
@@ -451,8 +451,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Vout_Register = VOUT2_Register_Value;
 
             // forward event
-            if (h != null)
-                h(sender, e);
+            if (vout2Changed != null)
+                vout2Changed(sender, e);
         }
 
         private void chbxVOUT2_D5_Click(object sender, EventArgs e)
@@ -469,8 +469,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Vout_Register = VOUT2_Register_Value;
 
             // forward event
-            if (h != null)
-                h(sender, e);
+            if (vout2Changed != null)
+                vout2Changed(sender, e);
         }
 
         private void chbxVOUT2_D6_Click(object sender, EventArgs e)
@@ -487,8 +487,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Vout_Register = VOUT2_Register_Value;
 
             // forward event
-            if (h != null)
-                h(sender, e);
+            if (vout2Changed != null)
+                vout2Changed(sender, e);
         }
 
         private void chbxVOUT2_D7_Click(object sender, EventArgs e)
@@ -505,19 +505,19 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Vout_Register = VOUT2_Register_Value;
 
             // forward event
-            if (h != null)
-                h(sender, e);
+            if (vout2Changed != null)
+                vout2Changed(sender, e);
         }
 
 
-        private EventHandler i;
+        private EventHandler seq2Changed;
         /// <summary>
         /// Raised by all eight SEQ2 bits.
         /// </summary>
         public event EventHandler SEQ2_Changed
         {
-            add { i += value; }
-            remove { i -= value; }
+            add { seq2Changed += value; }
+            remove { seq2Changed -= value; }
         }
 
         private void chbxSEQ2_D0_Click(object sender, EventArgs e)
@@ -535,8 +535,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Sequence_Register = SEQ2_Register_Value;
 
             // forward event
-            if (i != null)
-                i(sender, e);
+            if (seq2Changed != null)
+                seq2Changed(sender, e);
 
         }
 
@@ -554,8 +554,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Sequence_Register = SEQ2_Register_Value;
 
             // forward event
-            if (i != null)
-                i(sender, e);
+            if (seq2Changed != null)
+                seq2Changed(sender, e);
         }
 
         private void chbxSEQ2_D2_Click(object sender, EventArgs e)
@@ -572,8 +572,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Sequence_Register = SEQ2_Register_Value;
 
             // forward event
-            if (i != null)
-                i(sender, e);
+            if (seq2Changed != null)
+                seq2Changed(sender, e);
         }
 
         private void chbxSEQ2_D3_Click(object sender, EventArgs e)
@@ -590,8 +590,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Sequence_Register = SEQ2_Register_Value;
 
             // forward event
-            if (i != null)
-                i(sender, e);
+            if (seq2Changed != null)
+                seq2Changed(sender, e);
         }
 
         private void chbxSEQ2_D4_Click(object sender, EventArgs e)
@@ -608,8 +608,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Sequence_Register = SEQ2_Register_Value;
 
             // forward event
-            if (i != null)
-                i(sender, e);
+            if (seq2Changed != null)
+                seq2Changed(sender, e);
         }
 
         private void chbxSEQ2_D5_Click(object sender, EventArgs e)
@@ -626,8 +626,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Sequence_Register = SEQ2_Register_Value;
 
             // forward event
-            if (i != null)
-                i(sender, e);
+            if (seq2Changed != null)
+                seq2Changed(sender, e);
         }
 
         private void chbxSEQ2_D6_Click(object sender, EventArgs e)
@@ -644,8 +644,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Sequence_Register = SEQ2_Register_Value;
 
             // forward event
-            if (i != null)
-                i(sender, e);
+            if (seq2Changed != null)
+                seq2Changed(sender, e);
         }
 
         private void chbxSEQ2_D7_Click(object sender, EventArgs e)
@@ -662,8 +662,8 @@ namespace PF0300_SW1_OTP_Binary
             SW1B.SW1B_OTP_Sequence_Register = SEQ2_Register_Value;
 
             // forward event
-            if (i != null)
-                i(sender, e);
+            if (seq2Changed != null)
+                seq2Changed(sender, e);
         }
 
         protected override void Dispose(bool disposing)

@@ -1331,19 +1331,19 @@ namespace PF0300_SW1_OTP_Binary
 			// 0xFF written to 0xA1 reads back as 0x07.
 			switch (Register)
 			{
-				case 0xA0: // VOUT1 Register
+				case SW1A_OTP_VOUT_REGADDR: // VOUT1 Register
 					VOUT1_Register_Value = Data;
 					break;
-				case 0xA1: // SEQ1 Register
+				case SW1A_OTP_SEQ_REGADDR: // SEQ1 Register
 					SEQ1_Register_Value = Data;
 					break;
-				case 0xA2: // CONFIG1 Register
+				case SW1_OTP_CONFIG_REGADDR: // CONFIG1 Register
 					CONFIG1_Register_Value = Data;
 					break;
-				case 0xA8: // VOUT2 Register
+				case SW1B_OTP_VOUT_REGADDR: // VOUT2 Register
 					VOUT2_Register_Value = Data;
 					break;
-				case 0xA9: // SEQ2 Register
+				case SW1B_OTP_SEQ_REGADDR: // SEQ2 Register
 					SEQ2_Register_Value = Data;
 					break;
 				// Addresses other than these five are ignored without any error or display change.
@@ -1365,19 +1365,19 @@ namespace PF0300_SW1_OTP_Binary
 			// be read back.
 			switch (Register)
 			{
-				case 0xA0: // VOUT1 Register
+				case SW1A_OTP_VOUT_REGADDR: // VOUT1 Register
 					Data = VOUT1_Register_Value;
 					break;
-				case 0xA1: // SEQ1 Register
+				case SW1A_OTP_SEQ_REGADDR: // SEQ1 Register
 					Data = SEQ1_Register_Value;
 					break;
-				case 0xA2: // CONFIG1 Register
+				case SW1_OTP_CONFIG_REGADDR: // CONFIG1 Register
 					Data = CONFIG1_Register_Value;
 					break;
-				case 0xA8: // VOUT2 Register
+				case SW1B_OTP_VOUT_REGADDR: // VOUT2 Register
 					Data = VOUT2_Register_Value;
 					break;
-				case 0xA9: // SEQ2 Register
+				case SW1B_OTP_SEQ_REGADDR: // SEQ2 Register
 					Data = SEQ2_Register_Value;
 					break;
 				default:

@@ -1047,31 +1047,31 @@ namespace PF0300_SW23_OTP_Binary
         {
             // An unknown address returns 0x00. This looks the same as a real register that holds
             // zero, so the caller cannot tell the two apart.
-            byte temp = 0x00;
+            byte Data = 0x00;
             switch (Register)
             {
                 case 0xAC:      // VOUT1
-                    temp = VOUT1_Register_Value;
+                    Data = VOUT1_Register_Value;
                     break;
                 case 0xAD:      // SEQ1
-                    temp = SEQ1_Register_Value;
+                    Data = SEQ1_Register_Value;
                     break;
                 case 0xAE:      // CONFIG1
-                    temp = CONFIG1_Register_Value;
+                    Data = CONFIG1_Register_Value;
                     break;
                 case 0xB0:      // VOUT2
-                    temp = VOUT2_Register_Value;
+                    Data = VOUT2_Register_Value;
                     break;
                 case 0xB1:      // SEQ2
-                    temp = SEQ2_Register_Value;
+                    Data = SEQ2_Register_Value;
                     break;
                 case 0xB2:      // CONFIG2
-                    temp = CONFIG2_Register_Value;
+                    Data = CONFIG2_Register_Value;
                     break;
                 default:
                     break;
             }
-            return temp;
+            return Data;
         }
 
         /// <summary>

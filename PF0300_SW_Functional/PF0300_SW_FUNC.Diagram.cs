@@ -77,7 +77,7 @@ namespace PF0300_SW_Functional
                 g.DrawArc(penBlackThin, rect2, startAngle, sweepAngle);
                 g.DrawArc(penBlackThin, rect3, startAngle, sweepAngle);
                 g.DrawArc(penBlackThin, rect4, startAngle, sweepAngle);
-                g.DrawLine(penBlackLine, new PointF(x + 30, y), new PointF((float)pboxSWrails.Width, y));
+                g.DrawLine(penBlackLine, new PointF(x + 30, y), new PointF(pboxSWrails.Width, y));
                 // Configuration 1 ties SW1A and SW1B together: a junction dot and a vertical wire
                 // join the SW1A input to a second input line 87 pixels lower, and that second line
                 // gets no inductor of its own.
@@ -107,11 +107,11 @@ namespace PF0300_SW_Functional
                     g.DrawArc(penBlackThin, rect2, startAngle, sweepAngle);
                     g.DrawArc(penBlackThin, rect3, startAngle, sweepAngle);
                     g.DrawArc(penBlackThin, rect4, startAngle, sweepAngle);
-                    g.DrawLine(penBlackLine, new PointF(x + 30, y), new PointF((float)pboxSWrails.Width, y));
+                    g.DrawLine(penBlackLine, new PointF(x + 30, y), new PointF(pboxSWrails.Width, y));
                 }
 
                 // SW2 sits 93 pixels below SW1B, and this spacing has to match the 93 added to
-                // xcorrect for the SW2 box further down, or the box and its rail drift apart.
+                // ycorrect for the SW2 box further down, or the box and its rail drift apart.
                 y = y + 93;
                 // SW2 OUTPUT
                 x = 180.0F;                       //  X position of the arc in pixels
@@ -126,7 +126,7 @@ namespace PF0300_SW_Functional
                 g.DrawArc(penBlackThin, rect6, startAngle, sweepAngle);
                 g.DrawArc(penBlackThin, rect7, startAngle, sweepAngle);
                 g.DrawArc(penBlackThin, rect8, startAngle, sweepAngle);
-                g.DrawLine(penBlackLine, new PointF(x + 30, y), new PointF((float)pboxSWrails.Width, y));
+                g.DrawLine(penBlackLine, new PointF(x + 30, y), new PointF(pboxSWrails.Width, y));
                 y = y + 93;
 
                 // SW3 OUTPUT            
@@ -142,7 +142,7 @@ namespace PF0300_SW_Functional
                 g.DrawArc(penBlackThin, rect10, startAngle, sweepAngle);
                 g.DrawArc(penBlackThin, rect11, startAngle, sweepAngle);
                 g.DrawArc(penBlackThin, rect12, startAngle, sweepAngle);
-                g.DrawLine(penBlackLine, new PointF(x + 30, y), new PointF((float)pboxSWrails.Width, y));
+                g.DrawLine(penBlackLine, new PointF(x + 30, y), new PointF(pboxSWrails.Width, y));
                 // SWBST sits only 75 pixels below SW3, and its inductor is shifted left to x = 110
                 // to leave room for the diode drawn after it.
                 y = y + 75;
@@ -175,7 +175,7 @@ namespace PF0300_SW_Functional
                 g.DrawLine(penBlackThin, new PointF(101.0F + 100.0F, y - 9), new PointF(101.0F + 100.0F, y + 9));
                 g.DrawLine(penBlackThin, new PointF(101.0F + 100.0F, y - 9), new PointF(105.0F + 100.0F, y - 9));
                 g.DrawLine(penBlackThin, new PointF(101.0F + 100.0F, y + 9), new PointF(96.0F + 100.0F, y + 9));
-                g.DrawLine(penBlackLine, new PointF(40.0F + 100.0F, y), new PointF((float)pboxSWrails.Width, y));
+                g.DrawLine(penBlackLine, new PointF(40.0F + 100.0F, y), new PointF(pboxSWrails.Width, y));
 
                 // The dot and the wire going 40 pixels down from x = 163 branch off the SWBST
                 // node.
@@ -184,7 +184,7 @@ namespace PF0300_SW_Functional
                 g.DrawLine(penBlackThin, new PointF(63F + 100.0F, 40 + y), new PointF(8.0F + 100.0F, 40 + y));
 
                 //  SW1 OUTPUT Graphics
-                float xcorrect = 0.0F;
+                float ycorrect = 0.0F;
                 // xt and yt are the top left corner of each regulator box. xb and yb are passed to
                 // DrawRectangle and FillRectangle as width and height, so every box is 115 by 70
                 // pixels.
@@ -198,7 +198,7 @@ namespace PF0300_SW_Functional
                 float xcenter = (xb - xt) / 2;
                 float ycenter = (yb - yt) / 2;
 
-                // xcorrect is the vertical offset of the current box. It runs 0, 88, 181, 274 and
+                // ycorrect is the vertical offset of the current box. It runs 0, 88, 181, 274 and
                 // 389, so the box tops land at 5, 93, 186, 279 and 394.
                 if (SW1_Switcher_Configuration == 1)
                 {
@@ -207,13 +207,13 @@ namespace PF0300_SW_Functional
                     // frequency readings.
                     if (SW1A_strNormal_Mode != "OFF")
                     {
-                        g.DrawRectangle(penWhite, xt, yt + xcorrect, xb, yb);
-                        g.FillRectangle(new SolidBrush(SW1A_Fill_Color), xt, yt + xcorrect, xb, yb);
-                        g.DrawString(SW1A_Name, fntStandard, brushWhite, xcenter + 20.0F, ycenter - 15.0F + xcorrect);
-                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + xcorrect);
-                        g.DrawString("V: " + SW1A_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + xcorrect);
-                        g.DrawString("\u03D5" + ": " + SW1A_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + xcorrect);
-                        g.DrawString("\u0192" + ": " + SW1A_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + xcorrect);
+                        g.DrawRectangle(penWhite, xt, yt + ycorrect, xb, yb);
+                        g.FillRectangle(new SolidBrush(SW1A_Fill_Color), xt, yt + ycorrect, xb, yb);
+                        g.DrawString(SW1A_Name, fntStandard, brushWhite, xcenter + 20.0F, ycenter - 15.0F + ycorrect);
+                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + ycorrect);
+                        g.DrawString("V: " + SW1A_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + ycorrect);
+                        g.DrawString("\u03D5" + ": " + SW1A_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + ycorrect);
+                        g.DrawString("\u0192" + ": " + SW1A_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + ycorrect);
                         // The two white dots mark that SW1A and SW1B are joined in configuration
                         // 1. The separate layout draws a single dot per box.
                         g.FillEllipse(brushWhite, new RectangleF(xcenter + 88.0F, ycenter - 15F, 8, 8));
@@ -221,41 +221,41 @@ namespace PF0300_SW_Functional
                     }
                     else
                     {
-                        g.DrawRectangle(penDGray, xt, yt + xcorrect, xb, yb);
-                        g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + xcorrect, xb, yb);
-                        g.DrawString(SW1A_Name, fntStandard, brushDGray, xcenter + 20.0F, ycenter - 15.0F + xcorrect);
-                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + xcorrect);
+                        g.DrawRectangle(penDGray, xt, yt + ycorrect, xb, yb);
+                        g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + ycorrect, xb, yb);
+                        g.DrawString(SW1A_Name, fntStandard, brushDGray, xcenter + 20.0F, ycenter - 15.0F + ycorrect);
+                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + ycorrect);
                     }
 
                     float Iout_SW1A = (float)SW1A_dblIout;
                     float Iout_SW1B = (float)SW1B_dblIout;
                     // The ButtonFace patch at x = 165 gives the measured voltage a fixed
-                    // background. The patch is 60x18 and its top, xcorrect + 38, follows the box
+                    // background. The patch is 60x18 and its top, ycorrect + 38, follows the box
                     // offset.
-                    g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, xcorrect + 38, 60, 18);
-                    g.DrawString(SW1A_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, xcorrect + 38);
+                    g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, ycorrect + 38, 60, 18);
+                    g.DrawString(SW1A_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, ycorrect + 38);
 
                     // Advancing by 88 here puts the SW1B box beside the lower input line drawn for
                     // configuration 1.
-                    xcorrect = xcorrect + 88;
+                    ycorrect = ycorrect + 88;
 
                     if (SW1A_strNormal_Mode != "OFF")
                     {
-                        g.DrawRectangle(penWhite, xt, yt + xcorrect, xb, yb);
-                        g.FillRectangle(new SolidBrush(SW1B_Fill_Color), xt, yt + xcorrect, xb, yb);
-                        g.DrawString(SW1B_Name, fntStandard, brushWhite, xcenter + 20.0F, ycenter - 15.0F + xcorrect);
-                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + xcorrect);
-                        g.DrawString("V: " + SW1A_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + xcorrect);
-                        g.DrawString("\u03D5" + ": " + SW1A_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + xcorrect);
-                        g.DrawString("\u0192" + ": " + SW1A_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + xcorrect);
+                        g.DrawRectangle(penWhite, xt, yt + ycorrect, xb, yb);
+                        g.FillRectangle(new SolidBrush(SW1B_Fill_Color), xt, yt + ycorrect, xb, yb);
+                        g.DrawString(SW1B_Name, fntStandard, brushWhite, xcenter + 20.0F, ycenter - 15.0F + ycorrect);
+                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + ycorrect);
+                        g.DrawString("V: " + SW1A_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + ycorrect);
+                        g.DrawString("\u03D5" + ": " + SW1A_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + ycorrect);
+                        g.DrawString("\u0192" + ": " + SW1A_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + ycorrect);
 
                     }
                     else
                     {
-                        g.DrawRectangle(penDGray, xt, yt + xcorrect, xb, yb);
-                        g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + xcorrect, xb, yb);
-                        g.DrawString(SW1B_Name, fntStandard, brushDGray, xcenter + 20.0F, ycenter - 15.0F + xcorrect);
-                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + xcorrect);
+                        g.DrawRectangle(penDGray, xt, yt + ycorrect, xb, yb);
+                        g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + ycorrect, xb, yb);
+                        g.DrawString(SW1B_Name, fntStandard, brushDGray, xcenter + 20.0F, ycenter - 15.0F + ycorrect);
+                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + ycorrect);
                     }
 
                 }
@@ -263,135 +263,135 @@ namespace PF0300_SW_Functional
                 {
                     if (SW1A_strNormal_Mode != "OFF")
                     {
-                        g.DrawRectangle(penWhite, xt, yt + xcorrect, xb, yb);
-                        g.FillRectangle(new SolidBrush(SW1A_Fill_Color), xt, yt + xcorrect, xb, yb);
-                        g.DrawString(SW1A_Name, fntStandard, brushWhite, xcenter + 20.0F, ycenter - 15.0F + xcorrect);
-                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + xcorrect);
-                        g.DrawString("V: " + SW1A_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + xcorrect);
-                        g.DrawString("\u03D5" + ": " + SW1A_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + xcorrect);
-                        g.DrawString("\u0192" + ": " + SW1A_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + xcorrect);
+                        g.DrawRectangle(penWhite, xt, yt + ycorrect, xb, yb);
+                        g.FillRectangle(new SolidBrush(SW1A_Fill_Color), xt, yt + ycorrect, xb, yb);
+                        g.DrawString(SW1A_Name, fntStandard, brushWhite, xcenter + 20.0F, ycenter - 15.0F + ycorrect);
+                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + ycorrect);
+                        g.DrawString("V: " + SW1A_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + ycorrect);
+                        g.DrawString("\u03D5" + ": " + SW1A_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + ycorrect);
+                        g.DrawString("\u0192" + ": " + SW1A_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + ycorrect);
                         g.FillEllipse(brushWhite, new RectangleF(xcenter + 88.0F, ycenter - 10F, 8, 8));
                     }
                     else
                     {
-                        g.DrawRectangle(penDGray, xt, yt + xcorrect, xb, yb);
-                        g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + xcorrect, xb, yb);
-                        g.DrawString(SW1A_Name, fntStandard, brushDGray, xcenter + 20.0F, ycenter - 15.0F + xcorrect);
-                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + xcorrect);
+                        g.DrawRectangle(penDGray, xt, yt + ycorrect, xb, yb);
+                        g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + ycorrect, xb, yb);
+                        g.DrawString(SW1A_Name, fntStandard, brushDGray, xcenter + 20.0F, ycenter - 15.0F + ycorrect);
+                        g.DrawString("M: " + SW1A_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + ycorrect);
                     }
-                    g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, xcorrect + 38, 60, 18);
-                    g.DrawString(SW1A_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, xcorrect + 38);
+                    g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, ycorrect + 38, 60, 18);
+                    g.DrawString(SW1A_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, ycorrect + 38);
                 }
 
                 // This second test runs after the first if/else, so in the separate layout
-                // xcorrect is 88 for SW1B here. In configuration 1, xcorrect was already advanced
+                // ycorrect is 88 for SW1B here. In configuration 1, ycorrect was already advanced
                 // inside the block above.
                 if (SW1_Switcher_Configuration != 1)
                 {
-                    xcorrect = xcorrect + 88;
+                    ycorrect = ycorrect + 88;
 
                     if (SW1B_strNormal_Mode != "OFF")
                     {
-                        g.DrawRectangle(penWhite, xt, yt + xcorrect, xb, yb);
-                        g.FillRectangle(new SolidBrush(SW1B_Fill_Color), xt, yt + xcorrect, xb, yb);
-                        g.DrawString(SW1B_Name, fntStandard, brushWhite, xcenter + 20.0F, ycenter - 15.0F + xcorrect);
-                        g.DrawString("M: " + SW1B_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + xcorrect);
-                        g.DrawString("V: " + SW1B_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + xcorrect);
-                        g.DrawString("\u03D5" + ": " + SW1B_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + xcorrect);
-                        g.DrawString("\u0192" + ": " + SW1B_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + xcorrect);
-                        // Unlike the SW1A dot, this dot adds xcorrect, so it is drawn inside the
+                        g.DrawRectangle(penWhite, xt, yt + ycorrect, xb, yb);
+                        g.FillRectangle(new SolidBrush(SW1B_Fill_Color), xt, yt + ycorrect, xb, yb);
+                        g.DrawString(SW1B_Name, fntStandard, brushWhite, xcenter + 20.0F, ycenter - 15.0F + ycorrect);
+                        g.DrawString("M: " + SW1B_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + ycorrect);
+                        g.DrawString("V: " + SW1B_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + ycorrect);
+                        g.DrawString("\u03D5" + ": " + SW1B_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + ycorrect);
+                        g.DrawString("\u0192" + ": " + SW1B_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + ycorrect);
+                        // Unlike the SW1A dot, this dot adds ycorrect, so it is drawn inside the
                         // SW1B box.
-                        g.FillEllipse(brushWhite, new RectangleF(xcenter + 88.0F, ycenter - 10F + xcorrect, 8, 8));
+                        g.FillEllipse(brushWhite, new RectangleF(xcenter + 88.0F, ycenter - 10F + ycorrect, 8, 8));
                     }
                     else
                     {
-                        g.DrawRectangle(penDGray, xt, yt + xcorrect, xb, yb);
-                        g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + xcorrect, xb, yb);
-                        g.DrawString(SW1B_Name, fntStandard, brushDGray, xcenter + 20.0F, ycenter - 15.0F + xcorrect);
-                        g.DrawString("M: " + SW1B_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + xcorrect);
+                        g.DrawRectangle(penDGray, xt, yt + ycorrect, xb, yb);
+                        g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + ycorrect, xb, yb);
+                        g.DrawString(SW1B_Name, fntStandard, brushDGray, xcenter + 20.0F, ycenter - 15.0F + ycorrect);
+                        g.DrawString("M: " + SW1B_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + ycorrect);
                     }
 
-                    g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, xcorrect + 38, 60, 18);
-                    g.DrawString(SW1B_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, xcorrect + 38);
+                    g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, ycorrect + 38, 60, 18);
+                    g.DrawString(SW1B_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, ycorrect + 38);
                 }
 
 
                 //  SW2 Graphics
-                xcorrect = xcorrect + 93;
+                ycorrect = ycorrect + 93;
 
                 if (SW2_strNormal_Mode != "OFF")
                 {
-                    g.DrawRectangle(penWhite, xt, yt + xcorrect, xb, yb);
-                    g.FillRectangle(new SolidBrush(SW2_Fill_Color), xt, yt + xcorrect, xb, yb);
-                    g.DrawString(SW2_Name, fntStandard, brushWhite, xcenter + 25.0F, ycenter - 15.0F + xcorrect);
-                    g.DrawString("M: " + SW2_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + xcorrect);
-                    g.DrawString("V: " + SW2_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + xcorrect);
-                    g.DrawString("\u03D5" + ": " + SW2_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + xcorrect);
-                    g.DrawString("\u0192" + ": " + SW2_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + xcorrect);
+                    g.DrawRectangle(penWhite, xt, yt + ycorrect, xb, yb);
+                    g.FillRectangle(new SolidBrush(SW2_Fill_Color), xt, yt + ycorrect, xb, yb);
+                    g.DrawString(SW2_Name, fntStandard, brushWhite, xcenter + 25.0F, ycenter - 15.0F + ycorrect);
+                    g.DrawString("M: " + SW2_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + ycorrect);
+                    g.DrawString("V: " + SW2_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + ycorrect);
+                    g.DrawString("\u03D5" + ": " + SW2_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + ycorrect);
+                    g.DrawString("\u0192" + ": " + SW2_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + ycorrect);
                 }
                 else
                 {
-                    g.DrawRectangle(penDGray, xt, yt + xcorrect, xb, yb);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + xcorrect, xb, yb);
-                    g.DrawString(SW2_Name, fntStandard, brushDGray, xcenter + 25.0F, ycenter - 15.0F + xcorrect);
-                    g.DrawString("M: " + SW2_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + xcorrect);
+                    g.DrawRectangle(penDGray, xt, yt + ycorrect, xb, yb);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + ycorrect, xb, yb);
+                    g.DrawString(SW2_Name, fntStandard, brushDGray, xcenter + 25.0F, ycenter - 15.0F + ycorrect);
+                    g.DrawString("M: " + SW2_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + ycorrect);
                 }
 
                 //SW2
-                g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, xcorrect + 38, 60, 18);
+                g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, ycorrect + 38, 60, 18);
                 // The meter reading is formatted with three decimals, so 1.2 shows as "1.200 V".
-                g.DrawString(SW2_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, xcorrect + 38);
+                g.DrawString(SW2_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, ycorrect + 38);
 
                 //  SW3 Graphics
-                xcorrect = xcorrect + 93;
+                ycorrect = ycorrect + 93;
 
                 if (SW3_strNormal_Mode != "OFF")
                 {
-                    g.DrawRectangle(penWhite, xt, yt + xcorrect, xb, yb);
-                    g.FillRectangle(new SolidBrush(SW3_Fill_Color), xt, yt + xcorrect, xb, yb);
-                    g.DrawString(SW3_Name, fntStandard, brushWhite, xcenter + 25.0F, ycenter - 15.0F + xcorrect);
-                    g.DrawString("M: " + SW3_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + xcorrect);
-                    g.DrawString("V: " + SW3_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + xcorrect);
-                    g.DrawString("\u03D5" + ": " + SW3_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + xcorrect);
-                    g.DrawString("\u0192" + ": " + SW3_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + xcorrect);
+                    g.DrawRectangle(penWhite, xt, yt + ycorrect, xb, yb);
+                    g.FillRectangle(new SolidBrush(SW3_Fill_Color), xt, yt + ycorrect, xb, yb);
+                    g.DrawString(SW3_Name, fntStandard, brushWhite, xcenter + 25.0F, ycenter - 15.0F + ycorrect);
+                    g.DrawString("M: " + SW3_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + ycorrect);
+                    g.DrawString("V: " + SW3_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + ycorrect);
+                    g.DrawString("\u03D5" + ": " + SW3_strPhase + " °", fnt, brushWhite, xcenter - 9, ycenter + 18F + ycorrect);
+                    g.DrawString("\u0192" + ": " + SW3_strFrequency + " MHz", fnt, brushWhite, xcenter - 8, ycenter + 30F + ycorrect);
                 }
                 else
                 {
-                    g.DrawRectangle(penDGray, xt, yt + xcorrect, xb, yb);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + xcorrect, xb, yb);
-                    g.DrawString(SW3_Name, fntStandard, brushDGray, xcenter + 25.0F, ycenter - 15.0F + xcorrect);
-                    g.DrawString("M: " + SW3_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + xcorrect);
+                    g.DrawRectangle(penDGray, xt, yt + ycorrect, xb, yb);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + ycorrect, xb, yb);
+                    g.DrawString(SW3_Name, fntStandard, brushDGray, xcenter + 25.0F, ycenter - 15.0F + ycorrect);
+                    g.DrawString("M: " + SW3_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + ycorrect);
                 }
 
                 //SW3
-                g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, xcorrect + 38, 60, 18);
-                g.DrawString(SW3_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, xcorrect + 38);
+                g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, ycorrect + 38, 60, 18);
+                g.DrawString(SW3_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, ycorrect + 38);
 
                 //  SWBST Graphics
-                xcorrect = xcorrect + 115;
+                ycorrect = ycorrect + 115;
                 // The SWBST box is only 52 pixels high because it shows no phase or frequency
                 // lines. This must stay after the SW3 box, since yb is shared by all boxes.
                 yb = 52.0F;
 
                 if (SWBST_strNormal_Mode != "OFF")
                 {
-                    g.DrawRectangle(penWhite, xt, yt + xcorrect, xb, yb);
-                    g.FillRectangle(new SolidBrush(SWBST_Fill_Color), xt, yt + xcorrect, xb, yb);
-                    g.DrawString(SWBST_Name, fntStandard, brushWhite, xcenter + 16.0F, ycenter - 15.0F + xcorrect);
-                    g.DrawString("M: " + SWBST_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + xcorrect);
-                    g.DrawString("V: " + SWBST_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + xcorrect);
+                    g.DrawRectangle(penWhite, xt, yt + ycorrect, xb, yb);
+                    g.FillRectangle(new SolidBrush(SWBST_Fill_Color), xt, yt + ycorrect, xb, yb);
+                    g.DrawString(SWBST_Name, fntStandard, brushWhite, xcenter + 16.0F, ycenter - 15.0F + ycorrect);
+                    g.DrawString("M: " + SWBST_strNormal_Mode, fnt, brushWhite, xcenter - 10, ycenter + 5F + ycorrect);
+                    g.DrawString("V: " + SWBST_strVout + " V", fnt, brushWhite, xcenter + 42F, ycenter + 5F + ycorrect);
                 }
                 else
                 {
-                    g.DrawRectangle(penDGray, xt, yt + xcorrect, xb, yb);
-                    g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + xcorrect, xb, yb);
-                    g.DrawString(SWBST_Name, fntStandard, brushDGray, xcenter + 16.0F, ycenter - 15.0F + xcorrect);
-                    g.DrawString("M: " + SWBST_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + xcorrect);
+                    g.DrawRectangle(penDGray, xt, yt + ycorrect, xb, yb);
+                    g.FillRectangle(new SolidBrush(Color.Gainsboro), xt, yt + ycorrect, xb, yb);
+                    g.DrawString(SWBST_Name, fntStandard, brushDGray, xcenter + 16.0F, ycenter - 15.0F + ycorrect);
+                    g.DrawString("M: " + SWBST_strNormal_Mode, fnt, brushDGray, xcenter - 10, ycenter + 5F + ycorrect);
                 }
 
                 //SWBST
-                g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, xcorrect + 38, 60, 18);
-                g.DrawString(SWBST_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, xcorrect + 38);
+                g.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, ycorrect + 38, 60, 18);
+                g.DrawString(SWBST_Vout_Meter.ToString("0.000") + " V", fntV, brushBlue, 170, ycorrect + 38);
             }
 
             // Drawing into the Image bitmap does not repaint the PictureBox by itself. Invalidate
@@ -419,7 +419,7 @@ namespace PF0300_SW_Functional
             // off Vout, 0x0008 normal mode, 0x0010 standby mode, 0x0020 DVS, 0x0040 phase, 0x0080
             // frequency, 0x0100 O mode, 0x0200 current limit, 0x0400 power segment. These handlers
             // never clear them.
-            SW1A_Update_Register |= 0x0001;
+            SW1A_Update_Register |= UPDATE_VOUT;
             // In configuration 1 the SW1B labels mirror SW1A. Only the label text is copied, and
             // no SW1B register flag is set.
             if (SW1_Switcher_Configuration == 1)
@@ -443,7 +443,7 @@ namespace PF0300_SW_Functional
             {
                 lblSW1BStandbyVout.Text = SW1.SW1A_strVstby + " V";
             }
-            SW1A_Update_Register |= 0x0002;
+            SW1A_Update_Register |= UPDATE_VSTBY;
         }
 
         private void hsbSW1AOFFVout_Scroll(object sender, ScrollEventArgs e)
@@ -454,14 +454,14 @@ namespace PF0300_SW_Functional
             {
                 lblSW1BoffVout.Text = SW1.SW1A_strVoff + " V";
             }
-            SW1A_Update_Register |= 0x0004;
+            SW1A_Update_Register |= UPDATE_VOFF;
         }
 
         private void hsbSW1ANormalMode_Scroll(object sender, ScrollEventArgs e)
         {
             SW1.SW1A_strNormal_Mode = Mode[hsbSW1ANormalMode.Value];
             lblSW1ANormalMode.Text = Mode[hsbSW1ANormalMode.Value];
-            SW1A_Update_Register |= 0x0008;
+            SW1A_Update_Register |= UPDATE_MODNORM;
             if (SW1_Switcher_Configuration == 1)
             {
                 lblSW1BNormalMode.Text = SW1.SW1A_strNormal_Mode;
@@ -495,7 +495,7 @@ namespace PF0300_SW_Functional
         {
             SW1.SW1A_strStandby_Mode = Mode[hsbSW1AStandbyMode.Value];
             lblSW1AStandbyMode.Text = SW1.SW1A_strStandby_Mode;
-            SW1A_Update_Register |= 0x0010;
+            SW1A_Update_Register |= UPDATE_MODSTBY;
             if (SW1_Switcher_Configuration == 1)
             {
                 lblSW1BStandbyMode.Text = SW1.SW1A_strStandby_Mode;
@@ -532,7 +532,7 @@ namespace PF0300_SW_Functional
                     SW1.SW1A_OMode = false;
                 }
             }
-            SW1A_Update_Register |= 0x0100;
+            SW1A_Update_Register |= UPDATE_OMODE;
         }
 
         private void hsbSW1Advs_Scroll(object sender, ScrollEventArgs e)
@@ -549,7 +549,7 @@ namespace PF0300_SW_Functional
                 SW1.SW1A_DVS_Speed = false;
             }
             lblSW1Advs.Text = SW1.SW1A_strDVS_Speed + " mV/µs";
-            SW1A_Update_Register |= 0x0020;
+            SW1A_Update_Register |= UPDATE_DVS;
             if (SW1_Switcher_Configuration == 1)
             {
                 lblSW1Bdvs.Text = SW1.SW1A_strDVS_Speed + " mV/µs";
@@ -560,7 +560,7 @@ namespace PF0300_SW_Functional
         {
             SW1.SW1A_strPhase = Phase[hsbSW1APhase.Value];
             lblSW1APhase.Text = SW1.SW1A_strPhase + " °";
-            SW1A_Update_Register |= 0x0040;
+            SW1A_Update_Register |= UPDATE_PHASE;
 
             //Paint switching regulators
             DrawSwitchingSupplies();
@@ -574,7 +574,7 @@ namespace PF0300_SW_Functional
         {
             SW1.SW1A_strFrequency = FSW[hsbSW1AFsw.Value];
             lblSW1AFsw.Text = SW1.SW1A_strFrequency + " MHz";
-            SW1A_Update_Register |= 0x0080;
+            SW1A_Update_Register |= UPDATE_FSW;
 
             //Paint switching regulators
             DrawSwitchingSupplies();
@@ -618,7 +618,7 @@ namespace PF0300_SW_Functional
                     chbxSW1Ailimit.Text = "Current Limit = 2.0x";
                 }
             }
-            SW1A_Update_Register |= 0x0200;
+            SW1A_Update_Register |= UPDATE_ILIM;
         }
 
         private void hsbSW1APowerSeg_Scroll(object sender, ScrollEventArgs e)
@@ -652,7 +652,7 @@ namespace PF0300_SW_Functional
                     chbxSW1Ailimit.Text = "Current Limit = 2.0x";
                 }
             }
-            SW1A_Update_Register |= 0x0400;
+            SW1A_Update_Register |= UPDATE_PWRSEG;
 
             //Paint switching regulators
             DrawSwitchingSupplies();
@@ -684,7 +684,7 @@ namespace PF0300_SW_Functional
                 lblSW1BNormalVout.Text = SW1.SW1B_strVout + " V";
             }
 
-            SW1B_Update_Register |= 0x0001;
+            SW1B_Update_Register |= UPDATE_VOUT;
 
 
             //Paint switching regulators
@@ -704,7 +704,7 @@ namespace PF0300_SW_Functional
                 lblSW1BStandbyVout.Text = SW1.SW1B_strVstby + " V";
             }
 
-            SW1B_Update_Register |= 0x0002;
+            SW1B_Update_Register |= UPDATE_VSTBY;
         }
 
         private void hsbSW1BOFFVout_Scroll(object sender, ScrollEventArgs e)
@@ -720,14 +720,14 @@ namespace PF0300_SW_Functional
                 lblSW1BoffVout.Text = SW1.SW1B_strVoff + " V";
             }
 
-            SW1B_Update_Register |= 0x0004;
+            SW1B_Update_Register |= UPDATE_VOFF;
         }
 
         private void hsbSW1BNormalMode_Scroll(object sender, ScrollEventArgs e)
         {
             SW1.SW1B_strNormal_Mode = Mode[hsbSW1BNormalMode.Value];
             lblSW1BNormalMode.Text = Mode[hsbSW1BNormalMode.Value];
-            SW1B_Update_Register |= 0x0008;
+            SW1B_Update_Register |= UPDATE_MODNORM;
             // SW1B title colours follow its own normal mode: DarkGray for "OFF", otherwise
             // SW1B_Fill_Color.
             if (SW1.SW1B_strNormal_Mode == "OFF")

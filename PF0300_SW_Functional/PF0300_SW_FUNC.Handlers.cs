@@ -20,7 +20,7 @@ namespace PF0300_SW_Functional
 
             // Each control ORs its own bit into the pending mask, so bits from earlier changes are
             // kept until the mask is cleared elsewhere. Here bit 4 (0x10) flags the standby mode.
-            SW1B_Update_Register |= (0x1 << 4);
+            SW1B_Update_Register |= UPDATE_MODSTBY;
         }
 
         private void chbxSW1Bomode_Click(object sender, EventArgs e)
@@ -39,7 +39,7 @@ namespace PF0300_SW_Functional
             // pending update is recorded for it.
             if (SW1_Switcher_Configuration != 1)
             {
-                SW1B_Update_Register |= (0x1 << 8);
+                SW1B_Update_Register |= UPDATE_OMODE;
             }
         }
 
@@ -60,7 +60,7 @@ namespace PF0300_SW_Functional
             // value the model reports for the new setting.
             lblSW1Bdvs.Text = SW1.SW1B_strDVS_Speed + " mV/µs";
 
-            SW1B_Update_Register |= (0x1 << 5);
+            SW1B_Update_Register |= UPDATE_DVS;
         }
 
         private void hsbSW1BPhase_Scroll(object sender, ScrollEventArgs e)
@@ -69,7 +69,7 @@ namespace PF0300_SW_Functional
 
             lblSW1BPhase.Text = SW1.SW1B_strPhase + " °";
 
-            SW1B_Update_Register |= (0x1 << 6);
+            SW1B_Update_Register |= UPDATE_PHASE;
 
             DrawSwitchingSupplies();
         }
@@ -80,7 +80,7 @@ namespace PF0300_SW_Functional
 
             lblSW1BFsw.Text = SW1.SW1B_strFrequency + " MHz";
 
-            SW1B_Update_Register |= (0x1 << 7);
+            SW1B_Update_Register |= UPDATE_FSW;
 
             DrawSwitchingSupplies();
         }
@@ -101,7 +101,7 @@ namespace PF0300_SW_Functional
             // and text change, but bit 9 stays clear.
             if (SW1_Switcher_Configuration != 1)
             {
-                SW1B_Update_Register |= (0x1 << 9);
+                SW1B_Update_Register |= UPDATE_ILIM;
             }
         }
 
@@ -126,7 +126,7 @@ namespace PF0300_SW_Functional
 
             // Bit 10 (0x400) is the highest bit used in the SW1B, SW2 and SW3 masks. Bits 0 to 10
             // each stand for one control.
-            SW1B_Update_Register |= (0x1 << 10);
+            SW1B_Update_Register |= UPDATE_PWRSEG;
 
             DrawSwitchingSupplies();
         }
@@ -158,7 +158,7 @@ namespace PF0300_SW_Functional
 
             lblSW2NormalVout.Text = SW2.SW2_strVout + " V";
 
-            SW2_Update_Register |= (0x1 << 0);
+            SW2_Update_Register |= UPDATE_VOUT;
 
             DrawSwitchingSupplies();
         }
@@ -178,7 +178,7 @@ namespace PF0300_SW_Functional
 
             lblSW2StandbyVout.Text = SW2.SW2_strVstby + " V";
 
-            SW2_Update_Register |= (0x1 << 1);
+            SW2_Update_Register |= UPDATE_VSTBY;
         }
 
         private void hsbSW2OFFVout_Scroll(object sender, ScrollEventArgs e)
@@ -196,7 +196,7 @@ namespace PF0300_SW_Functional
 
             lblSW2offVout.Text = SW2.SW2_strVoff + " V";
 
-            SW2_Update_Register |= (0x1 << 2);
+            SW2_Update_Register |= UPDATE_VOFF;
         }
 
         private void hsbSW2NormalMode_Scroll(object sender, ScrollEventArgs e)
@@ -205,7 +205,7 @@ namespace PF0300_SW_Functional
 
             lblSW2NormalMode.Text = SW2.SW2_strNormal_Mode;
 
-            SW2_Update_Register |= (0x1 << 3);
+            SW2_Update_Register |= UPDATE_MODNORM;
 
                         // The title is greyed out only on an exact match with "OFF". Any other
                         // text in Mode, such as a different case, keeps the fill colour.
@@ -240,7 +240,7 @@ DrawSwitchingSupplies();
 
             lblSW2StandbyMode.Text = SW2.SW2_strStandby_Mode;
 
-            SW2_Update_Register |= (0x1 << 4);
+            SW2_Update_Register |= UPDATE_MODSTBY;
         }
 
         private void chbxSW2omode_Click(object sender, EventArgs e)
@@ -256,7 +256,7 @@ DrawSwitchingSupplies();
 
             // Unlike SW1B, SW2 flags bit 8 every time the check box is clicked, even if the value
             // is unchanged.
-            SW2_Update_Register |= (0x1 << 8);
+            SW2_Update_Register |= UPDATE_OMODE;
         }
 
         private void hsbSW2dvs_Scroll(object sender, ScrollEventArgs e)
@@ -272,7 +272,7 @@ DrawSwitchingSupplies();
 
             lblSW2dvs.Text = SW2.SW2_strDVS_Speed + " mV/µs";
 
-            SW2_Update_Register |= (0x1 << 5);
+            SW2_Update_Register |= UPDATE_DVS;
         }
 
         private void hsbSW2Phase_Scroll(object sender, ScrollEventArgs e)
@@ -281,7 +281,7 @@ DrawSwitchingSupplies();
 
             lblSW2Phase.Text = SW2.SW2_strPhase + " °";
 
-            SW2_Update_Register |= (0x1 << 6);
+            SW2_Update_Register |= UPDATE_PHASE;
 
             DrawSwitchingSupplies();
         }
@@ -292,7 +292,7 @@ DrawSwitchingSupplies();
 
             lblSW2Fsw.Text = SW2.SW2_strFrequency + " MHz";
 
-            SW2_Update_Register |= (0x1 << 7);
+            SW2_Update_Register |= UPDATE_FSW;
 
             DrawSwitchingSupplies();
         }
@@ -310,7 +310,7 @@ DrawSwitchingSupplies();
             }
 
             // Bit 9 is set on every click, even when the value is unchanged.
-            SW2_Update_Register |= (0x1 << 9);
+            SW2_Update_Register |= UPDATE_ILIM;
         }
 
         private void hsbSW2PowerSeg_Scroll(object sender, ScrollEventArgs e)
@@ -328,7 +328,7 @@ DrawSwitchingSupplies();
                 chbxSW2ilimit.Text = "Current Limit = 2.0x";
             }
 
-            SW2_Update_Register |= (0x1 << 10);
+            SW2_Update_Register |= UPDATE_PWRSEG;
 
             DrawSwitchingSupplies();
         }
@@ -351,7 +351,7 @@ DrawSwitchingSupplies();
 
             lblSW3NormalVout.Text = SW3.SW3_strVout + " V";
 
-            SW3_Update_Register |= (0x1 << 0);
+            SW3_Update_Register |= UPDATE_VOUT;
 
            DrawSwitchingSupplies();
         }
@@ -362,7 +362,7 @@ DrawSwitchingSupplies();
 
             lblSW3StandbyVout.Text = SW3.SW3_strVstby+ " V";
 
-            SW3_Update_Register |= (0x1 << 1);
+            SW3_Update_Register |= UPDATE_VSTBY;
         }
 
         private void hsbSW3OFFVout_Scroll(object sender, ScrollEventArgs e)
@@ -371,7 +371,7 @@ DrawSwitchingSupplies();
 
             lblSW3offVout.Text = SW3.SW3_strVoff + " V";
 
-            SW3_Update_Register |= (0x1 << 2);
+            SW3_Update_Register |= UPDATE_VOFF;
         }
 
         private void hsbSW3NormalMode_Scroll(object sender, ScrollEventArgs e)
@@ -380,7 +380,7 @@ DrawSwitchingSupplies();
 
             lblSW3NormalMode.Text = SW3.SW3_strNormal_Mode;
 
-            SW3_Update_Register |= (0x1 << 3);
+            SW3_Update_Register |= UPDATE_MODNORM;
 
             // Mode OFF greys out both SW3 labels. Any other mode restores SW3_Fill_Color.
             if (SW3.SW3_strNormal_Mode == "OFF")
@@ -410,7 +410,7 @@ DrawSwitchingSupplies();
 
             lblSW3StandbyMode.Text = SW3.SW3_strStandby_Mode;
 
-            SW3_Update_Register |= (0x1 << 4);
+            SW3_Update_Register |= UPDATE_MODSTBY;
         }
 
         private void chbxSW3omode_Click(object sender, EventArgs e)
@@ -424,7 +424,7 @@ DrawSwitchingSupplies();
                 SW3.SW3_OMode = false;
             }
 
-            SW3_Update_Register |= (0x1 << 8);
+            SW3_Update_Register |= UPDATE_OMODE;
         }
 
         private void hsbSW3dvs_Scroll(object sender, ScrollEventArgs e)
@@ -440,7 +440,7 @@ DrawSwitchingSupplies();
 
             lblSW3dvs.Text = SW3.SW3_strDVS_Speed + " mV/µs";
 
-            SW3_Update_Register |= (0x1 << 5);
+            SW3_Update_Register |= UPDATE_DVS;
         }
 
         private void hsbSW3Phase_Scroll(object sender, ScrollEventArgs e)
@@ -449,7 +449,7 @@ DrawSwitchingSupplies();
 
             lblSW3Phase.Text = SW3.SW3_strPhase + " °";
 
-            SW3_Update_Register |= (0x1 << 6);
+            SW3_Update_Register |= UPDATE_PHASE;
 
             DrawSwitchingSupplies();
         }
@@ -460,7 +460,7 @@ DrawSwitchingSupplies();
 
             lblSW3Fsw.Text = SW3.SW3_strFrequency + " MHz";
 
-            SW3_Update_Register |= (0x1 << 7);
+            SW3_Update_Register |= UPDATE_FSW;
 
             DrawSwitchingSupplies();
         }
@@ -478,7 +478,7 @@ DrawSwitchingSupplies();
                 chbxSW3ilimit.Text = "Current Limit = 2.0x";
             }
 
-            SW3_Update_Register |= (0x1 << 9);
+            SW3_Update_Register |= UPDATE_ILIM;
         }
 
         private void hsbSW3PowerSeg_Scroll(object sender, ScrollEventArgs e)
@@ -496,7 +496,7 @@ DrawSwitchingSupplies();
                 chbxSW3ilimit.Text = "Current Limit = 2.0x";
             }
 
-            SW3_Update_Register |= (0x1 << 10);
+            SW3_Update_Register |= UPDATE_PWRSEG;
 
             DrawSwitchingSupplies();
         }
@@ -519,7 +519,7 @@ DrawSwitchingSupplies();
 
             lblSWBSTVout.Text = SWBST.SWBST_strVout + " V";
 
-            SWBST_Update_Register |= (0x1 << 0);
+            SWBST_Update_Register |= UPDATE_SWBST_VOUT;
 
             DrawSwitchingSupplies();
         }
@@ -531,7 +531,7 @@ DrawSwitchingSupplies();
 
             lblSWBSTNormalMode.Text = SWBST.SWBST_strNormal_Mode;
 
-            SWBST_Update_Register |= (0x1 << 1);
+            SWBST_Update_Register |= UPDATE_SWBST_MODNORM;
 
 
                         // An exact "OFF" match greys out the SWBST title and second label. Any
@@ -563,7 +563,7 @@ DrawSwitchingSupplies();
 
             lblSWBSTStandbyMode.Text = SWBST.SWBST_strStandby_Mode;
 
-            SWBST_Update_Register |= (0x1 << 2);
+            SWBST_Update_Register |= UPDATE_SWBST_MODSTBY;
         }
 
         public event EventHandler SWBST_Update_Clicked;

@@ -717,39 +717,39 @@ namespace PF0300_SW_Functional
 				this._SW2_UPDATE_REG = value;
 				// With 0x0005, bits 0 and 2 are set. The normal and off voltage labels turn red
 				// and the update button is shown.
-				if ((this._SW2_UPDATE_REG & 0x0001) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_VOUT) > 0)
 				{ lblSW2NormalVout.ForeColor = Color.Red; } else { lblSW2NormalVout.ForeColor = Color.Black;}
 
-				if ((this._SW2_UPDATE_REG & 0x0002) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_VSTBY) > 0)
 				{ lblSW2StandbyVout.ForeColor = Color.Red; } else { lblSW2StandbyVout.ForeColor = Color.Black;}
 
-				if ((this._SW2_UPDATE_REG & 0x0004) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_VOFF) > 0)
 				{ lblSW2offVout.ForeColor = Color.Red; } else { lblSW2offVout.ForeColor = Color.Black;}
 
-				if ((this._SW2_UPDATE_REG & 0x0008) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_MODNORM) > 0)
 				{ lblSW2NormalMode.ForeColor = Color.Red; } else { lblSW2NormalMode.ForeColor = Color.Black;}
 
-				if ((this._SW2_UPDATE_REG & 0x0010) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_MODSTBY) > 0)
 				{ lblSW2StandbyMode.ForeColor = Color.Red; } else { lblSW2StandbyMode.ForeColor = Color.Black;}
 
-				if ((this._SW2_UPDATE_REG & 0x0020) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_DVS) > 0)
 				{ lblSW2dvs.ForeColor = Color.Red; } else { lblSW2dvs.ForeColor = Color.Black;}
 
-				if ((this._SW2_UPDATE_REG & 0x0040) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_PHASE) > 0)
 				{ lblSW2Phase.ForeColor = Color.Red; } else { lblSW2Phase.ForeColor = Color.Black;}
 
-				if ((this._SW2_UPDATE_REG & 0x0080) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_FSW) > 0)
 				{ lblSW2Fsw.ForeColor = Color.Red; } else { lblSW2Fsw.ForeColor = Color.Black;}
 
 				// Bits 8 and 9 color check boxes rather than labels: the order-mode box and the
 				// current limit box.
-				if ((this._SW2_UPDATE_REG & 0x0100) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_OMODE) > 0)
 				{ chbxSW2omode.ForeColor = Color.Red; } else { chbxSW2omode.ForeColor = Color.Black;}
 
-				if ((this._SW2_UPDATE_REG & 0x0200) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_ILIM) > 0)
 				{ chbxSW2ilimit.ForeColor = Color.Red; } else { chbxSW2ilimit.ForeColor = Color.Black;}
 
-				if ((this._SW2_UPDATE_REG & 0x0400) > 0)
+				if ((this._SW2_UPDATE_REG & UPDATE_PWRSEG) > 0)
 				{ lblSW2PwrSeg.ForeColor = Color.Red; } else { lblSW2PwrSeg.ForeColor = Color.Black;}
 
 				// The update button is hidden only when the whole register is zero. Bits 11 to 15
@@ -1479,37 +1479,37 @@ namespace PF0300_SW_Functional
 				// The bit-to-control mapping matches supply 2. 0x0400 alone turns only the power
 				// segment label red and shows the update button.
 				this._SW3_UPDATE_REG = value;
-				if ((this._SW3_UPDATE_REG & 0x0001) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_VOUT) > 0)
 				{ lblSW3NormalVout.ForeColor = Color.Red; } else { lblSW3NormalVout.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0002) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_VSTBY) > 0)
 				{ lblSW3StandbyVout.ForeColor = Color.Red; } else { lblSW3StandbyVout.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0004) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_VOFF) > 0)
 				{ lblSW3offVout.ForeColor = Color.Red; } else { lblSW3offVout.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0008) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_MODNORM) > 0)
 				{ lblSW3NormalMode.ForeColor = Color.Red; } else { lblSW3NormalMode.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0010) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_MODSTBY) > 0)
 				{ lblSW3StandbyMode.ForeColor = Color.Red; } else { lblSW3StandbyMode.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0020) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_DVS) > 0)
 				{ lblSW3dvs.ForeColor = Color.Red; } else { lblSW3dvs.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0040) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_PHASE) > 0)
 				{ lblSW3Phase.ForeColor = Color.Red; } else { lblSW3Phase.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0080) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_FSW) > 0)
 				{ lblSW3Fsw.ForeColor = Color.Red; } else { lblSW3Fsw.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0100) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_OMODE) > 0)
 				{ chbxSW3omode.ForeColor = Color.Red; } else { chbxSW3omode.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0200) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_ILIM) > 0)
 				{ chbxSW3ilimit.ForeColor = Color.Red; } else { chbxSW3ilimit.ForeColor = Color.Black;}
 
-				if ((this._SW3_UPDATE_REG & 0x0400) > 0)
+				if ((this._SW3_UPDATE_REG & UPDATE_PWRSEG) > 0)
 				{ lblSW3PwrSeg.ForeColor = Color.Red; } else { lblSW3PwrSeg.ForeColor = Color.Black;}
 
 				// The button is hidden only for zero. Any set bit, including those above bit 10,

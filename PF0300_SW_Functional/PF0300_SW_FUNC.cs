@@ -90,11 +90,6 @@ namespace PF0300_SW_Functional
         System.Drawing.Color _SW3_COLOR;
         System.Drawing.Color _SWBST_COLOR;
 
-        EventHandler eventHandler1;
-        EventHandler eventHandler2;
-        EventHandler eventHandler3;
-        EventHandler eventHandler4;
-        EventHandler eventHandler5;
 
 
         //User or Default settings

@@ -239,47 +239,47 @@ namespace PF0300_SW_Functional
                 // Each bit of the update register marks one field with a pending change, and its
                 // label turns red. Bit 0x0001 is normal Vout and bit 0x0400 is the power segment,
                 // so 0x0041 marks normal Vout and phase.
-                if ((_SW1A_UPDATE_REG & 0x0001) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_VOUT) > 0)
                     lblSW1ANormalVout.ForeColor = Color.Red;
                 else
                     lblSW1ANormalVout.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0002) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_VSTBY) > 0)
                     lblSW1AStandbyVout.ForeColor = Color.Red;
                 else
                     lblSW1AStandbyVout.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0004) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_VOFF) > 0)
                     lblSW1AoffVout.ForeColor = Color.Red;
                 else
                     lblSW1AoffVout.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0008) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_MODNORM) > 0)
                     lblSW1ANormalMode.ForeColor = Color.Red;
                 else
                     lblSW1ANormalMode.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0010) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_MODSTBY) > 0)
                     lblSW1AStandbyMode.ForeColor = Color.Red;
                 else
                     lblSW1AStandbyMode.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0020) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_DVS) > 0)
                     lblSW1Advs.ForeColor = Color.Red;
                 else
                     lblSW1Advs.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0040) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_PHASE) > 0)
                     lblSW1APhase.ForeColor = Color.Red;
                 else
                     lblSW1APhase.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0080) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_FSW) > 0)
                     lblSW1AFsw.ForeColor = Color.Red;
                 else
                     lblSW1AFsw.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0100) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_OMODE) > 0)
                     chbxSW1Aomode.ForeColor = Color.Red;
                 else
                     chbxSW1Aomode.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0200) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_ILIM) > 0)
                     chbxSW1Ailimit.ForeColor = Color.Red;
                 else
                     chbxSW1Ailimit.ForeColor = Color.Black;
-                if ((_SW1A_UPDATE_REG & 0x0400) > 0)
+                if ((_SW1A_UPDATE_REG & UPDATE_PWRSEG) > 0)
                     lblSW1APwrSeg.ForeColor = Color.Red;
                 else
                     lblSW1APwrSeg.ForeColor = Color.Black;
@@ -703,47 +703,47 @@ namespace PF0300_SW_Functional
                 _SW1B_UPDATE_REG = value;
                 // Same bit layout as the SW1A update register, applied to the SW1B labels and
                 // checkboxes, so one mask can be read the same way for either half.
-                if ((_SW1B_UPDATE_REG & 0x0001) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_VOUT) > 0)
                     lblSW1BNormalVout.ForeColor = Color.Red;
                 else
                     lblSW1BNormalVout.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0002) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_VSTBY) > 0)
                     lblSW1BStandbyVout.ForeColor = Color.Red;
                 else
                     lblSW1BStandbyVout.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0004) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_VOFF) > 0)
                     lblSW1BoffVout.ForeColor = Color.Red;
                 else
                     lblSW1BoffVout.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0008) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_MODNORM) > 0)
                     lblSW1BNormalMode.ForeColor = Color.Red;
                 else
                     lblSW1BNormalMode.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0010) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_MODSTBY) > 0)
                     lblSW1BStandbyMode.ForeColor = Color.Red;
                 else
                     lblSW1BStandbyMode.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0020) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_DVS) > 0)
                     lblSW1Bdvs.ForeColor = Color.Red;
                 else
                     lblSW1Bdvs.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0040) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_PHASE) > 0)
                     lblSW1BPhase.ForeColor = Color.Red;
                 else
                     lblSW1BPhase.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0080) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_FSW) > 0)
                     lblSW1BFsw.ForeColor = Color.Red;
                 else
                     lblSW1BFsw.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0100) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_OMODE) > 0)
                     chbxSW1Bomode.ForeColor = Color.Red;
                 else
                     chbxSW1Bomode.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0200) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_ILIM) > 0)
                     chbxSW1Bilimit.ForeColor = Color.Red;
                 else
                     chbxSW1Bilimit.ForeColor = Color.Black;
-                if ((_SW1B_UPDATE_REG & 0x0400) > 0)
+                if ((_SW1B_UPDATE_REG & UPDATE_PWRSEG) > 0)
                     lblSW1BPwrSeg.ForeColor = Color.Red;
                 else
                     lblSW1BPwrSeg.ForeColor = Color.Black;

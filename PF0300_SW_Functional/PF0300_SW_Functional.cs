@@ -32,7 +32,7 @@ namespace PF0300_SW_Functional
                 // standby mode, 0x02 is normal mode and 0x01 is output voltage. A set bit turns
                 // that label red until it is cleared. For example, 0x05 turns the standby mode and
                 // voltage labels red and leaves normal mode black.
-                if ((_SWBST_UPDATE_REG & 0x04) > 0)
+                if ((_SWBST_UPDATE_REG & UPDATE_SWBST_MODSTBY) > 0)
                 {
                     lblSWBSTStandbyMode.ForeColor = Color.Red;
                 }
@@ -40,7 +40,7 @@ namespace PF0300_SW_Functional
                 {
                     lblSWBSTStandbyMode.ForeColor = Color.Black;
                 }
-                if ((_SWBST_UPDATE_REG & 0x02) > 0)
+                if ((_SWBST_UPDATE_REG & UPDATE_SWBST_MODNORM) > 0)
                 {
                     lblSWBSTNormalMode.ForeColor = Color.Red;
                 }
@@ -48,7 +48,7 @@ namespace PF0300_SW_Functional
                 {
                     lblSWBSTNormalMode.ForeColor = Color.Black;
                 }
-                if ((_SWBST_UPDATE_REG & 0x01) > 0)
+                if ((_SWBST_UPDATE_REG & UPDATE_SWBST_VOUT) > 0)
                 {
                     lblSWBSTVout.ForeColor = Color.Red;
                 }
@@ -119,11 +119,11 @@ namespace PF0300_SW_Functional
             switch (Register)
             {
 
-                case 32: SW1A_Vout = Data; break;
-                case 33: SW1A_Vstby = Data; break;
-                case 34: SW1A_Voff = Data; break;
-                case 35: SW1A_Mode = Data; break;
-                case 36: SW1A_Configuration = Data; break;
+                case SW1A_VOUT_REGADDR: SW1A_Vout = Data; break;
+                case SW1A_VSTBY_REGADDR: SW1A_Vstby = Data; break;
+                case SW1A_VOFF_REGADDR: SW1A_Voff = Data; break;
+                case SW1A_MODE_REGADDR: SW1A_Mode = Data; break;
+                case SW1A_CONFIG_REGADDR: SW1A_Configuration = Data; break;
                 case 37: break;
                 case 38: break;
                 case 39: break;
@@ -134,35 +134,35 @@ namespace PF0300_SW_Functional
                 case 44: break;
                 case 45: break;
 
-                case 46: SW1B_Vout = Data; break;
-                case 47: SW1B_Vstby = Data; break;
-                case 48: SW1B_Voff = Data; break;
-                case 49: SW1B_Mode = Data; break;
-                case 50: SW1B_Configuration = Data; break;
+                case SW1B_VOUT_REGADDR: SW1B_Vout = Data; break;
+                case SW1B_VSTBY_REGADDR: SW1B_Vstby = Data; break;
+                case SW1B_VOFF_REGADDR: SW1B_Voff = Data; break;
+                case SW1B_MODE_REGADDR: SW1B_Mode = Data; break;
+                case SW1B_CONFIG_REGADDR: SW1B_Configuration = Data; break;
                 case 51: break;
                 case 52: break;
 
-                case 53: SW2_Vout_Register = Data; break;
-                case 54: SW2_Vstby_Register = Data; break;
-                case 55: SW2_Voff_Register = Data; break;
-                case 56: SW2_Mode = Data; break;
-                case 57: SW2_Configuration = Data; break;
+                case SW2_VOUT_REGADDR: SW2_Vout_Register = Data; break;
+                case SW2_VSTBY_REGADDR: SW2_Vstby_Register = Data; break;
+                case SW2_VOFF_REGADDR: SW2_Voff_Register = Data; break;
+                case SW2_MODE_REGADDR: SW2_Mode = Data; break;
+                case SW2_CONFIG_REGADDR: SW2_Configuration = Data; break;
                 case 58: break;
                 case 59: break;
 
-                case 60: SW3_Vout = Data; break;
-                case 61: SW3_Vstby = Data; break;
-                case 62: SW3_Voff = Data; break;
-                case 63: SW3_Mode = Data; break;
-                case 64: SW3_Configuration = Data; break;
+                case SW3_VOUT_REGADDR: SW3_Vout = Data; break;
+                case SW3_VSTBY_REGADDR: SW3_Vstby = Data; break;
+                case SW3_VOFF_REGADDR: SW3_Voff = Data; break;
+                case SW3_MODE_REGADDR: SW3_Mode = Data; break;
+                case SW3_CONFIG_REGADDR: SW3_Configuration = Data; break;
 
-                case 102: SWBST_Control = Data; break;
+                case SWBST_CONTROL_REGADDR: SWBST_Control = Data; break;
 
-                case 129: SW1A_Power_Segment = Data; break;
+                case SW1A_PWRSEG_REGADDR: SW1A_Power_Segment = Data; break;
                 case 130: break;
-                case 131: SW1B_Power_Segment = Data; break;
-                case 132: SW2_Power_Segment = Data; break;
-                case 133: SW3_Power_Segment = Data; break;
+                case SW1B_PWRSEG_REGADDR: SW1B_Power_Segment = Data; break;
+                case SW2_PWRSEG_REGADDR: SW2_Power_Segment = Data; break;
+                case SW3_PWRSEG_REGADDR: SW3_Power_Segment = Data; break;
             }
         }
 
@@ -176,11 +176,11 @@ namespace PF0300_SW_Functional
             switch (Register)
             {
 
-                case 32: RtnValue = SW1A_Vout; break;
-                case 33: RtnValue = SW1A_Vstby; break;
-                case 34: RtnValue = SW1A_Voff; break;
-                case 35: RtnValue = SW1A_Mode; break;
-                case 36: RtnValue = SW1A_Configuration; break;
+                case SW1A_VOUT_REGADDR: RtnValue = SW1A_Vout; break;
+                case SW1A_VSTBY_REGADDR: RtnValue = SW1A_Vstby; break;
+                case SW1A_VOFF_REGADDR: RtnValue = SW1A_Voff; break;
+                case SW1A_MODE_REGADDR: RtnValue = SW1A_Mode; break;
+                case SW1A_CONFIG_REGADDR: RtnValue = SW1A_Configuration; break;
                 case 37: break;
                 case 38: break;
                 case 39: break;
@@ -191,35 +191,35 @@ namespace PF0300_SW_Functional
                 case 44: break;
                 case 45: break;
 
-                case 46: RtnValue = SW1B_Vout; break;
-                case 47: RtnValue = SW1B_Vstby; break;
-                case 48: RtnValue = SW1B_Voff; break;
-                case 49: RtnValue = SW1B_Mode; break;
-                case 50: RtnValue = SW1B_Configuration; break;
+                case SW1B_VOUT_REGADDR: RtnValue = SW1B_Vout; break;
+                case SW1B_VSTBY_REGADDR: RtnValue = SW1B_Vstby; break;
+                case SW1B_VOFF_REGADDR: RtnValue = SW1B_Voff; break;
+                case SW1B_MODE_REGADDR: RtnValue = SW1B_Mode; break;
+                case SW1B_CONFIG_REGADDR: RtnValue = SW1B_Configuration; break;
                 case 51: break;
                 case 52: break;
 
-                case 53: RtnValue = SW2_Vout_Register; break;
-                case 54: RtnValue = SW2_Vstby_Register; break;
-                case 55: RtnValue = SW2_Voff_Register; break;
-                case 56: RtnValue = SW2_Mode; break;
-                case 57: RtnValue = SW2_Configuration; break;
+                case SW2_VOUT_REGADDR: RtnValue = SW2_Vout_Register; break;
+                case SW2_VSTBY_REGADDR: RtnValue = SW2_Vstby_Register; break;
+                case SW2_VOFF_REGADDR: RtnValue = SW2_Voff_Register; break;
+                case SW2_MODE_REGADDR: RtnValue = SW2_Mode; break;
+                case SW2_CONFIG_REGADDR: RtnValue = SW2_Configuration; break;
                 case 58: break;
                 case 59: break;
 
-                case 60: RtnValue = SW3_Vout; break;
-                case 61: RtnValue = SW3_Vstby; break;
-                case 62: RtnValue = SW3_Voff; break;
-                case 63: RtnValue = SW3_Mode; break;
-                case 64: RtnValue = SW3_Configuration; break;
+                case SW3_VOUT_REGADDR: RtnValue = SW3_Vout; break;
+                case SW3_VSTBY_REGADDR: RtnValue = SW3_Vstby; break;
+                case SW3_VOFF_REGADDR: RtnValue = SW3_Voff; break;
+                case SW3_MODE_REGADDR: RtnValue = SW3_Mode; break;
+                case SW3_CONFIG_REGADDR: RtnValue = SW3_Configuration; break;
 
-                case 102: RtnValue = SWBST_Control; break;
+                case SWBST_CONTROL_REGADDR: RtnValue = SWBST_Control; break;
 
-                case 129: RtnValue = SW1A_Power_Segment; break;
+                case SW1A_PWRSEG_REGADDR: RtnValue = SW1A_Power_Segment; break;
                 case 130: break;
-                case 131: RtnValue = SW1B_Power_Segment; break;
-                case 132: RtnValue = SW2_Power_Segment; break;
-                case 133: RtnValue = SW3_Power_Segment; break;
+                case SW1B_PWRSEG_REGADDR: RtnValue = SW1B_Power_Segment; break;
+                case SW2_PWRSEG_REGADDR: RtnValue = SW2_Power_Segment; break;
+                case SW3_PWRSEG_REGADDR: RtnValue = SW3_Power_Segment; break;
             }
             return (RtnValue);
         }
@@ -233,79 +233,57 @@ namespace PF0300_SW_Functional
         {
             switch (Meter)
             {
-                case 32: SW1A_Vout_Meter = Data; break;
-                case 46: SW1B_Vout_Meter = Data; break;
-                case 53: SW2_Vout_Meter = Data; break;
-                case 60: SW3_Vout_Meter = Data; break;
-                case 102: SWBST_Vout_Meter = Data; break;
+                case SW1A_VOUT_REGADDR: SW1A_Vout_Meter = Data; break;
+                case SW1B_VOUT_REGADDR: SW1B_Vout_Meter = Data; break;
+                case SW2_VOUT_REGADDR: SW2_Vout_Meter = Data; break;
+                case SW3_VOUT_REGADDR: SW3_Vout_Meter = Data; break;
+                case SWBST_CONTROL_REGADDR: SWBST_Vout_Meter = Data; break;
             }
         }
 
         private int SW1A_strVolts2Index(string volts)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SW1AVRange, volts);
-            return (RtnValue);
+            return Array.IndexOf(SW1AVRange, volts);
         }
         private int SW1B_strVolts2Index(string volts)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SW1VRange, volts);
-            return (RtnValue);
+            return Array.IndexOf(SW1VRange, volts);
         }
-        private int SW1AstrPSeg2Index(string amps)
+        private int SW1AstrPSeg2Index(string strpseg)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SW1A_PSeg, amps);
-            return (RtnValue);
+            return Array.IndexOf(SW1A_PSeg, strpseg);
         }
-        private int SW1BstrPSeg2Index(string amps)
+        private int SW1BstrPSeg2Index(string strpseg)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SW1B_PSeg, amps);
-            return (RtnValue);
+            return Array.IndexOf(SW1B_PSeg, strpseg);
         }
         private int SW2strRHVolts2Index(string volts)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SW2HRange, volts);
-            return (RtnValue);
+            return Array.IndexOf(SW2HRange, volts);
         }
         private int SW2strRLVolts2Index(string volts)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SW2LRange, volts);
-            return (RtnValue);
+            return Array.IndexOf(SW2LRange, volts);
         }
-        private int SW2strPSeg2Index(string amps)
+        private int SW2strPSeg2Index(string strpseg)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SW2_PSeg, amps);
-            return (RtnValue);
+            return Array.IndexOf(SW2_PSeg, strpseg);
         }
         private int SW3strVolts2Index(string volts)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SW3VRange, volts);
-            return (RtnValue);
+            return Array.IndexOf(SW3VRange, volts);
         }
-        private int SW3strPSeg2Index(string amps)
+        private int SW3strPSeg2Index(string strpseg)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SW3_PSeg, amps);
-            return (RtnValue);
+            return Array.IndexOf(SW3_PSeg, strpseg);
         }
         private int SWBSTstrVolts2Index(string volts)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SWBSTVRange, volts);
-            return (RtnValue);
+            return Array.IndexOf(SWBSTVRange, volts);
         }
         private int strMode2Index(string strmode)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(Mode, strmode);
-            return (RtnValue);
+            return Array.IndexOf(Mode, strmode);
         }
         /// <summary>
         /// Array.IndexOf returns -1 when the string is not in the table. Setting a scrollbar Value
@@ -315,21 +293,15 @@ namespace PF0300_SW_Functional
         /// </summary>
         private int strSWBSTMode2Index(string strmode)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(SWBSTMode, strmode);
-            return (RtnValue);
+            return Array.IndexOf(SWBSTMode, strmode);
         }
         private int strPhase2Index(string strphase)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(Phase, strphase);
-            return (RtnValue);
+            return Array.IndexOf(Phase, strphase);
         }
         private int strFsw2Index(string strfsw)
         {
-            int RtnValue = 0;
-            RtnValue = Array.IndexOf(FSW, strfsw);
-            return (RtnValue);
+            return Array.IndexOf(FSW, strfsw);
         }
     }
 }
