@@ -6,14 +6,14 @@ namespace PF0300_Config
 {
     public partial class PF0300_CONFIG : UserControl
     {
-        private EventHandler aq, ar, at, au, av, aw;
+        private EventHandler vldo4NameChanged, updateVldo4OtpVout, updateVldo4OtpSequence, vsnvsNameChanged, updateVsnvsOtpVout, updateClicked;
 
         #region VLDO4 Settings
 
         public event EventHandler VLDO4_Name_Changed
         {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { vldo4NameChanged += value; }
+            remove { vldo4NameChanged -= value; }
         }
         private void tbxVLDO4name_KeyDown(object sender, KeyEventArgs e)
         {
@@ -22,7 +22,7 @@ namespace PF0300_Config
                 try
                 {
                     VLDO4_Name = tbxVLDO4name.Text;
-                    if (aq != null) { aq(sender, e); }
+                    if (vldo4NameChanged != null) { vldo4NameChanged(sender, e); }
                 }
                 catch (Exception ex)
                 {
@@ -38,8 +38,8 @@ namespace PF0300_Config
 
         public event EventHandler Update_VLDO4_OTP_Vout
         {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { updateVldo4OtpVout += value; }
+            remove { updateVldo4OtpVout -= value; }
         }
         private void cbxVLDO4vout_SelectionChangeCommitted(object sender, EventArgs e)
         {
@@ -53,14 +53,14 @@ namespace PF0300_Config
             // Each settings change ORs in its own flag bit (0x0400 output voltage, 0x0800
             // sequence, 0x1000 standby output voltage) so that the pending updates build up until
             // the host reads them; the bits are only ever set here.
-            Linear_Updates_Register |= 0x0400;
-            if (this.ar != null) { this.ar(sender, e); }
+            Linear_Updates_Register |= UPDATE_VLDO4_VOUT;
+            if (updateVldo4OtpVout != null) { updateVldo4OtpVout(sender, e); }
         }
 
         public event EventHandler Update_VLDO4_OTP_Sequence
         {
-            add { at += value; }
-            remove { at -= value; }
+            add { updateVldo4OtpSequence += value; }
+            remove { updateVldo4OtpSequence -= value; }
         }
         private void cbxVLDO4sequence_SelectionChangeCommitted(object sender, EventArgs e)
         {
@@ -84,8 +84,8 @@ namespace PF0300_Config
             // voltage handler above always redraws it.
             if (chbxVLDO4show.Checked) { PlotSequence(); }
 
-            Linear_Updates_Register |= 0x0800;
-            if (this.at != null) { this.at(sender, e); }
+            Linear_Updates_Register |= UPDATE_VLDO4_SEQ;
+            if (updateVldo4OtpSequence != null) { updateVldo4OtpSequence(sender, e); }
         }
 
         private void chbxVLDO4show_CheckedChanged(object sender, EventArgs e)
@@ -117,8 +117,8 @@ namespace PF0300_Config
 
         public event EventHandler VSNVS_Name_Changed
         {
-            add { au += value; }
-            remove { au -= value; }
+            add { vsnvsNameChanged += value; }
+            remove { vsnvsNameChanged -= value; }
         }
         private void tbxVSNVSname_KeyDown(object sender, KeyEventArgs e)
         {
@@ -127,7 +127,7 @@ namespace PF0300_Config
                 try
                 {
                     VSNVS_Name = tbxVSNVSname.Text;
-                    if (au != null) { au(sender, e); }
+                    if (vsnvsNameChanged != null) { vsnvsNameChanged(sender, e); }
                 }
                 catch (Exception ex)
                 {
@@ -141,8 +141,8 @@ namespace PF0300_Config
 
         public event EventHandler Update_VSNVS_OTP_Vout
         {
-            add { av += value; }
-            remove { av -= value; }
+            add { updateVsnvsOtpVout += value; }
+            remove { updateVsnvsOtpVout -= value; }
         }
         private void cbxVSNVSvout_SelectionChangeCommitted(object sender, EventArgs e)
         {
@@ -151,21 +151,21 @@ namespace PF0300_Config
 
             LIN.VSNVS_OTP_Vout_Register = LIN.VSNVSstrVout2Byte(cbxVSNVSvout.Text);
 
-            Linear_Updates_Register |= 0x1000;
-            if (this.av != null) { this.av(sender, e); }
+            Linear_Updates_Register |= UPDATE_VSNVS_VOUT;
+            if (updateVsnvsOtpVout != null) { updateVsnvsOtpVout(sender, e); }
         }
 
         public event EventHandler Update_Clicked
         {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { updateClicked += value; }
+            remove { updateClicked -= value; }
         }
         /// <summary>
         /// This only raises the event; writing the registers is left to the host.
         /// </summary>
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-            if (aw != null) { aw(sender, e); }
+            if (updateClicked != null) { updateClicked(sender, e); }
         }
 
         #endregion

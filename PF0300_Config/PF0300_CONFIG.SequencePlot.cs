@@ -29,19 +29,19 @@ namespace PF0300_Config
             double us = 0.0;                // DVS ramp time in us
             // Upper level of the trace, y_SW - 14.625. Screen y grows downward, so this is the
             // "on" level that the step rises to.
-            float yl;
+            float y_ON;
             // Lower level of the trace, y_SW + 14.625. This is the "off" level before the step.
             // The two levels are 29.25 px apart, which leaves about 10 px of clearance inside each
             // 39 px row.
-            float yu;  // Used for tick Y location
+            float y_OFF;
             // Vertical centre of the current row. The sequence circle, the info block and the
             // "OFF" box are all placed relative to it.
             float y_SW;                     // Base y plotting point for SW
             // Unit suffixes are appended after the number is formatted, so changing them does not
             // affect the numeric formatting.
-            string vu = "ms";               // SEQ Delay Tick unit label
-            string vu2 = "us";              // DVS Ramp Tick unit label
-            string vu3 = "V";               // Voltage Tick unit label
+            string unit_ms = "ms";               // SEQ Delay Tick unit label
+            string unit_us = "us";              // DVS Ramp Tick unit label
+            string unit_V = "V";               // Voltage Tick unit label
             #endregion
 
             #region DRAWING FEATURES
@@ -97,11 +97,11 @@ namespace PF0300_Config
                 // Vertical grid lines are drawn every GRIDW pixels, and the loop stops just short
                 // of the 791 px bitmap width. Each line position is one sequencer slot, matching
                 // the x_SW = slot * GRIDW mapping used by the traces.
-                for (float Ypnt = GRIDW; Ypnt < 790.5F; Ypnt = (Ypnt + GRIDW))
+                for (float Xpnt = GRIDW; Xpnt < 790.5F; Xpnt = (Xpnt + GRIDW))
                 {
                     // The lines span the full HEIGHT. The traces drawn later overlap them, so
                     // these lines stay in the background.
-                    PLOTTER.DrawLine(GridPen, new PointF(Ypnt, 0), new PointF(Ypnt, HEIGHT));
+                    PLOTTER.DrawLine(GridPen, new PointF(Xpnt, 0), new PointF(Xpnt, HEIGHT));
 
                     // At most 15 tick labels are written (TICK_COUNT 1 to 15). Grid lines past
                     // that point get no label.
@@ -119,13 +119,13 @@ namespace PF0300_Config
                                 // The labels are drawn at y 438, the bottom edge of the 438 px
                                 // bitmap. How much of them shows depends on how far the grid
                                 // extends beyond that edge.
-                                PLOTTER.DrawString((TICK_COUNT * PF0300.OTP_dblSequencer_Clock).ToString("0.0"), TICKfnt_small, TICKbrsh, Ypnt - 15, 438F); 
+                                PLOTTER.DrawString((TICK_COUNT * PF0300.OTP_dblSequencer_Clock).ToString("0.0"), TICKfnt_small, TICKbrsh, Xpnt - 15, 438F); 
                             }
                             else
                             {
                                 // Single-digit values such as "8.0" are narrower, so a 9 px left
                                 // shift centres them on the grid line.
-                                PLOTTER.DrawString((TICK_COUNT * PF0300.OTP_dblSequencer_Clock).ToString("0.0"), TICKfnt_small, TICKbrsh, Ypnt - 9, 438F); 
+                                PLOTTER.DrawString((TICK_COUNT * PF0300.OTP_dblSequencer_Clock).ToString("0.0"), TICKfnt_small, TICKbrsh, Xpnt - 9, 438F); 
                             }
                         }
                         else
@@ -134,12 +134,12 @@ namespace PF0300_Config
                             // formatted with one decimal place.
                             if (TICK_COUNT >= 20)
                             {
-                                PLOTTER.DrawString((TICK_COUNT * PF0300.OTP_dblSequencer_Clock).ToString("0.0"), TICKfnt_small, TICKbrsh, Ypnt - 15, 438F);
+                                PLOTTER.DrawString((TICK_COUNT * PF0300.OTP_dblSequencer_Clock).ToString("0.0"), TICKfnt_small, TICKbrsh, Xpnt - 15, 438F);
                             }
                             else
                             {
                                 // For example, a 0.5 ms clock labels the lines 0.5, 1.0, 1.5 …
-                                PLOTTER.DrawString((TICK_COUNT * PF0300.OTP_dblSequencer_Clock).ToString("0.0"), TICKfnt_small, TICKbrsh, Ypnt - 9, 438F);
+                                PLOTTER.DrawString((TICK_COUNT * PF0300.OTP_dblSequencer_Clock).ToString("0.0"), TICKfnt_small, TICKbrsh, Xpnt - 9, 438F);
                             }
                         }       
                         // The counter advances only while labels are still being written. After 15
@@ -153,10 +153,10 @@ namespace PF0300_Config
                 }
 
                 // Draw Horizontal Axis
-                for (float Xpnt = GRIDH; Xpnt < 477.75F; Xpnt = (Xpnt + GRIDH))
+                for (float Ypnt = GRIDH; Ypnt < 477.75F; Ypnt = (Ypnt + GRIDH))
                 {
                     // Horizontal grid lines are drawn every GRIDH pixels across the full WIDTH.
-                    PLOTTER.DrawLine(GridPen, new PointF(0, Xpnt), new PointF(WIDTH, Xpnt));
+                    PLOTTER.DrawLine(GridPen, new PointF(0, Ypnt), new PointF(WIDTH, Ypnt));
                 }
 
                 #region PLOT SW SECTION
@@ -179,8 +179,8 @@ namespace PF0300_Config
                     us = ((SW.SW1A_OTP_dblVout / PF0300.OTP_dblDVS_Clock) * 1000); //Slew calculation/ms to us                                      // DVS Rate in us (Slew) 
                     // Row 1 centre. Every following row adds 39 px.
                     y_SW = 24.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     // The right-hand info block starts 18 px past the step and is 175 px wide, so
                     // it reaches x_SW + 193.
                     RectangleF strVoutRect_1_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
@@ -197,11 +197,11 @@ namespace PF0300_Config
                     {
                         // The off level runs from the left edge to 5 px before the step. The 10 px
                         // diagonal that follows gives the ramp a visible slope.
-                        PLOTTER.DrawLine(new Pen(SW1A_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(SW1A_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
                         // The rise from the low level to the high level, centred on x_SW.
-                        PLOTTER.DrawLine(new Pen(SW1A_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                // Diagonal
+                        PLOTTER.DrawLine(new Pen(SW1A_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                // Diagonal
                         // After the step the trace stays at the on level up to the right edge.
-                        PLOTTER.DrawLine(new Pen(SW1A_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                   // Top center
+                        PLOTTER.DrawLine(new Pen(SW1A_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                   // Top center
                         // The circle is blanked white before the outline and number are drawn.
                         // This hides the diagonal underneath and must come after the three lines.
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
@@ -238,11 +238,11 @@ namespace PF0300_Config
                             // Invariant culture keeps a dot as the decimal mark whatever the PC's
                             // regional settings are. Vout always shows three decimals, for example
                             // 1.200V.
-                            PLOTTER.DrawString("Vout: " + SW.SW1A_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + SW.SW1A_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW - 190), (y_SW + 2));
                             // The second text column is 70 px right of the first, inside the 175
                             // px block.
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW - 120), (y_SW -9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW - 120), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW - 120), (y_SW -9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW - 120), (y_SW + 2));
                         }
                         else
                         {
@@ -251,10 +251,10 @@ namespace PF0300_Config
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_1_R);                                       // Plot the information block
                             // Text starts 2 px inside the block edge at x_SW + 18.
                             PLOTTER.DrawString(tbxSW1Aname.Text, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW + 20), (y_SW - 9)); 
-                            PLOTTER.DrawString("Vout: " + SW.SW1A_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("Vout: " + SW.SW1A_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW + 20), y_SW + 2);
                             // Delay and ramp go in the second column, 90 px past the step.
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW + 90), (y_SW - 9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW + 90), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SW1A_Color), (x_SW + 90), (y_SW + 2));
                         }                        
                         #endregion
                         #endregion
@@ -266,7 +266,7 @@ namespace PF0300_Config
                         x_SW = 0;
                         // A disabled regulator is drawn as a flat line at the off level across the
                         // full width, with no step and no circle.
-                        PLOTTER.DrawLine(new Pen(SW1A_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(SW1A_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         // The box is blanked first so the flat line does not cross the "OFF" text.
                         PLOTTER.FillRectangle(fillbrsh, OFFrect1);                                                                              // Color the block "OFF"
                         // The border uses the row colour, so each disabled regulator stays
@@ -291,8 +291,8 @@ namespace PF0300_Config
                     us = ((SW.SW1B_OTP_dblVout / PF0300.OTP_dblDVS_Clock) * 1000); //Slew calculation/ms to us                                      // DVS Rate in us (Slew) 
                     // Row 2 centre: 24.375 + 39.
                     y_SW = 63.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_6_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_6_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrect6 = new RectangleF(32.5F, (y_SW - 11), 30, 20);
@@ -302,9 +302,9 @@ namespace PF0300_Config
                     {
                         // The three lines form the off level, the 10 px rise and the on level, the
                         // same as SW1A.
-                        PLOTTER.DrawLine(new Pen(SW1B_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       
-                        PLOTTER.DrawLine(new Pen(SW1B_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));               
-                        PLOTTER.DrawLine(new Pen(SW1B_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                  
+                        PLOTTER.DrawLine(new Pen(SW1B_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       
+                        PLOTTER.DrawLine(new Pen(SW1B_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));               
+                        PLOTTER.DrawLine(new Pen(SW1B_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                  
                         // Blank the circle after the lines so the rise is hidden behind it.
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    
                         PLOTTER.DrawEllipse(new Pen(SW1B_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));    
@@ -328,9 +328,9 @@ namespace PF0300_Config
                             // This row prints the stored string form of Vout, not the double
                             // formatted to three decimals, so its text follows whatever form that
                             // string already has.
-                            PLOTTER.DrawString("Vout: " + SW.SW1B_OTP_strVout + vu3, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW - 190), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW - 120), (y_SW - 9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW - 120), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + SW.SW1B_OTP_strVout + unit_V, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW - 120), (y_SW + 2));
                         }
                         else
                         {
@@ -338,9 +338,9 @@ namespace PF0300_Config
                             PLOTTER.DrawString(tbxSW1Bname.Text, TICKfnt_small, new SolidBrush(SW1B_Color), x_SW + 20, y_SW - 9);
                             // As on the left-hand side, the stored Vout string is printed
                             // unchanged.
-                            PLOTTER.DrawString("Vout: " + SW.SW1B_OTP_strVout + vu3, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW + 20), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW + 90), (y_SW - 9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW + 90), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + SW.SW1B_OTP_strVout + unit_V, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW + 20), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SW1B_Color), (x_SW + 90), (y_SW + 2));
                         }
                         #endregion
                         #endregion
@@ -351,7 +351,7 @@ namespace PF0300_Config
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
                         // Flat off-level line plus "OFF" box for a disabled regulator.
-                        PLOTTER.DrawLine(new Pen(SW1B_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(SW1B_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrect6);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(SW1B_Color, 2F), OFFrect6.Left, OFFrect6.Top, OFFrect6.Width, OFFrect6.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(SW1B_Color), 33.5F, (y_SW - 8));                         // "OFF" info
@@ -370,17 +370,17 @@ namespace PF0300_Config
                     us = ((SW.SW2_OTP_dblVout / PF0300.OTP_dblDVS_Clock) * 1000); //Slew calculation/ms to us                                      // DVS Rate in us (Slew) 
                     // Row 3 centre: 24.375 + 2 × 39.
                     y_SW = 102.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_2_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_2_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrect2 = new RectangleF(32.5F, (y_SW - 11), 30, 20);
                     // A sequence register of 0 means disabled and takes the "OFF" branch.
                     if (SW.SW2_OTP_Sequence_Register > 0)                                                                                              // Draw circuit location and "OFF" bar only if SW is active
                     {
-                        PLOTTER.DrawLine(new Pen(SW2_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
-                        PLOTTER.DrawLine(new Pen(SW2_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                       // Diagonal
-                        PLOTTER.DrawLine(new Pen(SW2_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                           // Top center
+                        PLOTTER.DrawLine(new Pen(SW2_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(SW2_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                       // Diagonal
+                        PLOTTER.DrawLine(new Pen(SW2_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                           // Top center
                         // Blank the circle after the lines so the rise is hidden behind it.
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
                         PLOTTER.DrawEllipse(new Pen(SW2_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));    // Ellipse
@@ -402,17 +402,17 @@ namespace PF0300_Config
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_2_L);                                          // Plot the information block
                             PLOTTER.DrawString(tbxSW2name.Text, TICKfnt_small, new SolidBrush(SW2_Color), x_SW - 190, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + SW.SW2_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW - 190), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW - 120), (y_SW - 9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW - 120), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + SW.SW2_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW - 120), (y_SW + 2));
                         }
                         else
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_2_R);                                          // Plot the information block
                             PLOTTER.DrawString(tbxSW2name.Text, TICKfnt_small, new SolidBrush(SW2_Color), x_SW + 20, y_SW - 9); 
-                            PLOTTER.DrawString("Vout: " + SW.SW2_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW + 20), y_SW + 2);
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW + 90), (y_SW - 9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW + 90), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + SW.SW2_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SW2_Color), (x_SW + 90), (y_SW + 2));
                         }                        
                         #endregion
                         #endregion
@@ -422,7 +422,7 @@ namespace PF0300_Config
                     {
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
-                        PLOTTER.DrawLine(new Pen(SW2_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(SW2_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrect2);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(SW2_Color, 2F), OFFrect2.Left, OFFrect2.Top, OFFrect2.Width, OFFrect2.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(SW2_Color), 33.5F, (y_SW - 8));                         // "OFF" info
@@ -441,8 +441,8 @@ namespace PF0300_Config
                     us = ((SW.SW3_OTP_dblVout /PF0300.OTP_dblDVS_Clock) * 1000); //Slew calculation/ms to us                                      // DVS Rate in us (Slew) 
                     // Row 4 centre: 24.375 + 3 × 39.
                     y_SW = 141.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_3_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_3_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrect3 = new RectangleF(32.5F, (y_SW - 11), 30, 20);
@@ -450,9 +450,9 @@ namespace PF0300_Config
                     // A sequence register of 0 means disabled and takes the "OFF" branch.
                     if (SW.SW3_OTP_Sequence_Register > 0)                                                                                              // Draw circuit location and "OFF" bar only if SW is active
                     {
-                        PLOTTER.DrawLine(new Pen(SW3_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
-                        PLOTTER.DrawLine(new Pen(SW3_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                // Diagonal
-                        PLOTTER.DrawLine(new Pen(SW3_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                   // Top center
+                        PLOTTER.DrawLine(new Pen(SW3_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(SW3_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                // Diagonal
+                        PLOTTER.DrawLine(new Pen(SW3_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                   // Top center
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
                         PLOTTER.DrawEllipse(new Pen(SW3_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));     // Ellipse
                         // Two-digit slots use the smaller font and a wider offset.
@@ -472,17 +472,17 @@ namespace PF0300_Config
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_3_L);                                          // Plot the information block
                             PLOTTER.DrawString(tbxSW3name.Text, TICKfnt_small, new SolidBrush(SW3_Color), x_SW - 190, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + SW.SW3_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW - 190), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW - 120), (y_SW - 9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW - 120), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + SW.SW3_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW - 120), (y_SW + 2));
                         }
                         else
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_3_R);                                          // Plot the information block
                             PLOTTER.DrawString(tbxSW3name.Text, TICKfnt_small, new SolidBrush(SW3_Color), x_SW + 20, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + SW.SW3_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW + 20), y_SW + 2);
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW + 90), (y_SW - 9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW + 90), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + SW.SW3_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SW3_Color), (x_SW + 90), (y_SW + 2));
                         }                        
                         #endregion 
                         #endregion
@@ -491,7 +491,7 @@ namespace PF0300_Config
                     {
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
-                        PLOTTER.DrawLine(new Pen(SW3_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(SW3_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrect3);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(SW3_Color, 2F), OFFrect3.Left, OFFrect3.Top, OFFrect3.Width, OFFrect3.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(SW3_Color), 33.5F, (y_SW - 8));                         // "OFF" info
@@ -510,8 +510,8 @@ namespace PF0300_Config
                     us = ((SW.SWBST_OTP_dblVout / PF0300.OTP_dblDVS_Clock) * 1000); //Slew calculation/ms to us                                      // DVS Rate in us (Slew) 
                     // Row 5 centre: 24.375 + 4 × 39.
                     y_SW = 180.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_4_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_4_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrect4 = new RectangleF(32.5F, (y_SW - 11), 30, 20);
@@ -519,9 +519,9 @@ namespace PF0300_Config
                     // A sequence register of 0 means disabled and takes the "OFF" branch.
                     if (SW.SWBST_OTP_Sequence_Register > 0)                                                                                              // Draw circuit location and "OFF" bar only if SW is active
                     {
-                        PLOTTER.DrawLine(new Pen(SWBST_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
-                        PLOTTER.DrawLine(new Pen(SWBST_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                // Diagonal
-                        PLOTTER.DrawLine(new Pen(SWBST_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                   // Top center
+                        PLOTTER.DrawLine(new Pen(SWBST_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(SWBST_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                // Diagonal
+                        PLOTTER.DrawLine(new Pen(SWBST_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                   // Top center
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
                         PLOTTER.DrawEllipse(new Pen(SWBST_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));     // Ellipse
                         // Two-digit slots use the smaller font and a wider offset.
@@ -541,17 +541,17 @@ namespace PF0300_Config
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_4_L);                                          // Plot the information block
                             PLOTTER.DrawString(tbxSWBSTname.Text, TICKfnt_small, new SolidBrush(SWBST_Color), x_SW - 190, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + SW.SWBST_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW - 190), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW - 120), (y_SW - 9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW - 120), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + SW.SWBST_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW - 120), (y_SW + 2));
                         }
                         else
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_4_R);                                          // Plot the information block
                             PLOTTER.DrawString(tbxSWBSTname.Text, TICKfnt_small, new SolidBrush(SWBST_Color), x_SW + 20, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + SW.SWBST_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW + 20), y_SW + 2);
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW + 90), (y_SW - 9));
-                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + vu2, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW + 90), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + SW.SWBST_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("DVS Ramp: " + us.ToString("0.0", CultureInfo.InvariantCulture) + unit_us, TICKfnt_small, new SolidBrush(SWBST_Color), (x_SW + 90), (y_SW + 2));
                         }                        
                         #endregion
                         #endregion
@@ -561,7 +561,7 @@ namespace PF0300_Config
                     {
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
-                        PLOTTER.DrawLine(new Pen(SWBST_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(SWBST_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrect4);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(SWBST_Color, 2F), OFFrect4.Left, OFFrect4.Top, OFFrect4.Width, OFFrect4.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(SWBST_Color), 33.5F, (y_SW - 8));                         // "OFF" info
@@ -584,8 +584,8 @@ namespace PF0300_Config
                     ms = (LIN.VLDO1_OTP_Sequence_Register * PF0300.OTP_dblSequencer_Clock);
                     // Row 6 centre: 24.375 + 5 × 39.
                     y_SW = 219.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_LDO1_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_LDO1_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrectL1 = new RectangleF(32.5F, (y_SW - 11), 30, 20);
@@ -593,9 +593,9 @@ namespace PF0300_Config
                     // A sequence register of 0 means disabled and takes the "OFF" branch.
                     if (LIN.VLDO1_OTP_Sequence_Register > 0)                                                                                              // Draw circuit location and "OFF" bar only if Linear is active
                     {
-                        PLOTTER.DrawLine(new Pen(VLDO1_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
-                        PLOTTER.DrawLine(new Pen(VLDO1_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                // Diagonal
-                        PLOTTER.DrawLine(new Pen(VLDO1_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                // Top center
+                        PLOTTER.DrawLine(new Pen(VLDO1_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(VLDO1_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                // Diagonal
+                        PLOTTER.DrawLine(new Pen(VLDO1_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                // Top center
                         // Blank the circle after the lines so the rise is hidden behind it.
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
                         PLOTTER.DrawEllipse(new Pen(VLDO1_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));     // Ellipse
@@ -618,17 +618,17 @@ namespace PF0300_Config
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_LDO1_L);                                       // Plot the information block
                             PLOTTER.DrawString(tbxVLDO1name.Text, TICKfnt_small, new SolidBrush(VLDO1_Color), x_SW - 190, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VLDO1_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VLDO1_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("Vout: " + LIN.VLDO1_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VLDO1_Color), (x_SW - 190), (y_SW + 2));
                             // The second column holds only the delay. Its lower line stays empty
                             // inside the white block.
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VLDO1_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VLDO1_Color), (x_SW - 120), (y_SW - 9));
                         }
                         else
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_LDO1_R);                                       // Plot the information block
                             PLOTTER.DrawString(tbxVLDO1name.Text, TICKfnt_small, new SolidBrush(VLDO1_Color), x_SW + 20, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VLDO1_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VLDO1_Color), (x_SW + 20), y_SW + 2);
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VLDO1_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.VLDO1_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VLDO1_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VLDO1_Color), (x_SW + 90), (y_SW - 9));
                         }                        
                         #endregion
                         #endregion
@@ -638,7 +638,7 @@ namespace PF0300_Config
                     {
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
-                        PLOTTER.DrawLine(new Pen(VLDO1_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(VLDO1_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrectL1);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(VLDO1_Color, 2F), OFFrectL1.Left, OFFrectL1.Top, OFFrectL1.Width, OFFrectL1.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(VLDO1_Color), 33.5F, (y_SW - 8));                         // "OFF" info
@@ -655,8 +655,8 @@ namespace PF0300_Config
                     ms = (LIN.VLDO2_OTP_Sequence_Register * PF0300.OTP_dblSequencer_Clock);
                     // Row 7 centre: 24.375 + 6 × 39.
                     y_SW = 258.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_LDO2_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_LDO2_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrectL2 = new RectangleF(32.5F, (y_SW - 11), 30, 20);
@@ -664,9 +664,9 @@ namespace PF0300_Config
                     // A sequence register of 0 means disabled and takes the "OFF" branch.
                     if (LIN.VLDO2_OTP_Sequence_Register > 0)                                                                                              // Draw circuit location and "OFF" bar only if Linear is active
                     {
-                        PLOTTER.DrawLine(new Pen(VLDO2_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
-                        PLOTTER.DrawLine(new Pen(VLDO2_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                // Diagonal
-                        PLOTTER.DrawLine(new Pen(VLDO2_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                // Top center
+                        PLOTTER.DrawLine(new Pen(VLDO2_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(VLDO2_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                // Diagonal
+                        PLOTTER.DrawLine(new Pen(VLDO2_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                // Top center
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
                         PLOTTER.DrawEllipse(new Pen(VLDO2_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));     // Ellipse
                         // Two-digit slots use the smaller font and a wider offset.
@@ -687,15 +687,15 @@ namespace PF0300_Config
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_LDO2_L);                                       // Plot the information block
                             PLOTTER.DrawString(tbxVLDO2name.Text, TICKfnt_small, new SolidBrush(VLDO2_Color), x_SW - 190, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VLDO2_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VLDO2_Color), (x_SW - 190), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VLDO2_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.VLDO2_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VLDO2_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VLDO2_Color), (x_SW - 120), (y_SW - 9));
                         }
                         else
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_LDO2_R);                                       // Plot the information block
                             PLOTTER.DrawString(tbxVLDO2name.Text, TICKfnt_small, new SolidBrush(VLDO2_Color), x_SW + 20, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VLDO2_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VLDO2_Color), (x_SW + 20), y_SW + 2);
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VLDO2_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.VLDO2_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VLDO2_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VLDO2_Color), (x_SW + 90), (y_SW - 9));
                         }  
                         #endregion
                         #endregion
@@ -705,7 +705,7 @@ namespace PF0300_Config
                     {
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
-                        PLOTTER.DrawLine(new Pen(VLDO2_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(VLDO2_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrectL2);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(VLDO2_Color, 2F), OFFrectL2.Left, OFFrectL2.Top, OFFrectL2.Width, OFFrectL2.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(VLDO2_Color), 33.5F, (y_SW - 8));                         // "OFF" info
@@ -722,8 +722,8 @@ namespace PF0300_Config
                     ms = (LIN.V33_OTP_Sequence_Register * PF0300.OTP_dblSequencer_Clock);
                     // Row 8 centre: 24.375 + 7 × 39.
                     y_SW = 297.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_V33_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_V33_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrectV33 = new RectangleF(32.5F, (y_SW - 11), 30, 20);
@@ -731,9 +731,9 @@ namespace PF0300_Config
                     // A sequence register of 0 means disabled and takes the "OFF" branch.
                     if (LIN.V33_OTP_Sequence_Register > 0)                                                                                              // Draw circuit location and "OFF" bar only if Linear is active
                     {
-                        PLOTTER.DrawLine(new Pen(V33_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
-                        PLOTTER.DrawLine(new Pen(V33_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                // Diagonal
-                        PLOTTER.DrawLine(new Pen(V33_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                   // Top center
+                        PLOTTER.DrawLine(new Pen(V33_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(V33_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                // Diagonal
+                        PLOTTER.DrawLine(new Pen(V33_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                   // Top center
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
                         PLOTTER.DrawEllipse(new Pen(V33_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));     // Ellipse
                         // Two-digit slots use the smaller font and a wider offset.
@@ -754,15 +754,15 @@ namespace PF0300_Config
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_V33_L);                                        // Plot the information block
                             PLOTTER.DrawString(tbxV33name.Text, TICKfnt_small, new SolidBrush(V33_Color), x_SW - 190, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.V33_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(V33_Color), (x_SW - 190), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(V33_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.V33_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(V33_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(V33_Color), (x_SW - 120), (y_SW - 9));
                         }
                         else
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_V33_R);                                        // Plot the information block
                             PLOTTER.DrawString(tbxV33name.Text, TICKfnt_small, new SolidBrush(V33_Color), x_SW + 20, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.V33_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(V33_Color), (x_SW + 20), y_SW + 2);
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(V33_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.V33_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(V33_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(V33_Color), (x_SW + 90), (y_SW - 9));
                         }
                         #endregion
                         #endregion
@@ -772,7 +772,7 @@ namespace PF0300_Config
                     {
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
-                        PLOTTER.DrawLine(new Pen(V33_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(V33_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrectV33);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(V33_Color, 2F), OFFrectV33.Left, OFFrectV33.Top, OFFrectV33.Width, OFFrectV33.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(V33_Color), 33.5F, (y_SW - 8));                         // "OFF" info
@@ -789,8 +789,8 @@ namespace PF0300_Config
                     ms = (LIN.VCC_SD_OTP_Sequence_Register * PF0300.OTP_dblSequencer_Clock);
                     // Row 9 centre: 24.375 + 8 × 39.
                     y_SW = 336.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_VCC_SD_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_VCC_SD_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrectVCC_SD = new RectangleF(32.5F, (y_SW - 11), 30, 20);
@@ -798,9 +798,9 @@ namespace PF0300_Config
                     // A sequence register of 0 means disabled and takes the "OFF" branch.
                     if (LIN.VCC_SD_OTP_Sequence_Register > 0)                                                                                              // Draw circuit location and "OFF" bar only if Linear is active
                     {
-                        PLOTTER.DrawLine(new Pen(VCC_SD_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
-                        PLOTTER.DrawLine(new Pen(VCC_SD_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                // Diagonal
-                        PLOTTER.DrawLine(new Pen(VCC_SD_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                   // Top center
+                        PLOTTER.DrawLine(new Pen(VCC_SD_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(VCC_SD_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                // Diagonal
+                        PLOTTER.DrawLine(new Pen(VCC_SD_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                   // Top center
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
                         PLOTTER.DrawEllipse(new Pen(VCC_SD_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));     // Ellipse
                         // Two-digit slots use the smaller font and a wider offset.
@@ -821,15 +821,15 @@ namespace PF0300_Config
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_VCC_SD_L);                                    // Plot the information block
                             PLOTTER.DrawString(tbxVCC_SDname.Text, TICKfnt_small, new SolidBrush(VCC_SD_Color), x_SW - 190, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VCC_SD_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VCC_SD_Color), (x_SW - 190), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VCC_SD_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.VCC_SD_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VCC_SD_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VCC_SD_Color), (x_SW - 120), (y_SW - 9));
                         }
                         else
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_VCC_SD_R);                                    // Plot the information block
                             PLOTTER.DrawString(tbxVCC_SDname.Text, TICKfnt_small, new SolidBrush(VCC_SD_Color), x_SW + 20, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VCC_SD_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VCC_SD_Color), (x_SW + 20), y_SW + 2);
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VCC_SD_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.VCC_SD_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VCC_SD_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VCC_SD_Color), (x_SW + 90), (y_SW - 9));
                         }
                         #endregion
                         #endregion
@@ -839,7 +839,7 @@ namespace PF0300_Config
                     {
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
-                        PLOTTER.DrawLine(new Pen(VCC_SD_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(VCC_SD_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrectVCC_SD);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(VCC_SD_Color, 2F), OFFrectVCC_SD.Left, OFFrectVCC_SD.Top, OFFrectVCC_SD.Width, OFFrectVCC_SD.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(VCC_SD_Color), 33.5F, (y_SW - 8));                         // "OFF" info
@@ -856,8 +856,8 @@ namespace PF0300_Config
                     ms = (LIN.VLDO3_OTP_Sequence_Register *PF0300.OTP_dblSequencer_Clock);
                     // Row 10 centre: 24.375 + 9 × 39.
                     y_SW = 375.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_LDO3_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_LDO3_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrectL3 = new RectangleF(32.5F, (y_SW - 11), 30, 20);
@@ -865,9 +865,9 @@ namespace PF0300_Config
                     // A sequence register of 0 means disabled and takes the "OFF" branch.
                     if (LIN.VLDO3_OTP_Sequence_Register > 0)                                                                                              // Draw circuit location and "OFF" bar only if Linear is active
                     {
-                        PLOTTER.DrawLine(new Pen(VLDO3_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
-                        PLOTTER.DrawLine(new Pen(VLDO3_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                // Diagonal
-                        PLOTTER.DrawLine(new Pen(VLDO3_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                   // Top center
+                        PLOTTER.DrawLine(new Pen(VLDO3_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(VLDO3_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                // Diagonal
+                        PLOTTER.DrawLine(new Pen(VLDO3_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                   // Top center
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
                         PLOTTER.DrawEllipse(new Pen(VLDO3_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));     // Ellipse
                         // Two-digit slots use the smaller font and a wider offset.
@@ -888,15 +888,15 @@ namespace PF0300_Config
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_LDO3_L);                                       // Plot the information block
                             PLOTTER.DrawString(tbxVLDO3name.Text, TICKfnt_small, new SolidBrush(VLDO3_Color), x_SW - 190, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VLDO3_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VLDO3_Color), (x_SW - 190), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VLDO3_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.VLDO3_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VLDO3_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VLDO3_Color), (x_SW - 120), (y_SW - 9));
                         }
                         else
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_LDO3_R);                                       // Plot the information block
                             PLOTTER.DrawString(tbxVLDO3name.Text, TICKfnt_small, new SolidBrush(VLDO3_Color), x_SW + 20, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VLDO3_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VLDO3_Color), (x_SW + 20), y_SW + 2);
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VLDO3_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.VLDO3_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VLDO3_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VLDO3_Color), (x_SW + 90), (y_SW - 9));
                         }
                         #endregion
                         #endregion
@@ -906,7 +906,7 @@ namespace PF0300_Config
                     {
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
-                        PLOTTER.DrawLine(new Pen(VLDO3_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(VLDO3_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrectL3);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(VLDO3_Color, 2F), OFFrectL3.Left, OFFrectL3.Top, OFFrectL3.Width, OFFrectL3.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(VLDO3_Color), 33.5F, (y_SW - 8));                         // "OFF" info
@@ -924,8 +924,8 @@ namespace PF0300_Config
                     // Row 11 centre: 24.375 + 10 × 39. Its upper level at 399.75 and lower level
                     // at 429 both sit inside the 438 px bitmap.
                     y_SW = 414.375F;
-                    yl = y_SW - 14.625F;
-                    yu = y_SW + 14.625F;
+                    y_ON = y_SW - 14.625F;
+                    y_OFF = y_SW + 14.625F;
                     RectangleF strVoutRect_LDO4_R = new RectangleF((x_SW + 18), (y_SW - 11), 175, 24);
                     RectangleF strVoutRect_LDO4_L = new RectangleF((x_SW - 190), (y_SW - 11), 175, 24);
                     RectangleF OFFrectL4 = new RectangleF(32.5F, (y_SW - 11), 30, 20);
@@ -933,9 +933,9 @@ namespace PF0300_Config
                     // A sequence register of 0 means disabled and takes the "OFF" branch.
                     if (LIN.VLDO4_OTP_Sequence_Register > 0)                                                                                              // Draw circuit location and "OFF" bar only if Linear is active
                     {
-                        PLOTTER.DrawLine(new Pen(VLDO4_Color, 3F), new PointF(0, yu), new PointF(x_SW - 5, yu));                       // Bottom center
-                        PLOTTER.DrawLine(new Pen(VLDO4_Color, 3F), new PointF(x_SW - 5, yu), new PointF(x_SW + 5, yl));                // Diagonal
-                        PLOTTER.DrawLine(new Pen(VLDO4_Color, 3F), new PointF(x_SW + 5, yl), new PointF(WIDTH, yl));                   // Top center
+                        PLOTTER.DrawLine(new Pen(VLDO4_Color, 3F), new PointF(0, y_OFF), new PointF(x_SW - 5, y_OFF));                       // Bottom center
+                        PLOTTER.DrawLine(new Pen(VLDO4_Color, 3F), new PointF(x_SW - 5, y_OFF), new PointF(x_SW + 5, y_ON));                // Diagonal
+                        PLOTTER.DrawLine(new Pen(VLDO4_Color, 3F), new PointF(x_SW + 5, y_ON), new PointF(WIDTH, y_ON));                   // Top center
                         PLOTTER.FillEllipse(fillbrsh, new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));                    // Solid white fill
                         PLOTTER.DrawEllipse(new Pen(VLDO4_Color, 2F), new RectangleF(x_SW - TICK, y_SW - TICK, 20, 20));     // Ellipse
                         // Two-digit slots use the smaller font and a wider offset.
@@ -956,15 +956,15 @@ namespace PF0300_Config
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_LDO4_L);                                    // Plot the information block
                             PLOTTER.DrawString(tbxVLDO4name.Text, TICKfnt_small, new SolidBrush(VLDO4_Color), x_SW - 190, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VLDO4_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VLDO4_Color), (x_SW - 190), (y_SW + 2));
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VLDO4_Color), (x_SW - 120), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.VLDO4_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VLDO4_Color), (x_SW - 190), (y_SW + 2));
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VLDO4_Color), (x_SW - 120), (y_SW - 9));
                         }
                         else
                         {
                             PLOTTER.FillRectangle(fillbrsh, strVoutRect_LDO4_R);                                    // Plot the information block
                             PLOTTER.DrawString(tbxVLDO4name.Text, TICKfnt_small, new SolidBrush(VLDO4_Color), x_SW + 20, y_SW - 9);
-                            PLOTTER.DrawString("Vout: " + LIN.VLDO4_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + vu3, TICKfnt_small, new SolidBrush(VLDO4_Color), (x_SW + 20), y_SW + 2);
-                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + vu, TICKfnt_small, new SolidBrush(VLDO4_Color), (x_SW + 90), (y_SW - 9));
+                            PLOTTER.DrawString("Vout: " + LIN.VLDO4_OTP_dblVout.ToString("0.000", CultureInfo.InvariantCulture) + unit_V, TICKfnt_small, new SolidBrush(VLDO4_Color), (x_SW + 20), y_SW + 2);
+                            PLOTTER.DrawString("SEQ Delay: " + ms.ToString("0.0", CultureInfo.InvariantCulture) + unit_ms, TICKfnt_small, new SolidBrush(VLDO4_Color), (x_SW + 90), (y_SW - 9));
                         } 
                         #endregion
                         #endregion
@@ -974,7 +974,7 @@ namespace PF0300_Config
                     {
                         // The value is reset here, but nothing later in this branch reads it.
                         x_SW = 0;
-                        PLOTTER.DrawLine(new Pen(VLDO4_Color, 3F), new PointF(0, yu), new PointF(WIDTH, yu));                                 // Bottom straight line for "OFF"
+                        PLOTTER.DrawLine(new Pen(VLDO4_Color, 3F), new PointF(0, y_OFF), new PointF(WIDTH, y_OFF));                                 // Bottom straight line for "OFF"
                         PLOTTER.FillRectangle(fillbrsh, OFFrectL4);                                                                              // Color the block "OFF"
                         PLOTTER.DrawRectangle(new Pen(VLDO4_Color, 2F), OFFrectL4.Left, OFFrectL4.Top, OFFrectL4.Width, OFFrectL4.Height);            // Add a border
                         PLOTTER.DrawString("OFF", LABELfnt, new SolidBrush(VLDO4_Color), 33.5F, (y_SW - 8));                         // "OFF" info

@@ -30,7 +30,7 @@ namespace PF0300_Config
             if (chbxSW3show.Checked)
                 PlotSequence();
             //flag that register was updated
-            this.Switcher_Updates_Register |= 1024;
+            this.Switcher_Updates_Register |= UPDATE_SW3_SEQ;
             //if defined, call updated register event function
             if (this.Update_SW3_OTP_Sequence != null)
                 this.Update_SW3_OTP_Sequence(sender, e);
@@ -55,7 +55,7 @@ namespace PF0300_Config
             //This is used in plotting the switcher sequence bars.
             SW.SW3_OTP_strFrequency = cbxSW3fsw.Text;
             //flag that register was updated
-            this.Switcher_Updates_Register |= 2048;
+            this.Switcher_Updates_Register |= UPDATE_SW3_FSW;
             //if defined, call updated register event function
             if (this.Update_SW3_OTP_Fsw != null)
                 this.Update_SW3_OTP_Fsw(sender, e);
@@ -144,7 +144,7 @@ namespace PF0300_Config
             // rail is hidden.
             PlotSequence();
             //flag that register was updated
-            this.Switcher_Updates_Register |= 4096;
+            this.Switcher_Updates_Register |= UPDATE_SWBST_VOUT;
             //if defined, call updated register event function
             if (this.Update_SWBST_OTP_Vout != null)
                 this.Update_SWBST_OTP_Vout(sender, e);
@@ -174,7 +174,7 @@ namespace PF0300_Config
             if (chbxSWBSTshow.Checked)
                 PlotSequence();
             //flag that register was updated
-            this.Switcher_Updates_Register |= 8192;
+            this.Switcher_Updates_Register |= UPDATE_SWBST_SEQ;
             //if defined, call updated register event function
             if (this.Update_SWBST_OTP_Sequence != null)
                 this.Update_SWBST_OTP_Sequence(sender, e);
@@ -251,7 +251,7 @@ namespace PF0300_Config
             LIN.VLDO1_OTP_Vout_Register = LIN.VLDO1strVout2Byte(cbxVLDO1vout.Text);
             PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 1; //Bit L0
+            this.Linear_Updates_Register |= UPDATE_VLDO1_VOUT; //Bit L0
 
             //if defined, call updated register event function
             if (this.Update_VLDO1_OTP_Vout != null)
@@ -282,7 +282,7 @@ namespace PF0300_Config
             if (chbxVLDO1show.Checked)
                 PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 2;//Bit L1
+            this.Linear_Updates_Register |= UPDATE_VLDO1_SEQ;//Bit L1
             //if defined, call updated register event function
             if (this.Update_VLDO1_OTP_Sequence != null)
                 this.Update_VLDO1_OTP_Sequence(sender, e);
@@ -358,7 +358,7 @@ namespace PF0300_Config
             LIN.VLDO2_OTP_Vout_Register = LIN.VLDO2strVout2Byte(cbxVLDO2vout.Text);
             PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 4; //Bit L2
+            this.Linear_Updates_Register |= UPDATE_VLDO2_VOUT; //Bit L2
 
             //if defined, call updated register event function
             if (this.Update_VLDO2_OTP_Vout != null)
@@ -388,7 +388,7 @@ namespace PF0300_Config
             if (chbxVLDO2show.Checked)
                 PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 8;//Bit L3
+            this.Linear_Updates_Register |= UPDATE_VLDO2_SEQ;//Bit L3
             //if defined, call updated register event function
             if (this.Update_VLDO2_OTP_Sequence != null)
                 this.Update_VLDO2_OTP_Sequence(sender, e);
@@ -463,7 +463,7 @@ namespace PF0300_Config
             LIN.V33_OTP_Vout_Register = LIN.V33strVout2Byte(cbxV33vout.Text);
             PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 16; //Bit L4
+            this.Linear_Updates_Register |= UPDATE_V33_VOUT; //Bit L4
 
             //if defined, call updated register event function
             if (this.Update_V33_OTP_Vout != null)
@@ -493,7 +493,7 @@ namespace PF0300_Config
             if (chbxV33show.Checked)
                 PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 32; //Bit L5
+            this.Linear_Updates_Register |= UPDATE_V33_SEQ; //Bit L5
             //if defined, call updated register event function
             if (this.Update_V33_OTP_Sequence != null)
                 this.Update_V33_OTP_Sequence(sender, e);
@@ -567,7 +567,7 @@ namespace PF0300_Config
             LIN.VCC_SD_OTP_Vout_Register = LIN.VCCSDstrVout2Byte(cbxVCC_SDvout.Text);
             PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 64; //Bit L6
+            this.Linear_Updates_Register |= UPDATE_VCC_SD_VOUT; //Bit L6
             //if defined, call updated register event function
             if (this.Update_VCC_SD_OTP_Vout != null)
                 this.Update_VCC_SD_OTP_Vout(sender, e);
@@ -595,7 +595,7 @@ namespace PF0300_Config
             if (chbxVCC_SDshow.Checked)
                 PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 128; //Bit L7
+            this.Linear_Updates_Register |= UPDATE_VCC_SD_SEQ; //Bit L7
             //if defined, call updated register event function
             if (this.Update_VCC_SD_OTP_Sequence != null)
                 this.Update_VCC_SD_OTP_Sequence(sender, e);
@@ -669,7 +669,7 @@ namespace PF0300_Config
             LIN.VLDO3_OTP_Vout_Register = LIN.VLDO3strVout2Byte(cbxVLDO3vout.Text);
             PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 256; //Bit L8
+            this.Linear_Updates_Register |= UPDATE_VLDO3_VOUT; //Bit L8
 
             //if defined, call updated register event function
             if (this.Update_VLDO3_OTP_Vout != null)
@@ -699,7 +699,7 @@ namespace PF0300_Config
             if (chbxVLDO3show.Checked)
                 PlotSequence();
             //flag that register was updated
-            this.Linear_Updates_Register |= 512; //Bit L9
+            this.Linear_Updates_Register |= UPDATE_VLDO3_SEQ; //Bit L9
             //if defined, call updated register event function
             if (this.Update_VLDO3_OTP_Sequence != null)
                 this.Update_VLDO3_OTP_Sequence(sender, e);

@@ -26,7 +26,7 @@ namespace PF0300_Config
             // Bit 0x1 of System_Updates_Register marks the sequencer clock as changed. Bits are
             // only ever ORed in here, so flags build up across edits until something else clears
             // them.
-            System_Updates_Register |= 0x1;
+            System_Updates_Register |= UPDATE_SEQ_CLK;
             // The delegate is copied to a local before the null test. A listener that unsubscribes
             // between the test and the call then cannot cause a null invocation.
             var eventHandler = Update_OTP_Sequencer_Clock;
@@ -47,7 +47,7 @@ namespace PF0300_Config
             PF0300.OTP_DVS_Clock = PF0300.strDVSClock2Byte(cbxSYSdvsclk.Text);
             PlotSequence();
             // Bit 0x2 marks the DVS clock as changed.
-            System_Updates_Register |= 0x2;
+            System_Updates_Register |= UPDATE_DVS_CLK;
             var eventHandler = Update_OTP_DVS_Clock;
             if (eventHandler != null)
             {
@@ -73,7 +73,7 @@ namespace PF0300_Config
             }
             // Bit 0x4 marks the power-on config as changed. This setting does not affect the
             // chart, so there is no redraw.
-            System_Updates_Register |= 0x4;
+            System_Updates_Register |= UPDATE_PWRON_CFG;
             var eventHandler = Update_OTP_PWRON_Config;
             if (eventHandler != null)
             {
@@ -96,7 +96,7 @@ namespace PF0300_Config
                 PF0300.OTP_PGOOD_Register = 0;
             }
             // Bit 0x8 marks the PGOOD flag as changed.
-            System_Updates_Register |= 0x8;
+            System_Updates_Register |= UPDATE_PGOOD;
             var eventHandler = Update_OTP_PGOOD;
             if (eventHandler != null)
             {
@@ -117,7 +117,7 @@ namespace PF0300_Config
             // positions, throw.
             PF0300.OTP_I2C_Address_Register = byte.Parse(cbxSYSi2caddr.Text.Substring(2, 2), NumberStyles.HexNumber);
             // Bit 0x10 marks the bus address as changed.
-            System_Updates_Register |= 0x10;
+            System_Updates_Register |= UPDATE_I2C_ADDR;
             var eventHandler = Update_OTP_I2C_Device_Address;
             if (eventHandler != null)
             {
@@ -202,7 +202,7 @@ namespace PF0300_Config
             PlotSequence();
             // Bit 0x1 of Switcher_Updates_Register marks the SW1A voltage as changed. Only the
             // SW1A bit is set, even when SW1B was mirrored above.
-            Switcher_Updates_Register |= 0x1;
+            Switcher_Updates_Register |= UPDATE_SW1A_VOUT;
             var eventHandler = Update_SW1A_OTP_Vout;
             if (eventHandler != null)
             {
@@ -237,7 +237,7 @@ namespace PF0300_Config
             }
 
             // Bit 0x2 marks the SW1A sequence slot as changed.
-            Switcher_Updates_Register |= 0x2;
+            Switcher_Updates_Register |= UPDATE_SW1A_SEQ;
             var eventHandler = Update_SW1A_OTP_Sequence;
             if (eventHandler != null)
             {
@@ -256,7 +256,7 @@ namespace PF0300_Config
             // The frequency is written through SW1_OTP_strFrequency, which SW1A uses.
             SW.SW1_OTP_strFrequency = cbxSW1Afsw.Text;
             // Bit 0x10 marks the SW1A frequency as changed.
-            Switcher_Updates_Register |= 0x10;
+            Switcher_Updates_Register |= UPDATE_SW1_FSW;
             var eventHandler = Update_SW1A_OTP_Fsw;
             if (eventHandler != null)
             {
@@ -279,7 +279,7 @@ namespace PF0300_Config
             lblSW1Bswconfig.Text = cbxSW1swconfig.Text;
             PlotSequence();
             // Bit 0x20 marks the switcher config as changed.
-            Switcher_Updates_Register |= 0x20;
+            Switcher_Updates_Register |= UPDATE_SW1_SWCFG;
             var eventHandler = Update_SW1_OTP_Swconfig;
             if (eventHandler != null)
             {
@@ -351,7 +351,7 @@ namespace PF0300_Config
             SW.SW1B_OTP_Vout_Register = SW.SW1B_strVout2Byte(cbxSW1Bvout.Text);
             PlotSequence();
             // Bit 0x4 marks the SW1B voltage as changed.
-            Switcher_Updates_Register |= 0x4;
+            Switcher_Updates_Register |= UPDATE_SW1B_VOUT;
             var eventHandler = Update_SW1B_OTP_Vout;
             if (eventHandler != null)
             {
@@ -381,7 +381,7 @@ namespace PF0300_Config
                 PlotSequence();
             }
             // Bit 0x8 marks the SW1B sequence slot as changed.
-            Switcher_Updates_Register |= 0x8;
+            Switcher_Updates_Register |= UPDATE_SW1B_SEQ;
             var eventHandler = Update_SW1B_OTP_Sequence;
             if (eventHandler != null)
             {
@@ -399,7 +399,7 @@ namespace PF0300_Config
             cbxSW1Bfsw.Text = comboBox.SelectedItem.ToString();
             // SW1B shares SW1's frequency, so it is stored and flagged as SW1A's is (bit 0x10).
             SW.SW1_OTP_strFrequency = cbxSW1Bfsw.Text;
-            Switcher_Updates_Register |= 0x10;
+            Switcher_Updates_Register |= UPDATE_SW1_FSW;
             var eventHandler = Update_SW1B_OTP_Fsw;
             if (eventHandler != null)
             {
@@ -507,7 +507,7 @@ namespace PF0300_Config
             }
             PlotSequence();
             // Bit 0x40 marks the SW2 voltage as changed.
-            Switcher_Updates_Register |= 0x40;
+            Switcher_Updates_Register |= UPDATE_SW2_VOUT;
             var eventHandler = Update_SW2_OTP_Vout;
             if (eventHandler != null)
             {
@@ -539,7 +539,7 @@ namespace PF0300_Config
             }
 
             // Bit 0x80 marks the SW2 sequence slot as changed.
-            Switcher_Updates_Register |= 0x80;
+            Switcher_Updates_Register |= UPDATE_SW2_SEQ;
             var eventHandler = Update_SW2_OTP_Sequence;
             if (eventHandler != null)
             {
@@ -557,7 +557,7 @@ namespace PF0300_Config
             cbxSW2fsw.Text = comboBox.SelectedItem.ToString();
             SW.SW2_OTP_strFrequency = cbxSW2fsw.Text;
             // Bit 0x100 marks the SW2 frequency as changed.
-            Switcher_Updates_Register |= 0x100;
+            Switcher_Updates_Register |= UPDATE_SW2_FSW;
             var eventHandler = Update_SW2_OTP_Fsw;
             if (eventHandler != null)
             {
@@ -628,7 +628,7 @@ namespace PF0300_Config
             SW.SW3_OTP_Vout_Register = SW.SW3strVout2Byte(cbxSW3vout.Text);
             PlotSequence();
             // Bit 0x200 marks the SW3 voltage as changed.
-            Switcher_Updates_Register |= 0x200;
+            Switcher_Updates_Register |= UPDATE_SW3_VOUT;
             var eventHandler = Update_SW3_OTP_Vout;
             if (eventHandler != null)
             {

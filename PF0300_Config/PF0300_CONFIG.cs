@@ -292,9 +292,8 @@ namespace PF0300_Config
       // panel is editable until TBB_Mode is set true.
       TBB_Mode = false;
 
-      // Runs after TBB_Mode = false, so the control is already disabled when this write goes out;
-      // the value is passed as literal numbers rather than through a named constant.
-      Register_Write(0xFF, 0x08);
+      // Runs after TBB_Mode = false, so the control is already disabled when this write goes out.
+      Register_Write(PF0300_OTP_I2C_ADDR_REGADDR, 0x08);
 
       foreach (string str in SW1ARange) cbxSW1Avout.Items.Add(str);
 

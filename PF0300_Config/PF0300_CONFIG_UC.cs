@@ -110,11 +110,11 @@ namespace PF0300_Config
         {
             switch (Register)
             {
-                case 0xA0: //SW1AVOLT
+                case SW1A_OTP_VOUT_REGADDR: //SW1AVOLT
                     SW.SW1A_OTP_Vout_Register = Data;
                     cbxSW1Avout.Text = SW.SW1A_OTP_strVout;
                     break;
-                case 0xA1: //SW1ASEQ
+                case SW1A_OTP_SEQ_REGADDR: //SW1ASEQ
                     SW.SW1A_OTP_Sequence_Register = Data;
                     // A sequence slot of zero means the supply is not part of the power-up
                     // sequence, so the field shows "OFF" instead of "0". Any value from 1 to 255
@@ -132,18 +132,18 @@ namespace PF0300_Config
                 // switcher configuration are written to both sets of fields so they always agree.
                 // SW1B's configuration is only a label because it follows SW1A and is not chosen
                 // on its own.
-                case 0xA2: //SW1CONFIG
+                case SW1_OTP_CONFIG_REGADDR: //SW1CONFIG
                     SW.SW1_OTP_Configuration_Register = Data;
                     cbxSW1Afsw.Text = SW.SW1_OTP_strFrequency;
                     cbxSW1swconfig.Text = SW.SW1_OTP_strSwitcher_Config;
                     cbxSW1Bfsw.Text = SW.SW1_OTP_strFrequency;
                     lblSW1Bswconfig.Text = SW.SW1_OTP_strSwitcher_Config;
                     break;
-                case 0xA8: //SW1BVOLT
+                case SW1B_OTP_VOUT_REGADDR: //SW1BVOLT
                     SW.SW1B_OTP_Vout_Register = Data;
                     cbxSW1Bvout.Text = SW.SW1B_OTP_strVout;
                     break;
-                case 0xA9: //SW1BSEQ
+                case SW1B_OTP_SEQ_REGADDR: //SW1BSEQ
                     SW.SW1B_OTP_Sequence_Register = Data;
                     if (SW.SW1B_OTP_Sequence_Register > 0)
                     {
@@ -154,7 +154,7 @@ namespace PF0300_Config
                         cbxSW1Bsequence.Text = "OFF";
                     }
                     break;
-                case 0xAC: //SW2VOLT
+                case SW2_OTP_VOUT_REGADDR: //SW2VOLT
                     SW.SW2_OTP_Vout_Register = Data;
                     // The allowed voltages depend on the range flag inside the value just stored.
                     // The item list is cleared and rebuilt for that range before the text is set,
@@ -168,22 +168,22 @@ namespace PF0300_Config
                     if (SW.SW2_OTP_Voltage_Range == true)
                     {
                         chbxSW2range.Checked = true;
-                        foreach (string SW2Range in SW2HRange)
+                        foreach (string str in SW2HRange)
                         {
-                            cbxSW2vout.Items.Add(SW2Range);
+                            cbxSW2vout.Items.Add(str);
                         }
                     }
                     else
                     {
                         chbxSW2range.Checked = false;
-                        foreach (string SW2Range in SW2LRange)
+                        foreach (string str in SW2LRange)
                         {
-                            cbxSW2vout.Items.Add(SW2Range);
+                            cbxSW2vout.Items.Add(str);
                         }
                     }
                     cbxSW2vout.Text = SW.SW2_OTP_strVout;
                     break;
-                case 0xAD: //SW2SEQ
+                case SW2_OTP_SEQ_REGADDR: //SW2SEQ
                     SW.SW2_OTP_Sequence_Register = Data;
                     if (SW.SW2_OTP_Sequence_Register > 0)
                     {
@@ -194,15 +194,15 @@ namespace PF0300_Config
                         cbxSW2sequence.Text = "OFF";
                     }
                     break;
-                case 0xAE: //SW2CONFIG
+                case SW2_OTP_CONFIG_REGADDR: //SW2CONFIG
                     SW.SW2_OTP_Configuration_Register = Data;
                     cbxSW2fsw.Text = SW.SW2_OTP_strFrequency;
                     break;
-                case 0xB0: //SW3VOLT
+                case SW3_OTP_VOUT_REGADDR: //SW3VOLT
                     SW.SW3_OTP_Vout_Register = Data;
                     cbxSW3vout.Text = SW.SW3_OTP_strVout;
                     break;
-                case 0xB1: //SW3SEQ
+                case SW3_OTP_SEQ_REGADDR: //SW3SEQ
                     SW.SW3_OTP_Sequence_Register = Data;
                     if (SW.SW3_OTP_Sequence_Register > 0)
                     {
@@ -213,15 +213,15 @@ namespace PF0300_Config
                         cbxSW3sequence.Text = "OFF";
                     }
                     break;
-                case 0xB2: //SW3CONFIG
+                case SW3_OTP_CONFIG_REGADDR: //SW3CONFIG
                     SW.SW3_OTP_Configuration_Register = Data;
                     cbxSW3fsw.Text = SW.SW3_OTP_strFrequency;
                     break;
-                case 0xBC: //SWBSTVOLT
+                case SWBST_OTP_VOUT_REGADDR: //SWBSTVOLT
                     SW.SWBST_OTP_Vout_Register = Data;
                     cbxSWBSTvout.Text = SW.SWBST_OTP_strVout;
                     break;
-                case 0xBD: //SWBSTSEQ
+                case SWBST_OTP_SEQ_REGADDR: //SWBSTSEQ
                     SW.SWBST_OTP_Sequence_Register = Data;
                     if (SW.SWBST_OTP_Sequence_Register > 0)
                     {
@@ -232,19 +232,19 @@ namespace PF0300_Config
                         cbxSWBSTsequence.Text = "OFF";
                     }
                     break;
-                case 0xC0: //VSNVSVOLT
+                case VSNVS_OTP_VOUT_REGADDR: //VSNVSVOLT
                     LIN.VSNVS_OTP_Vout_Register = Data;
                     cbxVSNVSvout.Text = LIN.VSNVS_OTP_strVout;
                     break;
-                case 0xC1: //VREFDDRSEQ
+                case VREFDDR_OTP_SEQUENCE_REGADDR: //VREFDDRSEQ
                     // This register is stored for later reads only. No field shows it.
                     LIN.VREFDDR_OTP_Sequence_Register = Data;
                     break;
-                case 0xC8: //VLDO1VOLT
+                case VLDO1_OTP_VOUT_REGADDR: //VLDO1VOLT
                     LIN.VLDO1_OTP_Vout_Register = Data;
                     cbxVLDO1vout.Text = LIN.VLDO1_OTP_strVout;
                     break;
-                case 0xC9: //VLDO1SEQ
+                case VLDO1_OTP_SEQ_REGADDR: //VLDO1SEQ
                     LIN.VLDO1_OTP_Sequence_Register = Data;
                     if (LIN.VLDO1_OTP_Sequence_Register > 0)
                     {
@@ -255,11 +255,11 @@ namespace PF0300_Config
                         cbxVLDO1sequence.Text = "OFF";
                     }
                     break;
-                case 0xCC: //VLDO2VOLT
+                case VLDO2_OTP_VOUT_REGADDR: //VLDO2VOLT
                     LIN.VLDO2_OTP_Vout_Register = Data;
                     cbxVLDO2vout.Text = LIN.VLDO2_OTP_strVout;
                     break;
-                case 0xCD: //VLDO2SEQ
+                case VLDO2_OTP_SEQ_REGADDR: //VLDO2SEQ
                     LIN.VLDO2_OTP_Sequence_Register = Data;
                     if (LIN.VLDO2_OTP_Sequence_Register > 0)
                     {
@@ -270,11 +270,11 @@ namespace PF0300_Config
                         cbxVLDO2sequence.Text = "OFF";
                     }
                     break;
-                case 0xD0: //VCCSDVOLT
+                case VCC_SD_OTP_VOUT_REGADDR: //VCCSDVOLT
                     LIN.VCC_SD_OTP_Vout_Register = Data;
                     cbxVCC_SDvout.Text = LIN.VCC_SD_OTP_strVout;
                     break;
-                case 0xD1: //VCCSDSEQ
+                case VCC_SD_OTP_SEQ_REGADDR: //VCCSDSEQ
                     LIN.VCC_SD_OTP_Sequence_Register = Data;
                     if (LIN.VCC_SD_OTP_Sequence_Register > 0)
                     {
@@ -285,11 +285,11 @@ namespace PF0300_Config
                         cbxVCC_SDsequence.Text = "OFF";
                     }
                     break;
-                case 0xD4: //V33VOLT
+                case V33_OTP_VOUT_REGADDR: //V33VOLT
                     LIN.V33_OTP_Vout_Register = Data;
                     cbxV33vout.Text = LIN.V33_OTP_strVout;
                     break;
-                case 0xD5: //V33SEQ
+                case V33_OTP_SEQ_REGADDR: //V33SEQ
                     LIN.V33_OTP_Sequence_Register = Data;
                     if (LIN.V33_OTP_Sequence_Register > 0)
                     {
@@ -300,11 +300,11 @@ namespace PF0300_Config
                         cbxV33sequence.Text = "OFF";
                     }
                     break;
-                case 0xD8: //VLDO3VOLT
+                case VLDO3_OTP_VOUT_REGADDR: //VLDO3VOLT
                     LIN.VLDO3_OTP_Vout_Register = Data;
                     cbxVLDO3vout.Text = LIN.VLDO3_OTP_strVout;
                     break;
-                case 0xD9: //VLDO3SEQ
+                case VLDO3_OTP_SEQ_REGADDR: //VLDO3SEQ
                     LIN.VLDO3_OTP_Sequence_Register = Data;
                     if (LIN.VLDO3_OTP_Sequence_Register > 0)
                     {
@@ -315,11 +315,11 @@ namespace PF0300_Config
                         cbxVLDO3sequence.Text = "OFF";
                     }
                     break;
-                case 0xDC: //VLDO4VOLT
+                case VLDO4_OTP_VOUT_REGADDR: //VLDO4VOLT
                     LIN.VLDO4_OTP_Vout_Register = Data;
                     cbxVLDO4vout.Text = LIN.VLDO4_OTP_strVout;
                     break;
-                case 0xDD: //VLDO4SEQ
+                case VLDO4_OTP_SEQ_REGADDR: //VLDO4SEQ
                     LIN.VLDO4_OTP_Sequence_Register = Data;
                     if (LIN.VLDO4_OTP_Sequence_Register > 0)
                     {
@@ -330,7 +330,7 @@ namespace PF0300_Config
                         cbxVLDO4sequence.Text = "OFF";
                     }
                     break;
-                case 0xE0: //SWPUPCONFIG
+                case PF0300_OTP_PU_CONFIG_REGADDR: //SWPUPCONFIG
                     PF0300.OTP_PU_Config_Register = Data;
                     cbxSYSseqclk.Text = PF0300.OTP_strSequencer_Clock;
                     cbxSYSdvsclk.Text = PF0300.OTP_strDVS_Clock;
@@ -345,11 +345,11 @@ namespace PF0300_Config
                         chbxSYSpwroncfg.Checked = false;
                     }
                     break;
-                case 0xE4: //TBB_POR
+                case PF0300_OTP_TBB_POR_REGADDR: //TBB_POR
                     // This register is stored for later reads only. No field shows it.
                     PF0300.OTP_TBB_POR_Register = Data;
                     break;
-                case 0xE8: //PGOOD_CONFIG
+                case PF0300_OTP_PGOOD_REGADDR: //PGOOD_CONFIG
                     PF0300.OTP_PGOOD_Register = Data;
                     // The box is ticked only when the whole register equals 1. Any other non-zero
                     // value, such as 2, leaves it unticked while the stored byte keeps that value.
@@ -362,7 +362,7 @@ namespace PF0300_Config
                         chbxSYSpgood.Checked = false;
                     }
                     break;
-                case 0xFF: //I2CADDR
+                case PF0300_OTP_I2C_ADDR_REGADDR: //I2CADDR
                     PF0300.OTP_I2C_Address_Register = Data;
                     cbxSYSi2caddr.Text = PF0300.OTP_strI2C_Address;
                     break;
@@ -383,97 +383,97 @@ namespace PF0300_Config
             byte Data = 0;
             switch (Register)
             {
-                case 0xA0: //SW1AVOLT
+                case SW1A_OTP_VOUT_REGADDR: //SW1AVOLT
                     Data = SW.SW1A_OTP_Vout_Register;
                     break;
-                case 0xA1: //SW1ASEQ
+                case SW1A_OTP_SEQ_REGADDR: //SW1ASEQ
                     Data = SW.SW1A_OTP_Sequence_Register;
                     break;
-                case 0xA2: //SW1CONFIG
+                case SW1_OTP_CONFIG_REGADDR: //SW1CONFIG
                     Data = SW.SW1_OTP_Configuration_Register;
                     break;
-                case 0xA8: //SW1BVOLT
+                case SW1B_OTP_VOUT_REGADDR: //SW1BVOLT
                     Data = SW.SW1B_OTP_Vout_Register;
                     break;
-                case 0xA9: //SW1BSEQ
+                case SW1B_OTP_SEQ_REGADDR: //SW1BSEQ
                     Data = SW.SW1B_OTP_Sequence_Register;
                     break;
-                case 0xAC: //SW2VOLT
+                case SW2_OTP_VOUT_REGADDR: //SW2VOLT
                     Data = SW.SW2_OTP_Vout_Register;
                     break;
-                case 0xAD: //SW2SEQ
+                case SW2_OTP_SEQ_REGADDR: //SW2SEQ
                     Data = SW.SW2_OTP_Sequence_Register;
                     break;
-                case 0xAE: //SW2CONFIG
+                case SW2_OTP_CONFIG_REGADDR: //SW2CONFIG
                     Data = SW.SW2_OTP_Configuration_Register;
                     break;
-                case 0xB0: //SW3VOLT
+                case SW3_OTP_VOUT_REGADDR: //SW3VOLT
                     Data = SW.SW3_OTP_Vout_Register;
                     break;
-                case 0xB1: //SW3SEQ
+                case SW3_OTP_SEQ_REGADDR: //SW3SEQ
                     Data = SW.SW3_OTP_Sequence_Register;
                     break;
-                case 0xB2: //SW3CONFIG
+                case SW3_OTP_CONFIG_REGADDR: //SW3CONFIG
                     Data = SW.SW3_OTP_Configuration_Register;
                     break;
-                case 0xBC: //SWBSTVOLT
+                case SWBST_OTP_VOUT_REGADDR: //SWBSTVOLT
                     Data = SW.SWBST_OTP_Vout_Register;
                     break;
-                case 0xBD: //SWBSTSEQ
+                case SWBST_OTP_SEQ_REGADDR: //SWBSTSEQ
                     Data = SW.SWBST_OTP_Sequence_Register;
                     break;
-                case 0xC0: //VSNVSVOLT
+                case VSNVS_OTP_VOUT_REGADDR: //VSNVSVOLT
                     Data = LIN.VSNVS_OTP_Vout_Register;
                     break;
-                case 0xC1: //VREFDDRSEQ
+                case VREFDDR_OTP_SEQUENCE_REGADDR: //VREFDDRSEQ
                     Data = LIN.VREFDDR_OTP_Sequence_Register;
                     break;
-                case 0xC8: //VLDO1VOLT
+                case VLDO1_OTP_VOUT_REGADDR: //VLDO1VOLT
                     Data = LIN.VLDO1_OTP_Vout_Register;
                     break;
-                case 0xC9: //VLDO1SEQ
+                case VLDO1_OTP_SEQ_REGADDR: //VLDO1SEQ
                     Data = LIN.VLDO1_OTP_Sequence_Register;
                     break;
-                case 0xCC: //VLDO2VOLT
+                case VLDO2_OTP_VOUT_REGADDR: //VLDO2VOLT
                     Data = LIN.VLDO2_OTP_Vout_Register;
                     break;
-                case 0xCD: //VLDO2SEQ
+                case VLDO2_OTP_SEQ_REGADDR: //VLDO2SEQ
                     Data = LIN.VLDO2_OTP_Sequence_Register;
                     break;
-                case 0xD0: //VCCSDVOLT
+                case VCC_SD_OTP_VOUT_REGADDR: //VCCSDVOLT
                     Data = LIN.VCC_SD_OTP_Vout_Register;
                     break;
-                case 0xD1: //VCCSDSEQ
+                case VCC_SD_OTP_SEQ_REGADDR: //VCCSDSEQ
                     Data = LIN.VCC_SD_OTP_Sequence_Register;
                     break;
-                case 0xD4: //V33VOLT
+                case V33_OTP_VOUT_REGADDR: //V33VOLT
                     Data = LIN.V33_OTP_Vout_Register;
                     break;
-                case 0xD5: //V33SEQ
+                case V33_OTP_SEQ_REGADDR: //V33SEQ
                     Data = LIN.V33_OTP_Sequence_Register;
                     break;
-                case 0xD8: //VLDO3VOLT
+                case VLDO3_OTP_VOUT_REGADDR: //VLDO3VOLT
                     Data = LIN.VLDO3_OTP_Vout_Register;
                     break;
-                case 0xD9: //VLDO3SEQ
+                case VLDO3_OTP_SEQ_REGADDR: //VLDO3SEQ
                     Data = LIN.VLDO3_OTP_Sequence_Register;
                     break;
-                case 0xDC: //VLDO4VOLT
+                case VLDO4_OTP_VOUT_REGADDR: //VLDO4VOLT
                     Data = LIN.VLDO4_OTP_Vout_Register;
                     break;
-                case 0xDD: //VLDO4SEQ
+                case VLDO4_OTP_SEQ_REGADDR: //VLDO4SEQ
                     Data = LIN.VLDO4_OTP_Sequence_Register;
                     break;
-                case 0xE0: //SWPUPCONFIG
+                case PF0300_OTP_PU_CONFIG_REGADDR: //SWPUPCONFIG
                     Data = PF0300.OTP_PU_Config_Register;
                     break;
-                case 0xE4: //TBB_POR
+                case PF0300_OTP_TBB_POR_REGADDR: //TBB_POR
                     Data = PF0300.OTP_TBB_POR_Register;
                     break;
-                case 0xE8: //PGOOD_CONFIG
+                case PF0300_OTP_PGOOD_REGADDR: //PGOOD_CONFIG
                     Data = PF0300.OTP_PGOOD_Register;
                     break;
-                case 0xFF: //I2CADDR
+                case PF0300_OTP_I2C_ADDR_REGADDR: //I2CADDR
                     Data = PF0300.OTP_I2C_Address_Register;
                     break;
             }

@@ -1432,7 +1432,7 @@ namespace PF0300_Config
             volts &= 0x0F;
             // 0.9 V plus 50 mV per step. For example, code 4 gives 1.1 V. The result isn't
             // rounded, so it can carry small floating-point error.
-            rv = (double)((volts * 0.05) + 0.9);
+            rv = (volts * 0.05) + 0.9;
             return (rv);
         }
 

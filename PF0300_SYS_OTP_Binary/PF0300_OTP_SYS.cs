@@ -13,7 +13,7 @@ namespace PF0300_SYS_OTP_Binary
         {
             // The I2C address text conversions cover only 0x08 to 0x0F, so the default starts
             // inside that range.
-            OTP_I2C_Address_Register = (byte)0x08;
+            OTP_I2C_Address_Register = 0x08;
         }
         private byte _OTP_TBB_POR_REG;
         private byte _OTP_PU_CFG_REG;
@@ -55,7 +55,7 @@ namespace PF0300_SYS_OTP_Binary
 
         public string OTP_strPWRON_Config
         {
-            get { return Byte2strPWRON_Config((byte)_OTP_PWRON_CFG); }
+            get { return Byte2strPWRON_Config(_OTP_PWRON_CFG); }
             set
             {
                 _OTP_PWRON_CFG= strPWRON_Config2Byte(value);
@@ -120,7 +120,7 @@ namespace PF0300_SYS_OTP_Binary
                 _OTP_SEQ_CLK = dblSEQClock2Byte(value);
                 // The converter yields 0 or 1, so clearing then ORing writes exactly bit 0.
                 _OTP_PU_CFG_REG &= 0xFE; //clear bit 0
-                _OTP_PU_CFG_REG |= (byte)(_OTP_SEQ_CLK); //set bit 0
+                _OTP_PU_CFG_REG |= _OTP_SEQ_CLK; //set bit 0
             }
         }
 
@@ -131,7 +131,7 @@ namespace PF0300_SYS_OTP_Binary
             {
                 _OTP_SEQ_CLK = strSEQClock2Byte(value);
                 _OTP_PU_CFG_REG &= 0xFE; //clear bit 0
-                _OTP_PU_CFG_REG |= (byte)(_OTP_SEQ_CLK); //set bit 0
+                _OTP_PU_CFG_REG |= _OTP_SEQ_CLK; //set bit 0
             }
         }
 
@@ -183,7 +183,7 @@ namespace PF0300_SYS_OTP_Binary
 
         public string OTP_strI2C_Address
         {
-            get { return I2CByte2strAddress((byte)_OTP_I2C_ADDRESS_REG); }
+            get { return I2CByte2strAddress(_OTP_I2C_ADDRESS_REG); }
             set
             {
                 // Text that is not one of "0x08" to "0x0F" stores 0x00.
@@ -352,19 +352,19 @@ namespace PF0300_SYS_OTP_Binary
         /// </summary>
         public double Byte2DVSClock(byte dvsclk)
         {
-            double dvsclk2 = 0;
+            double dbldvsclk = 0;
             switch (dvsclk)
             {
                 case 0x00:
-                    dvsclk2 = 12.5;
+                    dbldvsclk = 12.5;
                     break;
                 case 0x01:
-                    dvsclk2 = 6.25;
+                    dbldvsclk = 6.25;
                     break;
                 default:
                     break;
             }
-            return dvsclk2;
+            return dbldvsclk;
         }
 
         /// <summary>

@@ -34,11 +34,11 @@ namespace PF0300_SYS_OTP_Binary
             OTP_REG_1_GroupValue_Color = System.Drawing.Color.LemonChiffon;
             OTP_REG_1_Mask_Color = System.Drawing.Color.Moccasin;
             OTP_REG_1_Label_Text_Color = System.Drawing.Color.DimGray;
-            OTP_REG_1_Register_Address = Convert.ToByte("E0", 16);
+            OTP_REG_1_Register_Address = PF0300_OTP_PU_CONFIG_REGADDR;
             OTP_REG_1_Register_Value = 0;
             // 0xEA leaves only D0, D2 and D4 enabled (0x15). This matches the mask used in
             // OTP_REG_1_Register_Value.
-            OTP_REG_1_Register_Mask = Convert.ToByte("EA", 16);
+            OTP_REG_1_Register_Mask = 0xEA;
             OTP_REG_1_Mask_Character = "X";
             OTP_REG_1_D7_Bit_Label = "DB7";
             OTP_REG_1_D6_Bit_Label = "DB6";
@@ -58,11 +58,11 @@ namespace PF0300_SYS_OTP_Binary
             OTP_REG_2_GroupValue_Color = System.Drawing.Color.LemonChiffon;
             OTP_REG_2_Mask_Color = System.Drawing.Color.Moccasin;
             OTP_REG_2_Label_Text_Color = System.Drawing.Color.DimGray;
-            OTP_REG_2_Register_Address = Convert.ToByte("E4", 16);
+            OTP_REG_2_Register_Address = PF0300_OTP_TBB_POR_REGADDR;
             OTP_REG_2_Register_Value = 0;
             // 0x7F disables D0–D6. Only D7 stays editable, which matches the 0x80 kept by
             // OTP_REG_2_Register_Value.
-            OTP_REG_2_Register_Mask = Convert.ToByte("7F", 16);
+            OTP_REG_2_Register_Mask = 0x7F;
             OTP_REG_2_Mask_Character = "X";
             OTP_REG_2_D7_Bit_Label = "DB7";
             OTP_REG_2_D6_Bit_Label = "DB6";
@@ -80,11 +80,11 @@ namespace PF0300_SYS_OTP_Binary
             OTP_REG_3_GroupValue_Color = System.Drawing.Color.LemonChiffon;
             OTP_REG_3_Mask_Color = System.Drawing.Color.Moccasin;
             OTP_REG_3_Label_Text_Color = System.Drawing.Color.DimGray;
-            OTP_REG_3_Register_Address = Convert.ToByte("E8", 16);
+            OTP_REG_3_Register_Address = PF0300_OTP_PGOOD_REGADDR;
             OTP_REG_3_Register_Value = 0;
             // 0xFE disables D1–D7. Only D0 stays editable, which matches the 0x01 kept by
             // OTP_REG_3_Register_Value.
-            OTP_REG_3_Register_Mask = Convert.ToByte("FE", 16);
+            OTP_REG_3_Register_Mask = 0xFE;
             OTP_REG_3_Mask_Character = "X";
             OTP_REG_3_D7_Bit_Label = "DB7";
             OTP_REG_3_D6_Bit_Label = "DB6";
@@ -102,11 +102,11 @@ namespace PF0300_SYS_OTP_Binary
             OTP_REG_4_GroupValue_Color = System.Drawing.Color.LemonChiffon;
             OTP_REG_4_Mask_Color = System.Drawing.Color.Moccasin;
             OTP_REG_4_Label_Text_Color = System.Drawing.Color.DimGray;
-            OTP_REG_4_Register_Address = Convert.ToByte("FF", 16);
+            OTP_REG_4_Register_Address = PF0300_OTP_I2C_ADDR_REGADDR;
             OTP_REG_4_Register_Value = 0;
             // 0x70 disables D4–D6. D0–D3 and D7 stay editable, and the value setter stores all
             // eight bits.
-            OTP_REG_4_Register_Mask = Convert.ToByte("70", 16);
+            OTP_REG_4_Register_Mask = 0x70;
             OTP_REG_4_Mask_Character = "X";
             OTP_REG_4_D7_Bit_Label = "DB7";
             OTP_REG_4_D6_Bit_Label = "DB6";
@@ -121,9 +121,9 @@ namespace PF0300_SYS_OTP_Binary
         private PF0300_OTP_SYS SYSTEM;
 
         /// <summary>
-        /// Register_Write and Register_Read switch on these addresses. They duplicate the
-        /// E0/E4/E8/FF values given to the Register_Address properties in the constructor, and
-        /// changing a displayed address does not change this routing.
+        /// Register_Write and Register_Read switch on these addresses, which the constructor also
+        /// gives to the Register_Address properties; changing a displayed address does not change
+        /// this routing.
         /// </summary>
         private const byte PF0300_OTP_PU_CONFIG_REGADDR = 0xE0;
         private const byte PF0300_OTP_TBB_POR_REGADDR = 0xE4;
@@ -186,14 +186,14 @@ namespace PF0300_SYS_OTP_Binary
             {
                 // Only bits 0x15 (D0, D2, D4) are kept. For example, writing 0xFF stores 0x15, and
                 // bits outside that set can never stay checked.
-                _OTP_REG_1_REG_VALUE = Convert.ToByte(value & Convert.ToByte("15", 16));
+                _OTP_REG_1_REG_VALUE = Convert.ToByte(value & 0x15);
                 // The masked value goes to SYSTEM before the labels below are built, so the
                 // decoded PWRCFG/DVSCLK/SEQCLK strings reflect this write.
-                SYSTEM.OTP_PU_Config_Register = Convert.ToByte(value & Convert.ToByte("15", 16));
+                SYSTEM.OTP_PU_Config_Register = Convert.ToByte(value & 0x15);
 
                 // Setting Checked from code does not raise the checkboxes' Click handlers, so this
                 // refresh does not loop back into the setter.
-                if ((_OTP_REG_1_REG_VALUE & Convert.ToByte("01", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_1_REG_VALUE & 0x01) > 0x00)
                 {
                     chbxOTP_REG_1_D0.Checked = true;
                 }
@@ -202,7 +202,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_1_D0.Checked = false;
                 }
 
-                if ((_OTP_REG_1_REG_VALUE & Convert.ToByte("02", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_1_REG_VALUE & 0x02) > 0x00)
                 {
                     chbxOTP_REG_1_D1.Checked = true;
                 }
@@ -211,7 +211,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_1_D1.Checked = false;
                 }
 
-                if ((_OTP_REG_1_REG_VALUE & Convert.ToByte("04", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_1_REG_VALUE & 0x04) > 0x00)
                 {
                     chbxOTP_REG_1_D2.Checked = true;
                 }
@@ -220,7 +220,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_1_D2.Checked = false;
                 }
 
-                if ((_OTP_REG_1_REG_VALUE & Convert.ToByte("08", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_1_REG_VALUE & 0x08) > 0x00)
                 {
                     chbxOTP_REG_1_D3.Checked = true;
                 }
@@ -229,7 +229,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_1_D3.Checked = false;
                 }
 
-                if ((_OTP_REG_1_REG_VALUE & Convert.ToByte("10", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_1_REG_VALUE & 0x10) > 0x00)
                 {
                     chbxOTP_REG_1_D4.Checked = true;
                 }
@@ -238,7 +238,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_1_D4.Checked = false;
                 }
 
-                if ((_OTP_REG_1_REG_VALUE & Convert.ToByte("20", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_1_REG_VALUE & 0x20) > 0x00)
                 {
                     chbxOTP_REG_1_D5.Checked = true;
                 }
@@ -247,7 +247,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_1_D5.Checked = false;
                 }
 
-                if ((_OTP_REG_1_REG_VALUE & Convert.ToByte("40", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_1_REG_VALUE & 0x40) > 0x00)
                 {
                     chbxOTP_REG_1_D6.Checked = true;
                 }
@@ -256,7 +256,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_1_D6.Checked = false;
                 }
 
-                if ((_OTP_REG_1_REG_VALUE & Convert.ToByte("80", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_1_REG_VALUE & 0x80) > 0x00)
                 {
                     chbxOTP_REG_1_D7.Checked = true;
                 }
@@ -680,10 +680,10 @@ namespace PF0300_SYS_OTP_Binary
             set
             {
                 // Only D7 (0x80) is kept. For example, writing 0xFF stores 0x80.
-                _OTP_REG_2_REG_VALUE = Convert.ToByte(value & Convert.ToByte("80", 16));
-                SYSTEM.OTP_TBB_POR_Register = Convert.ToByte(value & Convert.ToByte("80", 16));
+                _OTP_REG_2_REG_VALUE = Convert.ToByte(value & 0x80);
+                SYSTEM.OTP_TBB_POR_Register = Convert.ToByte(value & 0x80);
 
-                if ((_OTP_REG_2_REG_VALUE & Convert.ToByte("01", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_2_REG_VALUE & 0x01) > 0x00)
                 {
                     chbxOTP_REG_2_D0.Checked = true;
                 }
@@ -692,7 +692,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_2_D0.Checked = false;
                 }
 
-                if ((_OTP_REG_2_REG_VALUE & Convert.ToByte("02", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_2_REG_VALUE & 0x02) > 0x00)
                 {
                     chbxOTP_REG_2_D1.Checked = true;
                 }
@@ -701,7 +701,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_2_D1.Checked = false;
                 }
 
-                if ((_OTP_REG_2_REG_VALUE & Convert.ToByte("04", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_2_REG_VALUE & 0x04) > 0x00)
                 {
                     chbxOTP_REG_2_D2.Checked = true;
                 }
@@ -710,7 +710,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_2_D2.Checked = false;
                 }
 
-                if ((_OTP_REG_2_REG_VALUE & Convert.ToByte("08", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_2_REG_VALUE & 0x08) > 0x00)
                 {
                     chbxOTP_REG_2_D3.Checked = true;
                 }
@@ -719,7 +719,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_2_D3.Checked = false;
                 }
 
-                if ((_OTP_REG_2_REG_VALUE & Convert.ToByte("10", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_2_REG_VALUE & 0x10) > 0x00)
                 {
                     chbxOTP_REG_2_D4.Checked = true;
                 }
@@ -728,7 +728,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_2_D4.Checked = false;
                 }
 
-                if ((_OTP_REG_2_REG_VALUE & Convert.ToByte("20", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_2_REG_VALUE & 0x20) > 0x00)
                 {
                     chbxOTP_REG_2_D5.Checked = true;
                 }
@@ -737,7 +737,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_2_D5.Checked = false;
                 }
 
-                if ((_OTP_REG_2_REG_VALUE & Convert.ToByte("40", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_2_REG_VALUE & 0x40) > 0x00)
                 {
                     chbxOTP_REG_2_D6.Checked = true;
                 }
@@ -746,7 +746,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_2_D6.Checked = false;
                 }
 
-                if ((_OTP_REG_2_REG_VALUE & Convert.ToByte("80", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_2_REG_VALUE & 0x80) > 0x00)
                 {
                     chbxOTP_REG_2_D7.Checked = true;
                 }
@@ -1138,10 +1138,10 @@ namespace PF0300_SYS_OTP_Binary
             set
             {
                 // Only D0 (0x01) is kept. Any write therefore stores 0x00 or 0x01.
-                _OTP_REG_3_REG_VALUE = Convert.ToByte(value & Convert.ToByte("01", 16));
-                SYSTEM.OTP_PGOOD_Register = Convert.ToByte(value & Convert.ToByte("01", 16));
+                _OTP_REG_3_REG_VALUE = Convert.ToByte(value & 0x01);
+                SYSTEM.OTP_PGOOD_Register = Convert.ToByte(value & 0x01);
 
-                if ((_OTP_REG_3_REG_VALUE & Convert.ToByte("01", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_3_REG_VALUE & 0x01) > 0x00)
                 {
                     chbxOTP_REG_3_D0.Checked = true;
                 }
@@ -1150,7 +1150,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_3_D0.Checked = false;
                 }
 
-                if ((_OTP_REG_3_REG_VALUE & Convert.ToByte("02", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_3_REG_VALUE & 0x02) > 0x00)
                 {
                     chbxOTP_REG_3_D1.Checked = true;
                 }
@@ -1159,7 +1159,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_3_D1.Checked = false;
                 }
 
-                if ((_OTP_REG_3_REG_VALUE & Convert.ToByte("04", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_3_REG_VALUE & 0x04) > 0x00)
                 {
                     chbxOTP_REG_3_D2.Checked = true;
                 }
@@ -1168,7 +1168,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_3_D2.Checked = false;
                 }
 
-                if ((_OTP_REG_3_REG_VALUE & Convert.ToByte("08", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_3_REG_VALUE & 0x08) > 0x00)
                 {
                     chbxOTP_REG_3_D3.Checked = true;
                 }
@@ -1177,7 +1177,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_3_D3.Checked = false;
                 }
 
-                if ((_OTP_REG_3_REG_VALUE & Convert.ToByte("10", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_3_REG_VALUE & 0x10) > 0x00)
                 {
                     chbxOTP_REG_3_D4.Checked = true;
                 }
@@ -1186,7 +1186,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_3_D4.Checked = false;
                 }
 
-                if ((_OTP_REG_3_REG_VALUE & Convert.ToByte("20", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_3_REG_VALUE & 0x20) > 0x00)
                 {
                     chbxOTP_REG_3_D5.Checked = true;
                 }
@@ -1195,7 +1195,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_3_D5.Checked = false;
                 }
 
-                if ((_OTP_REG_3_REG_VALUE & Convert.ToByte("40", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_3_REG_VALUE & 0x40) > 0x00)
                 {
                     chbxOTP_REG_3_D6.Checked = true;
                 }
@@ -1204,7 +1204,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_3_D6.Checked = false;
                 }
 
-                if ((_OTP_REG_3_REG_VALUE & Convert.ToByte("80", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_3_REG_VALUE & 0x80) > 0x00)
                 {
                     chbxOTP_REG_3_D7.Checked = true;
                 }
@@ -1216,7 +1216,7 @@ namespace PF0300_SYS_OTP_Binary
                 lblOTP_REG_3_RegValue.Text = "0x" + _OTP_REG_3_REG_VALUE.ToString("X2");
 
                 // The PGOOD text is derived here from bit 0 directly, not from SYSTEM.
-                if ((_OTP_REG_3_REG_VALUE & Convert.ToByte("01", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_3_REG_VALUE & 0x01) > 0x00)
                 {
                     lblOTP_REG_3_Text1.Text = "PGOOD = ENABLED";
                 }
@@ -1604,9 +1604,9 @@ namespace PF0300_SYS_OTP_Binary
                 _OTP_REG_4_REG_VALUE = value;
                 // SYSTEM receives only the low nibble. For example, 0xA5 is passed as 0x05, so D7
                 // does not affect the decoded address.
-                SYSTEM.OTP_I2C_Address_Register = Convert.ToByte(value & Convert.ToByte("0F", 16));
+                SYSTEM.OTP_I2C_Address_Register = Convert.ToByte(value & 0x0F);
 
-                if ((_OTP_REG_4_REG_VALUE & Convert.ToByte("01", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_4_REG_VALUE & 0x01) > 0x00)
                 {
                     chbxOTP_REG_4_D0.Checked = true;
                 }
@@ -1615,7 +1615,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_4_D0.Checked = false;
                 }
 
-                if ((_OTP_REG_4_REG_VALUE & Convert.ToByte("02", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_4_REG_VALUE & 0x02) > 0x00)
                 {
                     chbxOTP_REG_4_D1.Checked = true;
                 }
@@ -1624,7 +1624,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_4_D1.Checked = false;
                 }
 
-                if ((_OTP_REG_4_REG_VALUE & Convert.ToByte("04", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_4_REG_VALUE & 0x04) > 0x00)
                 {
                     chbxOTP_REG_4_D2.Checked = true;
                 }
@@ -1633,7 +1633,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_4_D2.Checked = false;
                 }
 
-                if ((_OTP_REG_4_REG_VALUE & Convert.ToByte("08", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_4_REG_VALUE & 0x08) > 0x00)
                 {
                     chbxOTP_REG_4_D3.Checked = true;
                 }
@@ -1642,7 +1642,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_4_D3.Checked = false;
                 }
 
-                if ((_OTP_REG_4_REG_VALUE & Convert.ToByte("10", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_4_REG_VALUE & 0x10) > 0x00)
                 {
                     chbxOTP_REG_4_D4.Checked = true;
                 }
@@ -1651,7 +1651,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_4_D4.Checked = false;
                 }
 
-                if ((_OTP_REG_4_REG_VALUE & Convert.ToByte("20", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_4_REG_VALUE & 0x20) > 0x00)
                 {
                     chbxOTP_REG_4_D5.Checked = true;
                 }
@@ -1660,7 +1660,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_4_D5.Checked = false;
                 }
 
-                if ((_OTP_REG_4_REG_VALUE & Convert.ToByte("40", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_4_REG_VALUE & 0x40) > 0x00)
                 {
                     chbxOTP_REG_4_D6.Checked = true;
                 }
@@ -1669,7 +1669,7 @@ namespace PF0300_SYS_OTP_Binary
                     chbxOTP_REG_4_D6.Checked = false;
                 }
 
-                if ((_OTP_REG_4_REG_VALUE & Convert.ToByte("80", 16)) > Convert.ToByte("0", 16))
+                if ((_OTP_REG_4_REG_VALUE & 0x80) > 0x00)
                 {
                     chbxOTP_REG_4_D7.Checked = true;
                 }
@@ -2081,8 +2081,8 @@ namespace PF0300_SYS_OTP_Binary
             float BMPheight = pboxOTP_REG_1_Labels.Height;
 
             // Create font and brush.
-            System.Drawing.Font drawFont = new System.Drawing.Font("Tahoma", 12, System.Drawing.FontStyle.Bold);
-            System.Drawing.Font drawFont2 = new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold);
+            System.Drawing.Font maskFont = new System.Drawing.Font("Tahoma", 12, System.Drawing.FontStyle.Bold);
+            System.Drawing.Font labelFont = new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold);
             System.Drawing.Brush drawBrush = new System.Drawing.SolidBrush(this._OTP_REG_1_LABEL_TEXT_COLOR);
             System.Drawing.Brush maskBrush = new System.Drawing.SolidBrush(this.OTP_REG_1_Mask_Color);
 
@@ -2110,7 +2110,7 @@ namespace PF0300_SYS_OTP_Binary
                         // The strip starts at x=61 in the panel and the D0 checkbox sits at x=299,
                         // which is 238 in strip coordinates. That falls inside this column, drawn
                         // from 230 to 272.
-                        g.DrawString(this._OTP_REG_1_MASK_CHAR, drawFont, drawBrush, 236, 11);
+                        g.DrawString(this._OTP_REG_1_MASK_CHAR, maskFont, drawBrush, 236, 11);
                     }
                     else
                     {
@@ -2119,14 +2119,14 @@ namespace PF0300_SYS_OTP_Binary
                         // + 42 = 272).
                         System.Drawing.RectangleF rect1 = new System.Drawing.RectangleF(230, 0, 42, BMPheight);
                         g.FillRectangle(maskBrush, rect1);
-                        g.DrawString(this._OTP_REG_1_D0_BIT_LABEL, drawFont2, drawBrush, 234, 15);
+                        g.DrawString(this._OTP_REG_1_D0_BIT_LABEL, labelFont, drawBrush, 234, 15);
                     };
 
                     // *** MASK DB1 BIT
                     if ((this.OTP_REG_1_Register_Mask & 2) > 0)
                     {
                         chbxOTP_REG_1_D1.Enabled = false;
-                        g.DrawString(this._OTP_REG_1_MASK_CHAR, drawFont, drawBrush, 206, 11);
+                        g.DrawString(this._OTP_REG_1_MASK_CHAR, maskFont, drawBrush, 206, 11);
                     }
                     else
                     {
@@ -2135,84 +2135,84 @@ namespace PF0300_SYS_OTP_Binary
                         // at 170, down to D6 at 50.
                         System.Drawing.RectangleF rect2 = new System.Drawing.RectangleF(200, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect2);
-                        g.DrawString(this._OTP_REG_1_D1_BIT_LABEL, drawFont2, drawBrush, 204, 15);
+                        g.DrawString(this._OTP_REG_1_D1_BIT_LABEL, labelFont, drawBrush, 204, 15);
                     };
 
                     // *** MASK DB2 BIT
                     if ((this.OTP_REG_1_Register_Mask & 4) > 0)
                     {
                         chbxOTP_REG_1_D2.Enabled = false;
-                        g.DrawString(this._OTP_REG_1_MASK_CHAR, drawFont, drawBrush, 176, 11);
+                        g.DrawString(this._OTP_REG_1_MASK_CHAR, maskFont, drawBrush, 176, 11);
                     }
                     else
                     {
                         chbxOTP_REG_1_D2.Enabled = true;
                         System.Drawing.RectangleF rect3 = new System.Drawing.RectangleF(170, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect3);
-                        g.DrawString(this._OTP_REG_1_D2_BIT_LABEL, drawFont2, drawBrush, 174, 15);
+                        g.DrawString(this._OTP_REG_1_D2_BIT_LABEL, labelFont, drawBrush, 174, 15);
                     };
 
                     // *** MASK DB3 BIT
                     if ((this.OTP_REG_1_Register_Mask & 8) > 0)
                     {
                         chbxOTP_REG_1_D3.Enabled = false;
-                        g.DrawString(this._OTP_REG_1_MASK_CHAR, drawFont, drawBrush, 146, 11);
+                        g.DrawString(this._OTP_REG_1_MASK_CHAR, maskFont, drawBrush, 146, 11);
                     }
                     else
                     {
                         chbxOTP_REG_1_D3.Enabled = true;
                         System.Drawing.RectangleF rect4 = new System.Drawing.RectangleF(140, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect4);
-                        g.DrawString(this._OTP_REG_1_D3_BIT_LABEL, drawFont2, drawBrush, 144, 15);
+                        g.DrawString(this._OTP_REG_1_D3_BIT_LABEL, labelFont, drawBrush, 144, 15);
                     };
 
                     // *** MASK DB4 BIT
                     if ((this.OTP_REG_1_Register_Mask & 16) > 0)
                     {
                         chbxOTP_REG_1_D4.Enabled = false;
-                        g.DrawString(this._OTP_REG_1_MASK_CHAR, drawFont, drawBrush, 116, 11);
+                        g.DrawString(this._OTP_REG_1_MASK_CHAR, maskFont, drawBrush, 116, 11);
                     }
                     else
                     {
                         chbxOTP_REG_1_D4.Enabled = true;
                         System.Drawing.RectangleF rect5 = new System.Drawing.RectangleF(110, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect5);
-                        g.DrawString(this._OTP_REG_1_D4_BIT_LABEL, drawFont2, drawBrush, 114, 15);
+                        g.DrawString(this._OTP_REG_1_D4_BIT_LABEL, labelFont, drawBrush, 114, 15);
                     };
 
                     // *** MASK DB5 BIT
                     if ((this.OTP_REG_1_Register_Mask & 32) > 0)
                     {
                         chbxOTP_REG_1_D5.Enabled = false;
-                        g.DrawString(this._OTP_REG_1_MASK_CHAR, drawFont, drawBrush, 86, 11);
+                        g.DrawString(this._OTP_REG_1_MASK_CHAR, maskFont, drawBrush, 86, 11);
                     }
                     else
                     {
                         chbxOTP_REG_1_D5.Enabled = true;
                         System.Drawing.RectangleF rect6 = new System.Drawing.RectangleF(80, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect6);
-                        g.DrawString(this._OTP_REG_1_D5_BIT_LABEL, drawFont2, drawBrush, 84, 15);
+                        g.DrawString(this._OTP_REG_1_D5_BIT_LABEL, labelFont, drawBrush, 84, 15);
                     };
 
                     // *** MASK DB6 BIT
                     if ((this.OTP_REG_1_Register_Mask & 64) > 0)
                     {
                         chbxOTP_REG_1_D6.Enabled = false;
-                        g.DrawString(this._OTP_REG_1_MASK_CHAR, drawFont, drawBrush, 56, 11);
+                        g.DrawString(this._OTP_REG_1_MASK_CHAR, maskFont, drawBrush, 56, 11);
                     }
                     else
                     {
                         chbxOTP_REG_1_D6.Enabled = true;
                         System.Drawing.RectangleF rect7 = new System.Drawing.RectangleF(50, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect7);
-                        g.DrawString(this._OTP_REG_1_D6_BIT_LABEL, drawFont2, drawBrush, 54, 15);
+                        g.DrawString(this._OTP_REG_1_D6_BIT_LABEL, labelFont, drawBrush, 54, 15);
                     };
 
                     // *** MASK DB7 BIT
                     if ((this.OTP_REG_1_Register_Mask & 128) > 0)
                     {
                         chbxOTP_REG_1_D7.Enabled = false;
-                        g.DrawString(this._OTP_REG_1_MASK_CHAR, drawFont, drawBrush, 26, 11);
+                        g.DrawString(this._OTP_REG_1_MASK_CHAR, maskFont, drawBrush, 26, 11);
                     }
                     else
                     {
@@ -2221,7 +2221,7 @@ namespace PF0300_SYS_OTP_Binary
                         // the first checkbox.
                         System.Drawing.RectangleF rect8 = new System.Drawing.RectangleF(0, 0, 50, BMPheight);
                         g.FillRectangle(maskBrush, rect8);
-                        g.DrawString(this._OTP_REG_1_D7_BIT_LABEL, drawFont2, drawBrush, 24, 15);
+                        g.DrawString(this._OTP_REG_1_D7_BIT_LABEL, labelFont, drawBrush, 24, 15);
                     };
                 };
             }
@@ -2238,8 +2238,8 @@ namespace PF0300_SYS_OTP_Binary
             float BMPheight = pboxOTP_REG_2_Labels.Height;
 
             // Create font and brush.
-            System.Drawing.Font drawFont = new System.Drawing.Font("Tahoma", 12, System.Drawing.FontStyle.Bold);
-            System.Drawing.Font drawFont2 = new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold);
+            System.Drawing.Font maskFont = new System.Drawing.Font("Tahoma", 12, System.Drawing.FontStyle.Bold);
+            System.Drawing.Font labelFont = new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold);
             System.Drawing.Brush drawBrush = new System.Drawing.SolidBrush(this._OTP_REG_2_LABEL_TEXT_COLOR);
             System.Drawing.Brush maskBrush = new System.Drawing.SolidBrush(this.OTP_REG_2_Mask_Color);
 
@@ -2262,112 +2262,112 @@ namespace PF0300_SYS_OTP_Binary
                     if ((this.OTP_REG_2_Register_Mask & 1) > 0)
                     {
                         chbxOTP_REG_2_D0.Enabled = false;
-                        g.DrawString(this._OTP_REG_2_MASK_CHAR, drawFont, drawBrush, 236, 11);
+                        g.DrawString(this._OTP_REG_2_MASK_CHAR, maskFont, drawBrush, 236, 11);
                     }
                     else
                     {
                         chbxOTP_REG_2_D0.Enabled = true;
                         System.Drawing.RectangleF rect1 = new System.Drawing.RectangleF(230, 0, 42, BMPheight);
                         g.FillRectangle(maskBrush, rect1);
-                        g.DrawString(this._OTP_REG_2_D0_BIT_LABEL, drawFont2, drawBrush, 234, 15);
+                        g.DrawString(this._OTP_REG_2_D0_BIT_LABEL, labelFont, drawBrush, 234, 15);
                     };
 
                     // *** MASK DB1 BIT
                     if ((this.OTP_REG_2_Register_Mask & 2) > 0)
                     {
                         chbxOTP_REG_2_D1.Enabled = false;
-                        g.DrawString(this._OTP_REG_2_MASK_CHAR, drawFont, drawBrush, 206, 11);
+                        g.DrawString(this._OTP_REG_2_MASK_CHAR, maskFont, drawBrush, 206, 11);
                     }
                     else
                     {
                         chbxOTP_REG_2_D1.Enabled = true;
                         System.Drawing.RectangleF rect2 = new System.Drawing.RectangleF(200, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect2);
-                        g.DrawString(this._OTP_REG_2_D1_BIT_LABEL, drawFont2, drawBrush, 204, 15);
+                        g.DrawString(this._OTP_REG_2_D1_BIT_LABEL, labelFont, drawBrush, 204, 15);
                     };
 
                     // *** MASK DB2 BIT
                     if ((this.OTP_REG_2_Register_Mask & 4) > 0)
                     {
                         chbxOTP_REG_2_D2.Enabled = false;
-                        g.DrawString(this._OTP_REG_2_MASK_CHAR, drawFont, drawBrush, 176, 11);
+                        g.DrawString(this._OTP_REG_2_MASK_CHAR, maskFont, drawBrush, 176, 11);
                     }
                     else
                     {
                         chbxOTP_REG_2_D2.Enabled = true;
                         System.Drawing.RectangleF rect3 = new System.Drawing.RectangleF(170, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect3);
-                        g.DrawString(this._OTP_REG_2_D2_BIT_LABEL, drawFont2, drawBrush, 174, 15);
+                        g.DrawString(this._OTP_REG_2_D2_BIT_LABEL, labelFont, drawBrush, 174, 15);
                     };
 
                     // *** MASK DB3 BIT
                     if ((this.OTP_REG_2_Register_Mask & 8) > 0)
                     {
                         chbxOTP_REG_2_D3.Enabled = false;
-                        g.DrawString(this._OTP_REG_2_MASK_CHAR, drawFont, drawBrush, 146, 11);
+                        g.DrawString(this._OTP_REG_2_MASK_CHAR, maskFont, drawBrush, 146, 11);
                     }
                     else
                     {
                         chbxOTP_REG_2_D3.Enabled = true;
                         System.Drawing.RectangleF rect4 = new System.Drawing.RectangleF(140, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect4);
-                        g.DrawString(this._OTP_REG_2_D3_BIT_LABEL, drawFont2, drawBrush, 144, 15);
+                        g.DrawString(this._OTP_REG_2_D3_BIT_LABEL, labelFont, drawBrush, 144, 15);
                     };
 
                     // *** MASK DB4 BIT
                     if ((this.OTP_REG_2_Register_Mask & 16) > 0)
                     {
                         chbxOTP_REG_2_D4.Enabled = false;
-                        g.DrawString(this._OTP_REG_2_MASK_CHAR, drawFont, drawBrush, 116, 11);
+                        g.DrawString(this._OTP_REG_2_MASK_CHAR, maskFont, drawBrush, 116, 11);
                     }
                     else
                     {
                         chbxOTP_REG_2_D4.Enabled = true;
                         System.Drawing.RectangleF rect5 = new System.Drawing.RectangleF(110, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect5);
-                        g.DrawString(this._OTP_REG_2_D4_BIT_LABEL, drawFont2, drawBrush, 114, 15);
+                        g.DrawString(this._OTP_REG_2_D4_BIT_LABEL, labelFont, drawBrush, 114, 15);
                     };
 
                     // *** MASK DB5 BIT
                     if ((this.OTP_REG_2_Register_Mask & 32) > 0)
                     {
                         chbxOTP_REG_2_D5.Enabled = false;
-                        g.DrawString(this._OTP_REG_2_MASK_CHAR, drawFont, drawBrush, 86, 11);
+                        g.DrawString(this._OTP_REG_2_MASK_CHAR, maskFont, drawBrush, 86, 11);
                     }
                     else
                     {
                         chbxOTP_REG_2_D5.Enabled = true;
                         System.Drawing.RectangleF rect6 = new System.Drawing.RectangleF(80, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect6);
-                        g.DrawString(this._OTP_REG_2_D5_BIT_LABEL, drawFont2, drawBrush, 84, 15);
+                        g.DrawString(this._OTP_REG_2_D5_BIT_LABEL, labelFont, drawBrush, 84, 15);
                     };
 
                     // *** MASK DB6 BIT
                     if ((this.OTP_REG_2_Register_Mask & 64) > 0)
                     {
                         chbxOTP_REG_2_D6.Enabled = false;
-                        g.DrawString(this._OTP_REG_2_MASK_CHAR, drawFont, drawBrush, 56, 11);
+                        g.DrawString(this._OTP_REG_2_MASK_CHAR, maskFont, drawBrush, 56, 11);
                     }
                     else
                     {
                         chbxOTP_REG_2_D6.Enabled = true;
                         System.Drawing.RectangleF rect7 = new System.Drawing.RectangleF(50, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect7);
-                        g.DrawString(this._OTP_REG_2_D6_BIT_LABEL, drawFont2, drawBrush, 54, 15);
+                        g.DrawString(this._OTP_REG_2_D6_BIT_LABEL, labelFont, drawBrush, 54, 15);
                     };
 
                     // *** MASK DB7 BIT
                     if ((this.OTP_REG_2_Register_Mask & 128) > 0)
                     {
                         chbxOTP_REG_2_D7.Enabled = false;
-                        g.DrawString(this._OTP_REG_2_MASK_CHAR, drawFont, drawBrush, 26, 11);
+                        g.DrawString(this._OTP_REG_2_MASK_CHAR, maskFont, drawBrush, 26, 11);
                     }
                     else
                     {
                         chbxOTP_REG_2_D7.Enabled = true;
                         System.Drawing.RectangleF rect8 = new System.Drawing.RectangleF(0, 0, 50, BMPheight);
                         g.FillRectangle(maskBrush, rect8);
-                        g.DrawString(this._OTP_REG_2_D7_BIT_LABEL, drawFont2, drawBrush, 24, 15);
+                        g.DrawString(this._OTP_REG_2_D7_BIT_LABEL, labelFont, drawBrush, 24, 15);
                     };
                 };
             }
@@ -2384,8 +2384,8 @@ namespace PF0300_SYS_OTP_Binary
             float BMPheight = pboxOTP_REG_3_Labels.Height;
 
             // Create font and brush.
-            System.Drawing.Font drawFont = new System.Drawing.Font("Tahoma", 12, System.Drawing.FontStyle.Bold);
-            System.Drawing.Font drawFont2 = new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold);
+            System.Drawing.Font maskFont = new System.Drawing.Font("Tahoma", 12, System.Drawing.FontStyle.Bold);
+            System.Drawing.Font labelFont = new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold);
             System.Drawing.Brush drawBrush = new System.Drawing.SolidBrush(this._OTP_REG_3_LABEL_TEXT_COLOR);
             System.Drawing.Brush maskBrush = new System.Drawing.SolidBrush(this.OTP_REG_3_Mask_Color);
 
@@ -2408,112 +2408,112 @@ namespace PF0300_SYS_OTP_Binary
                     if ((this.OTP_REG_3_Register_Mask & 1) > 0)
                     {
                         chbxOTP_REG_3_D0.Enabled = false;
-                        g.DrawString(this._OTP_REG_3_MASK_CHAR, drawFont, drawBrush, 236, 11);
+                        g.DrawString(this._OTP_REG_3_MASK_CHAR, maskFont, drawBrush, 236, 11);
                     }
                     else
                     {
                         chbxOTP_REG_3_D0.Enabled = true;
                         System.Drawing.RectangleF rect1 = new System.Drawing.RectangleF(230, 0, 42, BMPheight);
                         g.FillRectangle(maskBrush, rect1);
-                        g.DrawString(this._OTP_REG_3_D0_BIT_LABEL, drawFont2, drawBrush, 234, 15);
+                        g.DrawString(this._OTP_REG_3_D0_BIT_LABEL, labelFont, drawBrush, 234, 15);
                     };
 
                     // *** MASK DB1 BIT
                     if ((this.OTP_REG_3_Register_Mask & 2) > 0)
                     {
                         chbxOTP_REG_3_D1.Enabled = false;
-                        g.DrawString(this._OTP_REG_3_MASK_CHAR, drawFont, drawBrush, 206, 11);
+                        g.DrawString(this._OTP_REG_3_MASK_CHAR, maskFont, drawBrush, 206, 11);
                     }
                     else
                     {
                         chbxOTP_REG_3_D1.Enabled = true;
                         System.Drawing.RectangleF rect2 = new System.Drawing.RectangleF(200, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect2);
-                        g.DrawString(this._OTP_REG_3_D1_BIT_LABEL, drawFont2, drawBrush, 204, 15);
+                        g.DrawString(this._OTP_REG_3_D1_BIT_LABEL, labelFont, drawBrush, 204, 15);
                     };
 
                     // *** MASK DB2 BIT
                     if ((this.OTP_REG_3_Register_Mask & 4) > 0)
                     {
                         chbxOTP_REG_3_D2.Enabled = false;
-                        g.DrawString(this._OTP_REG_3_MASK_CHAR, drawFont, drawBrush, 176, 11);
+                        g.DrawString(this._OTP_REG_3_MASK_CHAR, maskFont, drawBrush, 176, 11);
                     }
                     else
                     {
                         chbxOTP_REG_3_D2.Enabled = true;
                         System.Drawing.RectangleF rect3 = new System.Drawing.RectangleF(170, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect3);
-                        g.DrawString(this._OTP_REG_3_D2_BIT_LABEL, drawFont2, drawBrush, 174, 15);
+                        g.DrawString(this._OTP_REG_3_D2_BIT_LABEL, labelFont, drawBrush, 174, 15);
                     };
 
                     // *** MASK DB3 BIT
                     if ((this.OTP_REG_3_Register_Mask & 8) > 0)
                     {
                         chbxOTP_REG_3_D3.Enabled = false;
-                        g.DrawString(this._OTP_REG_3_MASK_CHAR, drawFont, drawBrush, 146, 11);
+                        g.DrawString(this._OTP_REG_3_MASK_CHAR, maskFont, drawBrush, 146, 11);
                     }
                     else
                     {
                         chbxOTP_REG_3_D3.Enabled = true;
                         System.Drawing.RectangleF rect4 = new System.Drawing.RectangleF(140, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect4);
-                        g.DrawString(this._OTP_REG_3_D3_BIT_LABEL, drawFont2, drawBrush, 144, 15);
+                        g.DrawString(this._OTP_REG_3_D3_BIT_LABEL, labelFont, drawBrush, 144, 15);
                     };
 
                     // *** MASK DB4 BIT
                     if ((this.OTP_REG_3_Register_Mask & 16) > 0)
                     {
                         chbxOTP_REG_3_D4.Enabled = false;
-                        g.DrawString(this._OTP_REG_3_MASK_CHAR, drawFont, drawBrush, 116, 11);
+                        g.DrawString(this._OTP_REG_3_MASK_CHAR, maskFont, drawBrush, 116, 11);
                     }
                     else
                     {
                         chbxOTP_REG_3_D4.Enabled = true;
                         System.Drawing.RectangleF rect5 = new System.Drawing.RectangleF(110, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect5);
-                        g.DrawString(this._OTP_REG_3_D4_BIT_LABEL, drawFont2, drawBrush, 114, 15);
+                        g.DrawString(this._OTP_REG_3_D4_BIT_LABEL, labelFont, drawBrush, 114, 15);
                     };
 
                     // *** MASK DB5 BIT
                     if ((this.OTP_REG_3_Register_Mask & 32) > 0)
                     {
                         chbxOTP_REG_3_D5.Enabled = false;
-                        g.DrawString(this._OTP_REG_3_MASK_CHAR, drawFont, drawBrush, 86, 11);
+                        g.DrawString(this._OTP_REG_3_MASK_CHAR, maskFont, drawBrush, 86, 11);
                     }
                     else
                     {
                         chbxOTP_REG_3_D5.Enabled = true;
                         System.Drawing.RectangleF rect6 = new System.Drawing.RectangleF(80, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect6);
-                        g.DrawString(this._OTP_REG_3_D5_BIT_LABEL, drawFont2, drawBrush, 84, 15);
+                        g.DrawString(this._OTP_REG_3_D5_BIT_LABEL, labelFont, drawBrush, 84, 15);
                     };
 
                     // *** MASK DB6 BIT
                     if ((this.OTP_REG_3_Register_Mask & 64) > 0)
                     {
                         chbxOTP_REG_3_D6.Enabled = false;
-                        g.DrawString(this._OTP_REG_3_MASK_CHAR, drawFont, drawBrush, 56, 11);
+                        g.DrawString(this._OTP_REG_3_MASK_CHAR, maskFont, drawBrush, 56, 11);
                     }
                     else
                     {
                         chbxOTP_REG_3_D6.Enabled = true;
                         System.Drawing.RectangleF rect7 = new System.Drawing.RectangleF(50, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect7);
-                        g.DrawString(this._OTP_REG_3_D6_BIT_LABEL, drawFont2, drawBrush, 54, 15);
+                        g.DrawString(this._OTP_REG_3_D6_BIT_LABEL, labelFont, drawBrush, 54, 15);
                     };
 
                     // *** MASK DB7 BIT
                     if ((this.OTP_REG_3_Register_Mask & 128) > 0)
                     {
                         chbxOTP_REG_3_D7.Enabled = false;
-                        g.DrawString(this._OTP_REG_3_MASK_CHAR, drawFont, drawBrush, 26, 11);
+                        g.DrawString(this._OTP_REG_3_MASK_CHAR, maskFont, drawBrush, 26, 11);
                     }
                     else
                     {
                         chbxOTP_REG_3_D7.Enabled = true;
                         System.Drawing.RectangleF rect8 = new System.Drawing.RectangleF(0, 0, 50, BMPheight);
                         g.FillRectangle(maskBrush, rect8);
-                        g.DrawString(this._OTP_REG_3_D7_BIT_LABEL, drawFont2, drawBrush, 24, 15);
+                        g.DrawString(this._OTP_REG_3_D7_BIT_LABEL, labelFont, drawBrush, 24, 15);
                     };
                 };
             }
@@ -2530,8 +2530,8 @@ namespace PF0300_SYS_OTP_Binary
             float BMPheight = pboxOTP_REG_4_Labels.Height;
 
             // Create font and brush.
-            System.Drawing.Font drawFont = new System.Drawing.Font("Tahoma", 12, System.Drawing.FontStyle.Bold);
-            System.Drawing.Font drawFont2 = new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold);
+            System.Drawing.Font maskFont = new System.Drawing.Font("Tahoma", 12, System.Drawing.FontStyle.Bold);
+            System.Drawing.Font labelFont = new System.Drawing.Font("Tahoma", 7, System.Drawing.FontStyle.Bold);
             System.Drawing.Brush drawBrush = new System.Drawing.SolidBrush(this._OTP_REG_4_LABEL_TEXT_COLOR);
             System.Drawing.Brush maskBrush = new System.Drawing.SolidBrush(this.OTP_REG_4_Mask_Color);
 
@@ -2554,112 +2554,112 @@ namespace PF0300_SYS_OTP_Binary
                     if ((this.OTP_REG_4_Register_Mask & 1) > 0)
                     {
                         chbxOTP_REG_4_D0.Enabled = false;
-                        g.DrawString(this._OTP_REG_4_MASK_CHAR, drawFont, drawBrush, 236, 11);
+                        g.DrawString(this._OTP_REG_4_MASK_CHAR, maskFont, drawBrush, 236, 11);
                     }
                     else
                     {
                         chbxOTP_REG_4_D0.Enabled = true;
                         System.Drawing.RectangleF rect1 = new System.Drawing.RectangleF(230, 0, 42, BMPheight);
                         g.FillRectangle(maskBrush, rect1);
-                        g.DrawString(this._OTP_REG_4_D0_BIT_LABEL, drawFont2, drawBrush, 234, 15);
+                        g.DrawString(this._OTP_REG_4_D0_BIT_LABEL, labelFont, drawBrush, 234, 15);
                     };
 
                     // *** MASK DB1 BIT
                     if ((this.OTP_REG_4_Register_Mask & 2) > 0)
                     {
                         chbxOTP_REG_4_D1.Enabled = false;
-                        g.DrawString(this._OTP_REG_4_MASK_CHAR, drawFont, drawBrush, 206, 11);
+                        g.DrawString(this._OTP_REG_4_MASK_CHAR, maskFont, drawBrush, 206, 11);
                     }
                     else
                     {
                         chbxOTP_REG_4_D1.Enabled = true;
                         System.Drawing.RectangleF rect2 = new System.Drawing.RectangleF(200, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect2);
-                        g.DrawString(this._OTP_REG_4_D1_BIT_LABEL, drawFont2, drawBrush, 204, 15);
+                        g.DrawString(this._OTP_REG_4_D1_BIT_LABEL, labelFont, drawBrush, 204, 15);
                     };
 
                     // *** MASK DB2 BIT
                     if ((this.OTP_REG_4_Register_Mask & 4) > 0)
                     {
                         chbxOTP_REG_4_D2.Enabled = false;
-                        g.DrawString(this._OTP_REG_4_MASK_CHAR, drawFont, drawBrush, 176, 11);
+                        g.DrawString(this._OTP_REG_4_MASK_CHAR, maskFont, drawBrush, 176, 11);
                     }
                     else
                     {
                         chbxOTP_REG_4_D2.Enabled = true;
                         System.Drawing.RectangleF rect3 = new System.Drawing.RectangleF(170, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect3);
-                        g.DrawString(this._OTP_REG_4_D2_BIT_LABEL, drawFont2, drawBrush, 174, 15);
+                        g.DrawString(this._OTP_REG_4_D2_BIT_LABEL, labelFont, drawBrush, 174, 15);
                     };
 
                     // *** MASK DB3 BIT
                     if ((this.OTP_REG_4_Register_Mask & 8) > 0)
                     {
                         chbxOTP_REG_4_D3.Enabled = false;
-                        g.DrawString(this._OTP_REG_4_MASK_CHAR, drawFont, drawBrush, 146, 11);
+                        g.DrawString(this._OTP_REG_4_MASK_CHAR, maskFont, drawBrush, 146, 11);
                     }
                     else
                     {
                         chbxOTP_REG_4_D3.Enabled = true;
                         System.Drawing.RectangleF rect4 = new System.Drawing.RectangleF(140, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect4);
-                        g.DrawString(this._OTP_REG_4_D3_BIT_LABEL, drawFont2, drawBrush, 144, 15);
+                        g.DrawString(this._OTP_REG_4_D3_BIT_LABEL, labelFont, drawBrush, 144, 15);
                     };
 
                     // *** MASK DB4 BIT
                     if ((this.OTP_REG_4_Register_Mask & 16) > 0)
                     {
                         chbxOTP_REG_4_D4.Enabled = false;
-                        g.DrawString(this._OTP_REG_4_MASK_CHAR, drawFont, drawBrush, 116, 11);
+                        g.DrawString(this._OTP_REG_4_MASK_CHAR, maskFont, drawBrush, 116, 11);
                     }
                     else
                     {
                         chbxOTP_REG_4_D4.Enabled = true;
                         System.Drawing.RectangleF rect5 = new System.Drawing.RectangleF(110, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect5);
-                        g.DrawString(this._OTP_REG_4_D4_BIT_LABEL, drawFont2, drawBrush, 114, 15);
+                        g.DrawString(this._OTP_REG_4_D4_BIT_LABEL, labelFont, drawBrush, 114, 15);
                     };
 
                     // *** MASK DB5 BIT
                     if ((this.OTP_REG_4_Register_Mask & 32) > 0)
                     {
                         chbxOTP_REG_4_D5.Enabled = false;
-                        g.DrawString(this._OTP_REG_4_MASK_CHAR, drawFont, drawBrush, 86, 11);
+                        g.DrawString(this._OTP_REG_4_MASK_CHAR, maskFont, drawBrush, 86, 11);
                     }
                     else
                     {
                         chbxOTP_REG_4_D5.Enabled = true;
                         System.Drawing.RectangleF rect6 = new System.Drawing.RectangleF(80, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect6);
-                        g.DrawString(this._OTP_REG_4_D5_BIT_LABEL, drawFont2, drawBrush, 84, 15);
+                        g.DrawString(this._OTP_REG_4_D5_BIT_LABEL, labelFont, drawBrush, 84, 15);
                     };
 
                     // *** MASK DB6 BIT
                     if ((this.OTP_REG_4_Register_Mask & 64) > 0)
                     {
                         chbxOTP_REG_4_D6.Enabled = false;
-                        g.DrawString(this._OTP_REG_4_MASK_CHAR, drawFont, drawBrush, 56, 11);
+                        g.DrawString(this._OTP_REG_4_MASK_CHAR, maskFont, drawBrush, 56, 11);
                     }
                     else
                     {
                         chbxOTP_REG_4_D6.Enabled = true;
                         System.Drawing.RectangleF rect7 = new System.Drawing.RectangleF(50, 0, 30, BMPheight);
                         g.FillRectangle(maskBrush, rect7);
-                        g.DrawString(this._OTP_REG_4_D6_BIT_LABEL, drawFont2, drawBrush, 54, 15);
+                        g.DrawString(this._OTP_REG_4_D6_BIT_LABEL, labelFont, drawBrush, 54, 15);
                     };
 
                     // *** MASK DB7 BIT
                     if ((this.OTP_REG_4_Register_Mask & 128) > 0)
                     {
                         chbxOTP_REG_4_D7.Enabled = false;
-                        g.DrawString(this._OTP_REG_4_MASK_CHAR, drawFont, drawBrush, 26, 11);
+                        g.DrawString(this._OTP_REG_4_MASK_CHAR, maskFont, drawBrush, 26, 11);
                     }
                     else
                     {
                         chbxOTP_REG_4_D7.Enabled = true;
                         System.Drawing.RectangleF rect8 = new System.Drawing.RectangleF(0, 0, 50, BMPheight);
                         g.FillRectangle(maskBrush, rect8);
-                        g.DrawString(this._OTP_REG_4_D7_BIT_LABEL, drawFont2, drawBrush, 24, 15);
+                        g.DrawString(this._OTP_REG_4_D7_BIT_LABEL, labelFont, drawBrush, 24, 15);
                     };
                 };
             }
@@ -2686,11 +2686,11 @@ namespace PF0300_SYS_OTP_Binary
             {
                 // The write goes through the setter, so bits outside 0x15 are dropped again and
                 // their checkbox is reset to unchecked.
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | Convert.ToByte("01", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | 0x01);
             }
             else
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & Convert.ToByte("FE", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & 0xFE);
             }
             // The setter already passed the value to SYSTEM. This repeats it with the stored,
             // already masked value.
@@ -2707,11 +2707,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_1_D1.Checked == true)
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | Convert.ToByte("02", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | 0x02);
             }
             else
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & Convert.ToByte("FD", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & 0xFD);
             }
             this.SYSTEM.OTP_PU_Config_Register = this.OTP_REG_1_Register_Value;
             if (OTP_REG_1_Changed != null)
@@ -2724,11 +2724,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_1_D2.Checked == true)
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | Convert.ToByte("04", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | 0x04);
             }
             else
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & Convert.ToByte("FB", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & 0xFB);
             }
             this.SYSTEM.OTP_PU_Config_Register = this.OTP_REG_1_Register_Value;
             if (OTP_DVSCLK_Changed != null)
@@ -2741,11 +2741,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_1_D3.Checked == true)
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | Convert.ToByte("08", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | 0x08);
             }
             else
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & Convert.ToByte("F7", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & 0xF7);
             }
             this.SYSTEM.OTP_PU_Config_Register = this.OTP_REG_1_Register_Value;
             if (OTP_REG_1_Changed != null)
@@ -2758,11 +2758,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_1_D4.Checked == true)
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | Convert.ToByte("10", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | 0x10);
             }
             else
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & Convert.ToByte("EF", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & 0xEF);
             }
             this.SYSTEM.OTP_PU_Config_Register = this.OTP_REG_1_Register_Value;
             if (OTP_PWRON_CFG_Changed != null)
@@ -2775,11 +2775,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_1_D5.Checked == true)
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | Convert.ToByte("20", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | 0x20);
             }
             else
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & Convert.ToByte("DF", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & 0xDF);
             }
             this.SYSTEM.OTP_PU_Config_Register = this.OTP_REG_1_Register_Value;
             if (OTP_REG_1_Changed != null)
@@ -2792,11 +2792,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_1_D6.Checked == true)
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | Convert.ToByte("40", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | 0x40);
             }
             else
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & Convert.ToByte("BF", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & 0xBF);
             }
             this.SYSTEM.OTP_PU_Config_Register = this.OTP_REG_1_Register_Value;
             if (OTP_REG_1_Changed != null)
@@ -2809,11 +2809,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_1_D7.Checked == true)
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | Convert.ToByte("80", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value | 0x80);
             }
             else
             {
-                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & Convert.ToByte("7F", 16));
+                this.OTP_REG_1_Register_Value = Convert.ToByte(this.OTP_REG_1_Register_Value & 0x7F);
             }
             this.SYSTEM.OTP_PU_Config_Register = this.OTP_REG_1_Register_Value;
             if (OTP_REG_1_Changed != null)
@@ -2836,11 +2836,11 @@ namespace PF0300_SYS_OTP_Binary
             {
                 // Register 2 keeps only 0x80, so setting this bit is undone by the setter and the
                 // box returns to unchecked.
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | Convert.ToByte("01", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | 0x01);
             }
             else
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & Convert.ToByte("FE", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & 0xFE);
             }
             this.SYSTEM.OTP_TBB_POR_Register = this.OTP_REG_2_Register_Value;
             if (OTP_REG_2_Changed != null)
@@ -2853,11 +2853,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_2_D1.Checked == true)
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | Convert.ToByte("02", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | 0x02);
             }
             else
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & Convert.ToByte("FD", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & 0xFD);
             }
             this.SYSTEM.OTP_TBB_POR_Register = this.OTP_REG_2_Register_Value;
             if (OTP_REG_2_Changed != null)
@@ -2870,11 +2870,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_2_D2.Checked == true)
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | Convert.ToByte("04", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | 0x04);
             }
             else
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & Convert.ToByte("FB", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & 0xFB);
             }
             this.SYSTEM.OTP_TBB_POR_Register = this.OTP_REG_2_Register_Value;
             if (OTP_REG_2_Changed != null)
@@ -2887,11 +2887,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_2_D3.Checked == true)
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | Convert.ToByte("08", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | 0x08);
             }
             else
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & Convert.ToByte("F7", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & 0xF7);
             }
             this.SYSTEM.OTP_TBB_POR_Register = this.OTP_REG_2_Register_Value;
             if (OTP_REG_2_Changed != null)
@@ -2904,11 +2904,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_2_D4.Checked == true)
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | Convert.ToByte("10", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | 0x10);
             }
             else
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & Convert.ToByte("EF", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & 0xEF);
             }
             this.SYSTEM.OTP_TBB_POR_Register = this.OTP_REG_2_Register_Value;
             if (OTP_REG_2_Changed != null)
@@ -2921,11 +2921,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_2_D5.Checked == true)
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | Convert.ToByte("20", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | 0x20);
             }
             else
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & Convert.ToByte("DF", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & 0xDF);
             }
             this.SYSTEM.OTP_TBB_POR_Register = this.OTP_REG_2_Register_Value;
             if (OTP_REG_2_Changed != null)
@@ -2938,11 +2938,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_2_D6.Checked == true)
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | Convert.ToByte("40", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | 0x40);
             }
             else
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & Convert.ToByte("BF", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & 0xBF);
             }
             this.SYSTEM.OTP_TBB_POR_Register = this.OTP_REG_2_Register_Value;
             if (OTP_REG_2_Changed != null)
@@ -2955,11 +2955,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_2_D7.Checked == true)
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | Convert.ToByte("80", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value | 0x80);
             }
             else
             {
-                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & Convert.ToByte("7F", 16));
+                this.OTP_REG_2_Register_Value = Convert.ToByte(this.OTP_REG_2_Register_Value & 0x7F);
             }
             this.SYSTEM.OTP_TBB_POR_Register = this.OTP_REG_2_Register_Value;
             if (OTP_TBB_Changed != null)
@@ -2981,11 +2981,11 @@ namespace PF0300_SYS_OTP_Binary
             {
                 // Register 3 keeps only 0x01, so this bit and D0's partner bits are limited the
                 // same way through the setter.
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | Convert.ToByte("01", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | 0x01);
             }
             else
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & Convert.ToByte("FE", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & 0xFE);
             }
             this.SYSTEM.OTP_PGOOD_Register = this.OTP_REG_3_Register_Value;
             if (OTP_PGOOD_Changed != null)
@@ -2998,11 +2998,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_3_D1.Checked == true)
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | Convert.ToByte("02", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | 0x02);
             }
             else
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & Convert.ToByte("FD", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & 0xFD);
             }
             this.SYSTEM.OTP_PGOOD_Register = this.OTP_REG_3_Register_Value;
             if (OTP_REG_3_Changed != null)
@@ -3015,11 +3015,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_3_D2.Checked == true)
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | Convert.ToByte("04", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | 0x04);
             }
             else
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & Convert.ToByte("FB", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & 0xFB);
             }
             this.SYSTEM.OTP_PGOOD_Register = this.OTP_REG_3_Register_Value;
             if (OTP_REG_3_Changed != null)
@@ -3032,11 +3032,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_3_D3.Checked == true)
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | Convert.ToByte("08", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | 0x08);
             }
             else
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & Convert.ToByte("F7", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & 0xF7);
             }
             this.SYSTEM.OTP_PGOOD_Register = this.OTP_REG_3_Register_Value;
             if (OTP_REG_3_Changed != null)
@@ -3049,11 +3049,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_3_D4.Checked == true)
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | Convert.ToByte("10", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | 0x10);
             }
             else
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & Convert.ToByte("EF", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & 0xEF);
             }
             this.SYSTEM.OTP_PGOOD_Register = this.OTP_REG_3_Register_Value;
             if (OTP_REG_3_Changed != null)
@@ -3066,11 +3066,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_3_D5.Checked == true)
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | Convert.ToByte("20", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | 0x20);
             }
             else
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & Convert.ToByte("DF", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & 0xDF);
             }
             this.SYSTEM.OTP_PGOOD_Register = this.OTP_REG_3_Register_Value;
             if (OTP_REG_3_Changed != null)
@@ -3083,11 +3083,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_3_D6.Checked == true)
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | Convert.ToByte("40", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | 0x40);
             }
             else
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & Convert.ToByte("BF", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & 0xBF);
             }
             this.SYSTEM.OTP_PGOOD_Register = this.OTP_REG_3_Register_Value;
             if (OTP_REG_3_Changed != null)
@@ -3100,11 +3100,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_3_D7.Checked == true)
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | Convert.ToByte("80", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value | 0x80);
             }
             else
             {
-                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & Convert.ToByte("7F", 16));
+                this.OTP_REG_3_Register_Value = Convert.ToByte(this.OTP_REG_3_Register_Value & 0x7F);
             }
             this.SYSTEM.OTP_PGOOD_Register = this.OTP_REG_3_Register_Value;
             if (OTP_REG_3_Changed != null)
@@ -3124,11 +3124,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_4_D0.Checked == true)
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | Convert.ToByte("01", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | 0x01);
             }
             else
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & Convert.ToByte("FE", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & 0xFE);
             }
             // The setter already passed only the low nibble to SYSTEM. This line passes the full
             // stored byte.
@@ -3143,11 +3143,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_4_D1.Checked == true)
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | Convert.ToByte("02", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | 0x02);
             }
             else
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & Convert.ToByte("FD", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & 0xFD);
             }
             this.SYSTEM.OTP_I2C_Address_Register = this.OTP_REG_4_Register_Value;
             if (OTP_I2C_ADDR_Changed != null)
@@ -3160,11 +3160,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_4_D2.Checked == true)
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | Convert.ToByte("04", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | 0x04);
             }
             else
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & Convert.ToByte("FB", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & 0xFB);
             }
             this.SYSTEM.OTP_I2C_Address_Register = this.OTP_REG_4_Register_Value;
             if (OTP_I2C_ADDR_Changed != null)
@@ -3177,11 +3177,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_4_D3.Checked == true)
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | Convert.ToByte("08", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | 0x08);
             }
             else
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & Convert.ToByte("F7", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & 0xF7);
             }
             this.SYSTEM.OTP_I2C_Address_Register = this.OTP_REG_4_Register_Value;
             if (OTP_REG_4_Changed != null)
@@ -3194,11 +3194,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_4_D4.Checked == true)
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | Convert.ToByte("10", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | 0x10);
             }
             else
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & Convert.ToByte("EF", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & 0xEF);
             }
             this.SYSTEM.OTP_I2C_Address_Register = this.OTP_REG_4_Register_Value;
             if (OTP_REG_4_Changed != null)
@@ -3211,11 +3211,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_4_D5.Checked == true)
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | Convert.ToByte("20", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | 0x20);
             }
             else
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & Convert.ToByte("DF", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & 0xDF);
             }
             this.SYSTEM.OTP_I2C_Address_Register = this.OTP_REG_4_Register_Value;
             if (OTP_REG_4_Changed != null)
@@ -3228,11 +3228,11 @@ namespace PF0300_SYS_OTP_Binary
         {
             if (chbxOTP_REG_4_D6.Checked == true)
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | Convert.ToByte("40", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | 0x40);
             }
             else
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & Convert.ToByte("BF", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & 0xBF);
             }
             this.SYSTEM.OTP_I2C_Address_Register = this.OTP_REG_4_Register_Value;
             if (OTP_REG_4_Changed != null)
@@ -3247,11 +3247,11 @@ namespace PF0300_SYS_OTP_Binary
             {
                 // Register 4's setter does not mask, so D7 stays set in the stored and displayed
                 // value.
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | Convert.ToByte("80", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value | 0x80);
             }
             else
             {
-                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & Convert.ToByte("7F", 16));
+                this.OTP_REG_4_Register_Value = Convert.ToByte(this.OTP_REG_4_Register_Value & 0x7F);
             }
             this.SYSTEM.OTP_I2C_Address_Register = this.OTP_REG_4_Register_Value;
             if (OTP_REG_4_Changed != null)

@@ -625,8 +625,8 @@ namespace PF_REGISTERS
             // Each column fill spans the full height of the picture box, which the designer sets
             // to 38.
             float h = pboxLabels.Height;
-            Font cantFont = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
-            Font value_font = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
+            Font mask_font = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
+            Font label_font = new System.Drawing.Font("Tahoma", 7, FontStyle.Bold);
             Brush labelB = new SolidBrush(_LABEL_TEXT_COLOR);
             Brush maskB = new SolidBrush(this.Mask_Color);
 
@@ -646,92 +646,92 @@ namespace PF_REGISTERS
                 if ((Register_Mask & 0x01) > 0)
                 {
                     chbxD0.Enabled = false;
-                    G.DrawString(_MASK_CHAR, cantFont, labelB, 236, 11);
+                    G.DrawString(_MASK_CHAR, mask_font, labelB, 236, 11);
                 }
                 else
                 {
                     chbxD0.Enabled = true;
                     RectangleF maskR = new RectangleF(230, 0, 42, h);
                     G.FillRectangle(maskB, maskR);
-                    G.DrawString(_D0_BIT_LABEL, value_font, labelB, 234, 15);
+                    G.DrawString(_D0_BIT_LABEL, label_font, labelB, 234, 15);
                 }
 
                 if ((Register_Mask & 0x02) > 0)
                 {
                     chbxD1.Enabled = false;
-                    G.DrawString(_MASK_CHAR, cantFont, labelB, 206, 11);
+                    G.DrawString(_MASK_CHAR, mask_font, labelB, 206, 11);
                 }
                 else
                 {
                     chbxD1.Enabled = true;
                     RectangleF maskR = new RectangleF(200, 0, 30, h);
                     G.FillRectangle(maskB, maskR);
-                    G.DrawString(_D1_BIT_LABEL, value_font, labelB, 204, 15);
+                    G.DrawString(_D1_BIT_LABEL, label_font, labelB, 204, 15);
                 }
 
                 if ((Register_Mask & 0x04) > 0)
                 {
                     chbxD2.Enabled = false;
-                    G.DrawString(_MASK_CHAR, cantFont, labelB, 176, 11);
+                    G.DrawString(_MASK_CHAR, mask_font, labelB, 176, 11);
                 }
                 else
                 {
                     chbxD2.Enabled = true;
                     RectangleF maskR = new RectangleF(170, 0, 30, h);
                     G.FillRectangle(maskB, maskR);
-                    G.DrawString(_D2_BIT_LABEL, value_font, labelB, 174, 15);
+                    G.DrawString(_D2_BIT_LABEL, label_font, labelB, 174, 15);
                 }
 
                 if ((Register_Mask & 0x08) > 0)
                 {
                     chbxD3.Enabled = false;
-                    G.DrawString(_MASK_CHAR, cantFont, labelB, 146, 11);
+                    G.DrawString(_MASK_CHAR, mask_font, labelB, 146, 11);
                 }
                 else
                 {
                     chbxD3.Enabled = true;
                     RectangleF maskR = new RectangleF(140, 0, 30, h);
                     G.FillRectangle(maskB, maskR);
-                    G.DrawString(_D3_BIT_LABEL, value_font, labelB, 144, 15);
+                    G.DrawString(_D3_BIT_LABEL, label_font, labelB, 144, 15);
                 }
 
                 if ((Register_Mask & 0x10) > 0)
                 {
                     chbxD4.Enabled = false;
-                    G.DrawString(_MASK_CHAR, cantFont, labelB, 116, 11);
+                    G.DrawString(_MASK_CHAR, mask_font, labelB, 116, 11);
                 }
                 else
                 {
                     chbxD4.Enabled = true;
                     RectangleF maskR = new RectangleF(110, 0, 30, h);
                     G.FillRectangle(maskB, maskR);
-                    G.DrawString(_D4_BIT_LABEL, value_font, labelB, 114, 15);
+                    G.DrawString(_D4_BIT_LABEL, label_font, labelB, 114, 15);
                 }
 
                 if ((Register_Mask & 0x20) > 0)
                 {
                     chbxD5.Enabled = false;
-                    G.DrawString(_MASK_CHAR, cantFont, labelB, 86, 11);
+                    G.DrawString(_MASK_CHAR, mask_font, labelB, 86, 11);
                 }
                 else
                 {
                     chbxD5.Enabled = true;
                     RectangleF maskR = new RectangleF(80, 0, 30, h);
                     G.FillRectangle(maskB, maskR);
-                    G.DrawString(_D5_BIT_LABEL, value_font, labelB, 84, 15);
+                    G.DrawString(_D5_BIT_LABEL, label_font, labelB, 84, 15);
                 }
 
                 if ((Register_Mask & 0x40) > 0)
                 {
                     chbxD6.Enabled = false;
-                    G.DrawString(_MASK_CHAR, cantFont, labelB, 56, 11);
+                    G.DrawString(_MASK_CHAR, mask_font, labelB, 56, 11);
                 }
                 else
                 {
                     chbxD6.Enabled = true;
                     RectangleF maskR = new RectangleF(50, 0, 30, h);
                     G.FillRectangle(maskB, maskR);
-                    G.DrawString(_D6_BIT_LABEL, value_font, labelB, 54, 15);
+                    G.DrawString(_D6_BIT_LABEL, label_font, labelB, 54, 15);
                 }
 
                 // D7 has a 50 px column starting at 0. Its label is at x 24 and its mask character
@@ -739,14 +739,14 @@ namespace PF_REGISTERS
                 if ((Register_Mask & 0x80) > 0)
                 {
                     chbxD7.Enabled = false;
-                    G.DrawString(_MASK_CHAR, cantFont, labelB, 26, 11);
+                    G.DrawString(_MASK_CHAR, mask_font, labelB, 26, 11);
                 }
                 else
                 {
                     chbxD7.Enabled = true;
                     RectangleF maskR = new RectangleF(0, 0, 50, h);
                     G.FillRectangle(maskB, maskR);
-                    G.DrawString(_D7_BIT_LABEL, value_font, labelB, 24, 15);
+                    G.DrawString(_D7_BIT_LABEL, label_font, labelB, 24, 15);
                 }
             }
             // The bitmap was changed in place, so the picture box must be told to repaint.
@@ -775,9 +775,9 @@ namespace PF_REGISTERS
             // eight checkboxes and the hex label from the new value. For example, 0x05 with D7
             // checked becomes 0x85.
             if (chbxD7.Checked)
-                Register_Value |= Convert.ToByte(0x80);
+                Register_Value |= 0x80;
             else
-                Register_Value &= Convert.ToByte(0x7F);
+                Register_Value &= 0x7F;
             // The event is raised after the value is updated, so handlers reading Register_Value
             // see the new bit. The sender passed on is the checkbox, not this control.
             if (D7_Changed != null)
@@ -800,9 +800,9 @@ namespace PF_REGISTERS
             // Clearing uses the complement of the bit: 0xBF is 0x40 inverted, so 0xFF becomes
             // 0xBF. The other bits stay as they are.
             if (chbxD6.Checked)
-                Register_Value |= Convert.ToByte(0x40);
+                Register_Value |= 0x40;
             else
-                Register_Value &= Convert.ToByte(0xBF);
+                Register_Value &= 0xBF;
             // Handlers are only called when one is attached; with no subscriber the value still
             // changes silently.
             if (D6_Changed != null)
@@ -825,9 +825,9 @@ namespace PF_REGISTERS
         {
             // Setting ORs in 0x20; clearing ANDs with 0xDF, its complement.
             if (chbxD5.Checked)
-                Register_Value |= Convert.ToByte(0x20);
+                Register_Value |= 0x20;
             else
-                Register_Value &= Convert.ToByte(0xDF);
+                Register_Value &= 0xDF;
             if (D5_Changed != null)
             {
                 D5_Changed(sender, e);
@@ -848,9 +848,9 @@ namespace PF_REGISTERS
         {
             // Setting ORs in 0x10; clearing ANDs with 0xEF, its complement.
             if (chbxD4.Checked)
-                Register_Value |= Convert.ToByte(0x10);
+                Register_Value |= 0x10;
             else
-                Register_Value &= Convert.ToByte(0xEF);
+                Register_Value &= 0xEF;
             if (D4_Changed != null)
             {
                 D4_Changed(sender, e);
@@ -870,9 +870,9 @@ namespace PF_REGISTERS
         {
             // Setting ORs in 0x08; clearing ANDs with 0xF7, its complement.
             if (chbxD3.Checked)
-                Register_Value |= Convert.ToByte(0x08);
+                Register_Value |= 0x08;
             else
-                Register_Value &= Convert.ToByte(0xF7);
+                Register_Value &= 0xF7;
             if (D3_Changed != null)
             {
                 D3_Changed(sender, e);
@@ -892,9 +892,9 @@ namespace PF_REGISTERS
         {
             // Setting ORs in 0x04; clearing ANDs with 0xFB, its complement.
             if (chbxD2.Checked)
-                Register_Value |= Convert.ToByte(0x04);
+                Register_Value |= 0x04;
             else
-                Register_Value &= Convert.ToByte(0xFB);
+                Register_Value &= 0xFB;
             if (D2_Changed != null)
             {
                 D2_Changed(sender, e);
@@ -914,9 +914,9 @@ namespace PF_REGISTERS
         {
             // Setting ORs in 0x02; clearing ANDs with 0xFD, its complement.
             if (chbxD1.Checked)
-                Register_Value |= Convert.ToByte(0x02);
+                Register_Value |= 0x02;
             else
-                Register_Value &= Convert.ToByte(0xFD);
+                Register_Value &= 0xFD;
             if (D1_Changed != null)
             {
                 D1_Changed(sender, e);
@@ -937,9 +937,9 @@ namespace PF_REGISTERS
             // Setting ORs in 0x01; clearing ANDs with 0xFE, its complement. For example, 0x81 with
             // D0 unchecked becomes 0x80.
             if (chbxD0.Checked)
-                Register_Value |= Convert.ToByte(0x01);
+                Register_Value |= 0x01;
             else
-                Register_Value &= Convert.ToByte(0xFE);
+                Register_Value &= 0xFE;
             if (D0_Changed != null)
             {
                 D0_Changed(sender, e);
