@@ -136,30 +136,30 @@ namespace PF0300_HID_GUI
 
         private string runScriptLine(string line, out bool pass)
         {
-            string[] f = line.Split(':');
-            string arg = (f.Length > 1) ? f[1] : "";
-            int source = Array.IndexOf(SCRIPT_SOURCES, f[0]);
+            string[] fields = line.Split(':');
+            string arg = (fields.Length > 1) ? fields[1] : "";
+            int source = Array.IndexOf(SCRIPT_SOURCES, fields[0]);
             int current;
             pass = PASS;
             if (line.StartsWith("//"))
                 return "";
-            if (source >= 0 && f.Length > 2)
+            if (source >= 0 && fields.Length > 2)
             {
-                pass = scriptSetting(source, f[1], f[2]);
+                pass = scriptSetting(source, fields[1], fields[2]);
                 return pass ? "" : " NOT DONE";
             }
-            switch (f[0])
+            switch (fields[0])
             {
                 case "LOG":
-                    return " = " + scriptRead(arg, (f.Length > 2) ? f[2] : "", out pass);
+                    return " = " + scriptRead(arg, (fields.Length > 2) ? fields[2] : "", out pass);
                 case "TEST":
-                    return scriptTest(f, out pass);
+                    return scriptTest(fields, out pass);
                 case "WRITE_I2C":
                     // WRITE_I2C:<register>:<data>, in hex, at the working I2C address and page.
-                    send_report(WRITE_BYTE_I2C2, _I2C_DEVICE_ADDRESS, hexByte(f[1]), hexByte(f[2]), 0);
+                    send_report(WRITE_BYTE_I2C2, _I2C_DEVICE_ADDRESS, hexByte(fields[1]), hexByte(fields[2]), 0);
                     return " (READ BACK 0x" + RECEIVE_INPUT_REPORT().ToString("X2") + ")";
                 case "READ_I2C":
-                    send_report(READ_BYTE_I2C2, _I2C_DEVICE_ADDRESS, 0x00, 0, hexByte(f[1]));
+                    send_report(READ_BYTE_I2C2, _I2C_DEVICE_ADDRESS, 0x00, 0, hexByte(fields[1]));
                     return " = 0x" + RECEIVE_INPUT_REPORT().ToString("X2");
                 case "SCAN_DEVICES":
                     btnI2Cscan_Click(this, EventArgs.Empty);
@@ -167,7 +167,7 @@ namespace PF0300_HID_GUI
                 case "ELOAD_A_ISET":
                 case "ELOAD_B_ISET":
                     current = int.Parse(arg);
-                    send_report((f[0] == "ELOAD_A_ISET") ? SET_ELOAD_A : SET_ELOAD_B, (byte)current, (byte)(current >> 8));
+                    send_report((fields[0] == "ELOAD_A_ISET") ? SET_ELOAD_A : SET_ELOAD_B, (byte)current, (byte)(current >> 8));
                     return "";
                 case "CLEAR_INT0":
                     // A 1 written to a status bit clears it.
@@ -215,7 +215,7 @@ namespace PF0300_HID_GUI
                     return pass ? "" : " NOT ON THIS TARGET";
                 case "VPGM":
                     if (arg == "VSET")
-                        send_report(SET_VPGM, (byte)Math.Round(10 * double.Parse(f[2], CultureInfo.InvariantCulture)), 0);
+                        send_report(SET_VPGM, (byte)Math.Round(10 * double.Parse(fields[2], CultureInfo.InvariantCulture)), 0);
                     else
                         send_report(VPGM_REG_ENABLE, (arg == "ON") ? ENABLE : DISABLE, 0);
                     return "";
@@ -226,7 +226,7 @@ namespace PF0300_HID_GUI
                 case "GPIO1":
                 case "GPIO2":
                     // 0: low, 1: high, 2: toggle.
-                    send_report(WRITE_GPIO, (byte)((f[0] == "GPIO1") ? 1 : 2), (byte)((arg == "TOGGLE") ? 2 : (arg == "HIGH") ? 1 : 0));
+                    send_report(WRITE_GPIO, (byte)((fields[0] == "GPIO1") ? 1 : 2), (byte)((arg == "TOGGLE") ? 2 : (arg == "HIGH") ? 1 : 0));
                     return "";
                 case "PROGRAM":
                     pass = programNow(this.ScriptLog);
@@ -298,20 +298,20 @@ namespace PF0300_HID_GUI
         }
 
         // TEST:INT:<flag>:<TRUE|FALSE> or TEST:<source>:VSENSE:<condition>:<limit>.
-        private string scriptTest(string[] f, out bool pass)
+        private string scriptTest(string[] fields, out bool pass)
         {
-            string[] t = Array.FindAll(f, x => x.Length > 0);
+            string[] given = Array.FindAll(fields, x => x.Length > 0);
             double volts, limit;
             bool read;
             pass = FAIL;
-            if (t[1] == "INT")
+            if (given[1] == "INT")
             {
-                pass = (scriptRead("INT", t[2], out read) == t[3]);
+                pass = (scriptRead("INT", given[2], out read) == given[3]);
                 return pass ? " PASS" : " FAIL";
             }
-            volts = readMeter(SCRIPT_METERS[Array.IndexOf(SCRIPT_SOURCES, t[1])]);
-            limit = double.Parse(t[4], CultureInfo.InvariantCulture);
-            switch (t[3])
+            volts = readMeter(SCRIPT_METERS[Array.IndexOf(SCRIPT_SOURCES, given[1])]);
+            limit = double.Parse(given[4], CultureInfo.InvariantCulture);
+            switch (given[3])
             {
                 case "!=": pass = (volts != limit); break;
                 case "=": pass = (volts == limit); break;
