@@ -364,10 +364,9 @@ namespace PF0300_Config
             }
             set
             {
-                // Only the decoded code and, through the conversion, the range flag and bit 3
-                // change here. The code bits of the raw output register keep their earlier value
-                // until SW2_OTP_Vout or SW2_OTP_Vout_Register is set.
-                _SW2_OTP_VOUT = SW2dblVout2Byte(value);
+                // The conversion sets the range flag and bit 3; SW2_OTP_Vout puts the code in
+                // bits 0-2.
+                SW2_OTP_Vout = SW2dblVout2Byte(value);
             }
         }
 
@@ -381,7 +380,7 @@ namespace PF0300_Config
             {
                 // The conversion may also change the range flag and bit 3 of the output register,
                 // through SW2_OTP_Voltage_Range.
-                _SW2_OTP_VOUT = SW2strVout2Byte(value);
+                SW2_OTP_Vout = SW2strVout2Byte(value);
             }
         }
 
@@ -1030,11 +1029,11 @@ namespace PF0300_Config
 
             // Values above 3.3 V are clamped to 3.3 V, which encodes as 31. Only values exactly
             // equal to 3.3 or 1.8 hit the special codes. Everything else goes through the linear
-            // formula, rounded to the nearest code.
+            // formula, held to its top of 1.425 V (code 29) and rounded to the nearest code.
             if (volts > 3.3) volts = 3.3;
             if (volts == 3.3) rv = 31;
             else if (volts == 1.8) rv = 30;
-            else rv = (byte)Math.Round((volts - 0.7) / 0.025);
+            else rv = (byte)Math.Round((Math.Min(volts, 1.425) - 0.7) / 0.025);
             return (rv);
         }
         public byte SW1B_dblVout2Byte(double volts)

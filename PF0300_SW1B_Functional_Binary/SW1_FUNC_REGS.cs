@@ -1420,9 +1420,8 @@ namespace PF0300_SW1B_Functional_Binary
                 // Nearest step from 0.7 V in 25 mV units, e.g. 1.0125 V gives 12.5, which
                 // Math.Round's default banker's rounding takes to 12 (0x0C). A value below about
                 // 0.6875 V goes negative, so the cast to byte does not give a low code. A value
-                // between 1.425 and 3.3 other than 1.8 gives a step above 0x1D, which lands on the
-                // fixed 1.8 V and 3.3 V codes or, past 0x1F, spills out of the 5-bit field.
-                vbyte = (byte)Math.Round((volts - 0.7) / 0.025);
+                // between 1.425 and 3.3 other than 1.8 is held to 1.425 V, the top linear code 0x1D.
+                vbyte = (byte)Math.Round((Math.Min(volts, 1.425) - 0.7) / 0.025);
             }
             return vbyte;
         }

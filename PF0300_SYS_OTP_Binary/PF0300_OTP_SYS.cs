@@ -223,11 +223,8 @@ namespace PF0300_SYS_OTP_Binary
             }
             set
             {
-                // Only the cached flag changes here; the bit 7 in the register is left as it was,
-                // so the text setter and TBB_Mode can disagree with OTP_TBB_POR_Register
-                // afterwards.
-                if (value == "ENABLED") _TBB_MODE = true;
-                else _TBB_MODE = false;
+                if (value == "ENABLED") TBB_Mode = true;
+                else TBB_Mode = false;
             }
         }
 

@@ -73,12 +73,17 @@ namespace PF0300.Tests
             }
             p.SW1A_OTP_dblVout = 1.025;
             Assert.Equal(13, p.Register_Read(0xA0));
+            p.SW1A_OTP_dblVout = 2.5;
+            Assert.Equal(29, p.Register_Read(0xA0));
             p.SW1B_OTP_dblVout = 1.4;
             Assert.Equal(28, p.Register_Read(0xA8));
             p.SW3_OTP_dblVout = 1.0;
             Assert.Equal(2, p.Register_Read(0xB0));
             p.SW2_OTP_dblVout = 1.6;
             Assert.Equal("1.600", sw2.Text);
+            Assert.Equal(2, p.Register_Read(0xAC));
+            p.SW2_OTP_strVout = "2.800";
+            Assert.Equal(9, p.Register_Read(0xAC));
         }
 
         [Fact]

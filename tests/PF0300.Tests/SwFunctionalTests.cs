@@ -114,6 +114,14 @@ namespace PF0300.Tests
         }
 
         [Fact]
+        public void SW1A_volts_past_the_linear_top_other_than_1V8_hold_to_1V425()
+        {
+            var p = new PF0300_SW_FUNC();
+            p.SW1A_dblVout = 2.5;
+            Assert.Equal(0x1D, p.Register_Read(0x20));
+        }
+
+        [Fact]
         public void Joined_SW1B_box_is_coloured_by_SW1A_mode()
         {
             var p = new PF0300_SW_FUNC();

@@ -23,6 +23,16 @@ namespace PF0300.Tests
         }
 
         [Fact]
+        public void Tbb_text_sets_and_clears_register_bit_7()
+        {
+            var s = new PF0300_OTP_SYS();
+            s.strTBB_Mode = "ENABLED";
+            Assert.Equal(0x80, s.OTP_TBB_POR_Register);
+            s.strTBB_Mode = "DISABLED";
+            Assert.Equal(0x00, s.OTP_TBB_POR_Register);
+        }
+
+        [Fact]
         public void Bit_click_raises_its_group_event()
         {
             var p = new PF0300_SYS_OTP_BIN_REGS();
